@@ -1,0 +1,10 @@
+using Pos.Controller;
+using Pos.Model.Master;
+using System.Linq.Expressions;
+
+namespace Pos.ViewModel
+{
+    class Payment
+    {
+    }
+}
