@@ -4,7 +4,7 @@ using System.Security.Cryptography;
 using System.IO;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
@@ -102,12 +102,12 @@ namespace Pos.Config
                     catch (Exception)
                     {
                         OpenConnectionStringPopup();
-                        readConnectionstring();
+                        return readConnectionstring();
                     }
                     if (PCName != System.Environment.MachineName)
                     {
                         OpenConnectionStringPopup();
-                        readConnectionstring();
+                        return readConnectionstring();
                     }
                     Cstr = Cstr.Replace("$ServerName", DataSource);
                     Cstr = Cstr.Replace("$DbName", DbName);

@@ -35,7 +35,7 @@ namespace Pos.Config.PosConfiguration
             }
             try
             {
-                System.Data.SqlClient.SqlConnection CON = new System.Data.SqlClient.SqlConnection(clsConfig.GetConnectionString());
+                MySqlConnector.MySqlConnection CON = new MySqlConnector.MySqlConnection(clsConfig.GetConnectionString());
 
                 string strSaveFile = txtBackupPath.Text;
                 string str = "USE master BACKUP DATABASE @DbName TO DISK=@FilePath";
@@ -44,7 +44,7 @@ namespace Pos.Config.PosConfiguration
                 {
                     CON.Open();
                 }
-                System.Data.SqlClient.SqlCommand CMD = new System.Data.SqlClient.SqlCommand(str, CON);
+                MySqlConnector.MySqlCommand CMD = new MySqlConnector.MySqlCommand(str, CON);
                 CMD.Parameters.AddWithValue("@DbName", CON.Database.ToString());
                 CMD.Parameters.AddWithValue("@FilePath", strSaveFile);
                 CMD.ExecuteNonQuery();

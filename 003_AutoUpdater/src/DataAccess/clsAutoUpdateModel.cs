@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 
 namespace AutoUpdater.DataAccess
 {
@@ -87,9 +87,9 @@ namespace AutoUpdater.DataAccess
 
         #region ParametersByTable
 
-        private SqlParameter[] GetParameter(clsAutoUpdateBAL Prop)
+        private MySqlParameter[] GetParameter(clsAutoUpdateBAL Prop)
         {
-            SqlParameter[] param = new SqlParameter[10];
+            MySqlParameter[] param = new MySqlParameter[10];
             int RetInd = 0;
             param[RetInd] = clsGenericDalAutoUpdate.GetParameter("SP_STATUS", DbType.String, Prop.SP_STATUS);
             param[++RetInd] = clsGenericDalAutoUpdate.GetParameter("id", DbType.Int16, Prop.id);

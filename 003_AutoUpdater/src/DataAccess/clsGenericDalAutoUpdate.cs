@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 
 namespace AutoUpdater.DataAccess
 {
@@ -10,8 +10,8 @@ namespace AutoUpdater.DataAccess
     {
 
         #region SQL CONNECTION
-        public static SqlConnection Con = null;
-        public static SqlCommand cmd = null;
+        public static MySqlConnection Con = null;
+        public static MySqlCommand cmd = null;
         #endregion
 
         #region GET SQL CONNECTION
@@ -21,7 +21,7 @@ namespace AutoUpdater.DataAccess
             if (Con == null)
             {
                 var connectionString = clsAutoConfig.GetConnectionString();
-                Con = new SqlConnection(connectionString);
+                Con = new MySqlConnection(connectionString);
             }
 
             if (Con.State == ConnectionState.Closed) { Con.Open(); }
@@ -31,10 +31,10 @@ namespace AutoUpdater.DataAccess
 
         #region GET COMMAND
 
-        private static SqlCommand GetCommand()
+        private static MySqlCommand GetCommand()
         {
             GetConnection();
-            SqlCommand CMD = new SqlCommand();
+            MySqlCommand CMD = new MySqlCommand();
             CMD.Connection = Con;
             return CMD;
         }
@@ -42,10 +42,10 @@ namespace AutoUpdater.DataAccess
 
         #region GET TRANSACTION
 
-        public static SqlTransaction GetTransaction()
+        public static MySqlTransaction GetTransaction()
         {
             GetConnection();
-            SqlTransaction Trans = Con.BeginTransaction();
+            MySqlTransaction Trans = Con.BeginTransaction();
             return Trans;
         }
 
@@ -53,9 +53,9 @@ namespace AutoUpdater.DataAccess
 
         #region GetParamter
 
-        public static SqlParameter GetParameter(string parameterName, System.Data.DbType dbType, object val)
+        public static MySqlParameter GetParameter(string parameterName, System.Data.DbType dbType, object val)
         {
-            SqlParameter param = new SqlParameter() { ParameterName = parameterName, DbType = dbType };
+            MySqlParameter param = new MySqlParameter() { ParameterName = parameterName, DbType = dbType };
             if (val == null || val == DBNull.Value)
             {
                 param.Value = DBNull.Value;
@@ -68,9 +68,9 @@ namespace AutoUpdater.DataAccess
             return param;
         }
 
-        public static SqlParameter GetParameter(string parameterName, System.Data.SqlDbType sqldbType, object val)
+        public static MySqlParameter GetParameter(string parameterName, System.Data.SqlDbType sqldbType, object val)
         {
-            SqlParameter param = new SqlParameter() { ParameterName = parameterName, SqlDbType = sqldbType };
+            MySqlParameter param = new MySqlParameter() { ParameterName = parameterName, DbType = new System.Data.SqlClient.SqlParameter() { SqlDbType = sqldbType }.DbType };
             if (val == null || val == DBNull.Value)
             {
                 param.Value = DBNull.Value;
@@ -87,7 +87,7 @@ namespace AutoUpdater.DataAccess
 
         #region GET DATA TABLE
 
-        public static System.Data.DataTable GetDataTable(string commandText, SqlParameter[] param, SqlTransaction transDb = null)
+        public static System.Data.DataTable GetDataTable(string commandText, MySqlParameter[] param, MySqlTransaction transDb = null)
         {
             try
             {
@@ -100,7 +100,7 @@ namespace AutoUpdater.DataAccess
                     cmd.Transaction = transDb;
                 }
 
-                SqlDataAdapter da = new SqlDataAdapter(cmd);
+                MySqlDataAdapter da = new MySqlDataAdapter(cmd);
                 DataTable dt = new DataTable();
                 da.Fill(dt);
                 return dt;
@@ -115,7 +115,7 @@ namespace AutoUpdater.DataAccess
         #endregion
 
         #region GET DATA SET 
-        public static System.Data.DataSet GetDataSet(string commandText, SqlParameter[] param)
+        public static System.Data.DataSet GetDataSet(string commandText, MySqlParameter[] param)
         {
             try
             {
@@ -123,7 +123,7 @@ namespace AutoUpdater.DataAccess
                 cmd.Parameters.AddRange(param);
                 cmd.CommandText = commandText;
                 cmd.CommandType = System.Data.CommandType.StoredProcedure;
-                SqlDataAdapter da = new SqlDataAdapter(cmd);
+                MySqlDataAdapter da = new MySqlDataAdapter(cmd);
                 DataSet ds = new DataSet();
                 da.Fill(ds);
                 return ds;
@@ -138,7 +138,7 @@ namespace AutoUpdater.DataAccess
         #endregion
 
         #region DATA  OPERATION
-        public static int DataOperation(string commandText, SqlParameter[] param, SqlTransaction dbTrans = null)
+        public static int DataOperation(string commandText, MySqlParameter[] param, MySqlTransaction dbTrans = null)
         {
             try
             {
@@ -164,7 +164,7 @@ namespace AutoUpdater.DataAccess
         #endregion
 
         #region DATA OPERATION OUT
-        public static int DataOperationOut(string commandText, SqlParameter[] param, SqlTransaction dbTrans = null)
+        public static int DataOperationOut(string commandText, MySqlParameter[] param, MySqlTransaction dbTrans = null)
         {
             try
             {
@@ -191,7 +191,7 @@ namespace AutoUpdater.DataAccess
         #endregion
 
         #region GET SINGLE VALUE
-        public static object GetSingleValue(string commandText, SqlParameter[] Param, SqlTransaction transDb = null)
+        public static object GetSingleValue(string commandText, MySqlParameter[] Param, MySqlTransaction transDb = null)
         {
 
             try

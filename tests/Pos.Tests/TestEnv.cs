@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using MySqlConnector;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Pos.Tests
+{
+    /// <summary>The database loaded by db/setup.sh, and the wpf.dll pointing at it.</summary>
+    public static class TestEnv
+    {
+        public const string Server = "127.0.0.1", Database = "posdb", User = "pos", Password = "pos123";
+
+        static TestEnv()
+        {
+            WriteConfig();
+        }
+
+        /// <summary>Writes StartupPath\wpf.dll as frmDbConfiguration does, through the project's own EncryptString.</summary>
+        public static void WriteConfig()
+        {
+            DataTable dt = new DataTable("DbInfo");
+            foreach (string col in new[] { "sName", "uName", "uPassword", "uDbName", "uPCName" }) { dt.Columns.Add(col); }
+            dt.Rows.Add(Server, User, Password, Database, Environment.MachineName);
+            DataSet ds = new DataSet("wpf");
+            ds.Tables.Add(dt);
+            File.WriteAllText(Path.Combine(Application.StartupPath, "wpf.dll"), Pos.Config.clsConfig.EncryptString(ds.GetXml()));
+        }
+
+        public static void Init() { }
+
+        public static DataTable Query(string sql, params object[] args)
+        {
+            using (var con = new MySqlConnection("Server=" + Server + ";Database=" + Database + ";User ID=" + User + ";Password=" + Password))
+            {
+                con.Open();
+                var cmd = new MySqlCommand(sql, con);
+                for (int i = 0; i < args.Length; i++) { cmd.Parameters.AddWithValue("@p" + i, args[i]); }
+                var dt = new DataTable();
+                new MySqlDataAdapter(cmd).Fill(dt);
+                return dt;
+            }
+        }
+
+        public static object Scalar(string sql, params object[] args)
+        {
+            DataTable dt = Query(sql, args);
+            return dt.Rows.Count == 0 ? null : dt.Rows[0][0];
+        }
+
+        public static void Exec(string sql, params object[] args)
+        {
+            Query(sql, args);
+        }
+    }
+
+    /// <summary>
+    /// Answers the message boxes a form shows while the block runs, recording their text
+    /// (Mono's MessageBox runs a MessageBoxForm whose private msgbox_text holds the message).
+    /// </summary>
+    public sealed class Messages : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        private readonly Timer timer = new Timer { Interval = 50 };
+        public DialogResult Answer;
+
+        public Messages(DialogResult answer = DialogResult.OK)
+        {
+            Answer = answer;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name != "MessageBoxForm") { continue; }
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Texts.Add(Convert.ToString(text.GetValue(f)));
+                    f.DialogResult = Answer;
+                    f.Close();
+                    break;
+                }
+            };
+            timer.Start();
+        }
+
+        public string Last { get { return Texts.Count == 0 ? null : Texts[Texts.Count - 1]; } }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+
+    public static class Ui
+    {
+        /// <summary>Shows the form and lets its Load and first paint run.</summary>
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Pump();
+            return form;
+        }
+
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++) { Application.DoEvents(); }
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static void Click(object owner, string button)
+        {
+            Field<Button>(owner, button).PerformClick();
+            Pump();
+        }
+    }
+}
