@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using MySqlConnector;
 using Microsoft.Win32;
 using System.Management;
 using Pos.Bal;
