@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MySqlConnector;
@@ -32,7 +33,17 @@ namespace Pos.Tests
             File.WriteAllText(Path.Combine(Application.StartupPath, "wpf.dll"), Pos.Config.clsConfig.EncryptString(ds.GetXml()));
         }
 
-        public static void Init() { }
+        /// <summary>Signs in through the program's own login form and returns the main menu it opens.</summary>
+        public static Pos.Ui.Account.frmMain Login(string user = "admin", string password = "admin123")
+        {
+            foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>())) { open.Close(); open.Dispose(); }
+            var login = Ui.Show(new Pos.Ui.Account.frmLoginNew());
+            login.txtUserName.Text = user;
+            login.txtPassword.Text = password;
+            login.btnLogin.PerformClick();
+            Ui.Pump();
+            return Application.OpenForms.OfType<Pos.Ui.Account.frmMain>().FirstOrDefault();
+        }
 
         public static DataTable Query(string sql, params object[] args)
         {

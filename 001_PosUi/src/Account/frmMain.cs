@@ -71,7 +71,7 @@ namespace Pos.Ui.Account
             }
             catch (Exception ex)
             {
-                clsCommon.ShowErrorMessage(ex.Message);
+                clsCommon.ShowErrorMessage(ex.GetBaseException().Message);
                 return null;
             }
         }

@@ -1,0 +1,19 @@
+-- Drugs (clsMedicineMasterBal). Owned by the medicine screens; other areas read these columns.
+CREATE TABLE MedicineMaster (
+  Mm_ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  Mm_Code VARCHAR(50) NOT NULL,
+  Mm_Name VARCHAR(200) NOT NULL,
+  Mm_HsnCode VARCHAR(20),
+  Mm_MtmId INT NOT NULL DEFAULT 0,
+  Mm_MgmId INT NOT NULL DEFAULT 0,
+  Mm_McmId INT NOT NULL DEFAULT 0,
+  Mm_StkUom INT NOT NULL DEFAULT 0,
+  MM_PurchaseUom INT NOT NULL DEFAULT 0,
+  MM_PurchaseRatio DECIMAL(18,3) NOT NULL DEFAULT 1,
+  MM_SalesRatio DECIMAL(18,3) NOT NULL DEFAULT 1,
+  Mm_SaleRate DECIMAL(18,2) NOT NULL DEFAULT 0,
+  Mm_PurRate DECIMAL(18,2) NOT NULL DEFAULT 0,
+  Mm_MRP DECIMAL(18,2) NOT NULL DEFAULT 0,
+  Mm_IsActive TINYINT(1) NOT NULL DEFAULT 1,
+  UNIQUE KEY UQ_Mm_Code (Mm_Code)
+);

@@ -1,0 +1,69 @@
+using System.Linq;
+using System.Windows.Forms;
+using ERPControls;
+using Xunit;
+
+namespace Pos.Tests
+{
+    public class LoginTests
+    {
+        [Fact]
+        public void GoodLoginFillsTheSessionAndOpensTheMainMenu()
+        {
+            var main = TestEnv.Login();
+            Assert.NotNull(main);
+            Assert.Equal(1, clsGlobal.UserId);
+            Assert.Equal("PMBJK00001", clsGlobal.StoreCode);
+            Assert.Equal("http://127.0.0.1:5080/", clsGlobal.CposApi);
+            var item = main.mnuMain.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == "mnufrmUserRights");
+            item.PerformClick();
+            Ui.Pump();
+            Assert.Contains(main.MdiChildren, f => f.Name == "frmUserRights");
+            main.Close();
+        }
+
+        [Theory]
+        [InlineData("admin", "wrong", "Invalid User Name or Password.")]
+        [InlineData("", "", "Please enter User Name and Password.")]
+        public void BadLoginIsRefusedWithAMessage(string user, string password, string message)
+        {
+            using (var msg = new Messages())
+            {
+                Assert.Null(TestEnv.Login(user, password));
+                Assert.Equal(message, msg.Last);
+            }
+        }
+
+        [Fact]
+        public void ARightRemovedInUserRightsDisablesSaveAtTheNextLogin()
+        {
+            using (var msg = new Messages())
+            try
+            {
+                var main = TestEnv.Login();
+                var frm = (Pos.Ui.Master.frmUserRights)main.OpenForm("frmUserRights", "");
+                Assert.Empty(msg.Texts);
+                Ui.Pump();
+                var user = Ui.Field<eComboBox>(frm, "cmbUser");
+                var modules = Ui.Field<eDataGridView>(frm, "dgvURDept");
+                modules.CurrentCell = modules.Rows.Cast<DataGridViewRow>().First(r => r.Cells["UR_Department"].Value.ToString() == "Admin").Cells["UR_Department"];
+                user.SelectedValue = 1;
+                Ui.Pump();
+                var pages = Ui.Field<eDataGridView>(frm, "dgvPage");
+                pages.Rows.Cast<DataGridViewRow>().First(r => r.Cells["URD_Page"].Value.ToString() == "User Rights").Cells["URD_Add"].Value = false;
+                Ui.Click(frm, "btnSave");
+                Assert.Equal("Record updated successfully.", msg.Last);
+                main.Close();
+                main = TestEnv.Login();
+                frm = (Pos.Ui.Master.frmUserRights)main.OpenForm("frmUserRights", "");
+                Ui.Pump();
+                Assert.False(Ui.Field<btnSave>(frm, "btnSave").Enabled);
+                main.Close();
+            }
+            finally
+            {
+                TestEnv.Exec("UPDATE UserRights SET UserRights_Add = 1");
+            }
+        }
+    }
+}
