@@ -22,6 +22,7 @@ namespace Pos.Ui.Account
             Name = "frmMain";
             Text = "Pharmacy POS";
             IsMdiContainer = true;
+            Size = new System.Drawing.Size(1100, 720);
             WindowState = FormWindowState.Maximized;
             MainMenuStrip = mnuMain;
             Controls.Add(mnuMain);
