@@ -4,6 +4,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build Pos.sln -nologo -v q
+dotnet build stubs/CposServer/CposServer.csproj -nologo -v q
 db/setup.sh
 rc=0
 xvfb-run -a mono tests/Pos.Tests/bin/xunit.console.exe tests/Pos.Tests/bin/Pos.Tests.dll -noshadow -xml tests/Pos.Tests/bin/results.xml "$@" || rc=$?

@@ -13,7 +13,6 @@ using Pos.Bal;
 using Pos.ViewModel;
 using Pos.Model.Master;
 using Pos.Ui.cPOS.ViewModel;
-using Pos.Dal.Master;
 using System.Diagnostics;
 using System.IO.Compression;
 using System.IO;
