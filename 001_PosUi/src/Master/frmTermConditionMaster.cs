@@ -1,6 +1,5 @@
 using ERPControls;
 using Pos.Bal;
-using IxleRaModel.Master;
 using System;
 using System.Data;
 using System.Windows.Forms;
