@@ -68,7 +68,8 @@ INSERT INTO MenuMaster (M_ID, M_PARENT_ID, M_NAME, M_ORDER) VALUES
  (1, 0, 'Masters', 1), (2, 0, 'Stock', 2), (3, 0, 'Purchase', 3), (4, 0, 'Sales', 4),
  (5, 0, 'Accounts', 5), (6, 0, 'Reports', 6), (7, 0, 'cPOS', 7), (8, 0, 'Admin', 8);
 INSERT INTO MenuMaster (M_ID, M_PARENT_ID, M_NAME, M_FORM, M_ORDER) VALUES
- (801, 8, 'User Rights', 'frmUserRights', 1);
+ (801, 8, 'User Rights', 'frmUserRights', 1),
+ (802, 8, 'Backup Database', 'frmBackupDb', 2);
 
 -- Rights of each user on each screen.
 CREATE TABLE UserRights (

@@ -19,6 +19,7 @@ namespace Pos.Tests
             item.PerformClick();
             Ui.Pump();
             Assert.Contains(main.MdiChildren, f => f.Name == "frmUserRights");
+            Assert.IsType<Pos.Config.PosConfiguration.frmBackupDb>(main.OpenForm("frmBackupDb", ""));
             main.Close();
         }
 
