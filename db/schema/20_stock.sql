@@ -30,3 +30,14 @@ CREATE TABLE Stock (
   Stk_CreatedBy INT NOT NULL DEFAULT 0,
   KEY IX_Stock_Item (Stk_MmId, Stk_BatchNo, Stk_LmId)
 );
+
+-- Stock on hand per item, batch and location (C less D), with the batch's rates, units and dates.
+CREATE VIEW StockBalance AS
+SELECT s.Stk_MmId, s.Stk_BatchNo, s.Stk_LmId,
+       SUM(IF(s.Stk_Trans_Type = 'C', 1, -1) * s.Stk_SalesQty) AS Stk_SalesQty,
+       SUM(IF(s.Stk_Trans_Type = 'C', 1, -1) * s.Stk_PurchaseQty) AS Stk_PurchaseQty,
+       MAX(s.Stk_SalesRate) AS Stk_SalesRate, MAX(s.Stk_SalesUom) AS Stk_SalesUom,
+       MAX(s.Stk_PurchaseRate) AS Stk_PurchaseRate, MAX(s.Stk_PurchaseUom) AS Stk_PurchaseUom,
+       MAX(s.Stk_Mrp) AS Stk_Mrp, MAX(s.Stk_MnfDate) AS Stk_MnfDate, MAX(s.Stk_ExpDate) AS Stk_ExpDate
+FROM Stock s
+GROUP BY s.Stk_MmId, s.Stk_BatchNo, s.Stk_LmId;

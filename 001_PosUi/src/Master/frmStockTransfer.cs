@@ -1,7 +1,7 @@
 using POS;
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Windows.Forms;
 using Pos.Bal;
 using Pos.Ui.Properties;
@@ -126,7 +126,7 @@ namespace Pos.Ui.Master
         {
             // One transaction spans every insert of this save, so each row's incoming and outgoing
             // entries succeed or fail together.
-            SqlTransaction TRAN = clsGenericDal.GetTransaction();
+            MySqlTransaction TRAN = clsGenericDal.GetTransaction();
             try
             {
                 int tran_id = 1;

@@ -31,7 +31,7 @@ namespace Pos.Ui.cPOS
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            System.Data.SqlClient.SqlTransaction tran = clsGenericDal.GetTransaction();
+            MySqlConnector.MySqlTransaction tran = clsGenericDal.GetTransaction();
             try
             {
                 // Count - 1 leaves out the trailing new-entry row that the grid keeps for adding

@@ -1,0 +1,36 @@
+-- clsAuditMasterBal: physical stock audit lines (frmAudit) and their adjustment (frmStockAdjustment).
+DROP PROCEDURE IF EXISTS SP_AUDIT_MASTER;
+DELIMITER $$
+CREATE PROCEDURE SP_AUDIT_MASTER(
+  IN SP_STATUS VARCHAR(50), IN Am_Id INT, IN Am_Date DATETIME, IN Am_MmId DECIMAL(18,0), IN Am_MmBatchNo VARCHAR(50),
+  IN Am_LmId INT, IN Am_Qty DECIMAL(18,3), IN Am_CrDr VARCHAR(2), IN Am_Remarks VARCHAR(500), IN Am_Status VARCHAR(20),
+  IN Am_AdjustQty DECIMAL(18,3), IN User INT)
+BEGIN
+  -- The lines of the audit that Am_Id belongs to (same item, same save time), with the batch's stock now.
+  IF SP_STATUS = 'Retrive' THEN
+    SELECT a.Am_Id, a.Am_MmId, m.Mm_Code AS Am_MmCode, m.Mm_Name AS Am_MmName, a.Am_MmBatchNo, l.Lm_Name AS Am_Location,
+           IFNULL(b.Stk_SalesQty, 0) AS Am_Stock, a.Am_Qty, a.Am_LmId, a.Am_CrDr, a.Am_Remarks
+    FROM AuditMaster k
+    JOIN AuditMaster a ON a.Am_MmId = k.Am_MmId AND a.Am_Date = k.Am_Date
+    JOIN MedicineMaster m ON m.Mm_ID = a.Am_MmId
+    LEFT JOIN LocationMaster l ON l.Lm_ID = a.Am_LmId
+    LEFT JOIN StockBalance b ON b.Stk_MmId = a.Am_MmId AND b.Stk_BatchNo = a.Am_MmBatchNo AND b.Stk_LmId = a.Am_LmId
+    WHERE k.Am_Id = Am_Id ORDER BY a.Am_Id;
+  END IF;
+  IF SP_STATUS = 'Insert' THEN
+    INSERT INTO AuditMaster (Am_Date, Am_MmId, Am_MmBatchNo, Am_LmId, Am_Qty, Am_CrDr, Am_Remarks, Am_Status, Am_AdjustQty, Am_User)
+    VALUES (Am_Date, Am_MmId, IFNULL(Am_MmBatchNo, ''), Am_LmId, Am_Qty, IFNULL(Am_CrDr, 'Cr'), Am_Remarks, Am_Status, Am_AdjustQty, User);
+  END IF;
+  -- Only a line not yet adjusted can change.
+  IF SP_STATUS = 'Update' THEN
+    UPDATE AuditMaster a SET a.Am_Qty = Am_Qty, a.Am_CrDr = IFNULL(Am_CrDr, 'Cr'), a.Am_Remarks = Am_Remarks, a.Am_User = User
+    WHERE a.Am_Id = Am_Id AND a.Am_Status = 'Pending' AND a.Am_AdjustQty = 0;
+  END IF;
+  -- frmStockAdjustment booked Am_AdjustQty of the line: the line is done once all of Am_Qty is booked.
+  IF SP_STATUS = 'UpdateStatusAndQty' THEN
+    UPDATE AuditMaster a SET a.Am_Status = IF(a.Am_AdjustQty + Am_AdjustQty >= a.Am_Qty, 'Adjusted', 'Pending'),
+                             a.Am_AdjustQty = a.Am_AdjustQty + Am_AdjustQty
+    WHERE a.Am_Id = Am_Id;
+  END IF;
+END$$
+DELIMITER ;
