@@ -6,7 +6,7 @@ using Pos.Bal;
 using Pos.Dal;
 using POS;
 using ERPControls;
-using System.Data.SqlClient;
+using MySqlConnector;
 
 namespace Pos.Ui.Account
 {
@@ -122,7 +122,7 @@ namespace Pos.Ui.Account
             }
             // The delete and both inserts all use this transaction, so the voucher is replaced as
             // a whole or not at all.
-            SqlTransaction tran = clsGenericDal.GetTransaction();
+            MySqlTransaction tran = clsGenericDal.GetTransaction();
 
             try
             {

@@ -133,7 +133,7 @@ namespace Pos.Ui.Account
         {
             // The transaction is opened before the user is asked to confirm, so every branch
             // below, including a declined prompt, has to end in Commit or Rollback.
-            System.Data.SqlClient.SqlTransaction _tran = clsGenericDal.GetTransaction();
+            MySqlConnector.MySqlTransaction _tran = clsGenericDal.GetTransaction();
             try
             {
                 if (clsCommon.ShowDeleteConfirmation() == DialogResult.Yes && TR_MODE == POS.TRANSACTIONMODE.DELETE)

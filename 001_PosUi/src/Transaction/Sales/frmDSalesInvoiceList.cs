@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Windows.Forms;
 using POS;
 using ERPControls;
@@ -57,7 +57,7 @@ namespace Pos.Ui.Transaction.Sales
           
             // The transaction is opened before the user confirms, so every path below must end in
             // Commit or Rollback; a No answer rolls it back straight away.
-            SqlTransaction tran = clsGenericDal.GetTransaction();
+            MySqlTransaction tran = clsGenericDal.GetTransaction();
             try
             {
                 if (clsCommon.ShowDeleteConfirmation() == DialogResult.Yes)

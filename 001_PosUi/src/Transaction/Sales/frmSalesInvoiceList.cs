@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using POS;
 using Pos.Bal;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Data;
 
 namespace Pos.Ui.Transaction.Sales
@@ -67,7 +67,7 @@ namespace Pos.Ui.Transaction.Sales
         {
             // The transaction opens before the user is asked. Answering No rolls it back at 111,
             // and every delete outcome below either commits or rolls back.
-            SqlTransaction objTrans = clsGenericDal.GetTransaction();
+            MySqlTransaction objTrans = clsGenericDal.GetTransaction();
             try
             {
                 if (ERPControls.clsCommon.ShowDeleteConfirmation() == DialogResult.Yes)

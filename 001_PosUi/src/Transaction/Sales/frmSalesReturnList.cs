@@ -7,7 +7,7 @@ using Pos.Ui.Classes;
 using Pos.Ui.Report;
 using Pos.Ui;
 using Pos.Dal;
-using System.Data.SqlClient;
+using MySqlConnector;
 
 namespace Pos.Ui.Transaction.Sales
 {
@@ -48,7 +48,7 @@ namespace Pos.Ui.Transaction.Sales
             // The transaction is opened before the try so the catch can roll it back. The account
             // reversal, the return delete and the entry removal all share it, so either all of
             // them persist or none do.
-            SqlTransaction tran = clsGenericDal.GetTransaction();
+            MySqlTransaction tran = clsGenericDal.GetTransaction();
             try
             {
                 if (TR_MODE == POS.TRANSACTIONMODE.Delete)
