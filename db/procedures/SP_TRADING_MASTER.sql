@@ -95,7 +95,7 @@ BEGIN
     SELECT l.Lm_ID AS Lm_Id, l.Lm_Name, p.StoreCode, p.Contact_PersonName, p.Pm_Mob, g.Lgm_Name AS Ledger_Group,
            l.Lm_GroupId, l.Lm_PVId, p.Pm_Address AS Lm_Address
     FROM LedgerMaster l
-    LEFT JOIN LedgerGroup g ON g.Lgm_Id = l.Lm_GroupId
+    LEFT JOIN LedgerGroupMaster g ON g.Lgm_Id = l.Lm_GroupId
     LEFT JOIN PatientMaster p ON p.Pm_Id = l.Lm_PVId AND l.Lm_GroupId = 46
     WHERE l.Lm_IsActive = 1
     ORDER BY l.Lm_Name;

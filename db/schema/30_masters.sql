@@ -208,19 +208,6 @@ CREATE TABLE PatientMaster (
   Pm_IsSync TINYINT(1) NOT NULL DEFAULT 0
 );
 
--- Print formats (frmReportConfig; the sales group's clsSalesInvoiceBAL reads and sets them): for each
--- document type (DocType 2 = sales invoice) the active row's ReportName is the .rdlc that prints it.
-CREATE TABLE ReportConfig (
-  Reportid INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  DocType INT NOT NULL,
-  ReportTitle VARCHAR(100) NOT NULL,
-  ReportName VARCHAR(100) NOT NULL,
-  DirectPrint TINYINT(1) NOT NULL DEFAULT 0,
-  IsActive TINYINT(1) NOT NULL DEFAULT 0
-);
-INSERT INTO ReportConfig (Reportid, DocType, ReportTitle, ReportName, IsActive) VALUES
- (1, 2, 'A4 Invoice', 'A4_SalesInvoice.rdlc', 1), (2, 2, 'A4 Invoice (POS)', 'A4_SalesInvoice_POS.rdlc', 0);
-
 -- The store's documents (file names under StoreDocument\ in the start folder) that the cPOS sync
 -- uploads with the store's details (Get_StoreDetail_For_cPOS_Sync).
 ALTER TABLE StoreMaster
