@@ -6,7 +6,7 @@ using Pos.Model;
 using POS;
 using Pos.Ui.Master.CommonHelp;
 using ERPControls;
-using System.Data.SqlClient;
+using MySqlConnector;
 namespace Pos.Ui.Transaction.Purchase
 {
     public partial class frmIndentMaster : POS.eForm
@@ -245,7 +245,7 @@ namespace Pos.Ui.Transaction.Purchase
             // The transaction is opened before validation runs, so every exit from this method
             // must either commit or roll back. That includes the early return when validation
             // fails.
-            SqlTransaction tran = clsGenericDal.GetTransaction();
+            MySqlTransaction tran = clsGenericDal.GetTransaction();
 
             try
             {

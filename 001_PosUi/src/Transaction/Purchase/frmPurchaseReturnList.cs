@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Windows.Forms;
 using ERPControls;
 using Pos.Bal;
@@ -91,7 +91,7 @@ namespace Pos.Ui.Transaction.Purchase
             // The transaction is opened before any write so the accounting reversal, the return
             // delete, the round-off removal and the ledger entry all share it. Every failure path
             // below rolls it back, and it commits only when both result checks are positive.
-            SqlTransaction fTrans = clsGenericDal.GetTransaction();
+            MySqlTransaction fTrans = clsGenericDal.GetTransaction();
 
             try
             {

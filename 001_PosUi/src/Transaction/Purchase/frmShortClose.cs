@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using MySqlConnector;
 using Pos.Bal;
 using Pos.Model;
 using ERPControls;
@@ -64,7 +64,7 @@ namespace Pos.Ui.Transaction.Purchase
         {
             // Fixed to UPDATE so the success and error messages below use update wording.
             TR_MODE = TRANSACTIONMODE.UPDATE;
-            SqlTransaction dbTran = clsGenericDal.GetTransaction();
+            MySqlTransaction dbTran = clsGenericDal.GetTransaction();
             try
             {
                 int count = 0;
@@ -141,7 +141,7 @@ namespace Pos.Ui.Transaction.Purchase
         /// The caller owns the transaction: nothing here commits or rolls back. Returns false when
         /// no row is affected or an exception occurs, after showing a message.
         /// </summary>
-        public bool AUTOSHORT_CLOSE_OPERATION(decimal? Pid_PoKey, int? PI_SR_NO, decimal? PI_ITEM_ID, decimal? PI_SHORT_CLOSE_QTY, SqlTransaction dbTrans = null)
+        public bool AUTOSHORT_CLOSE_OPERATION(decimal? Pid_PoKey, int? PI_SR_NO, decimal? PI_ITEM_ID, decimal? PI_SHORT_CLOSE_QTY, MySqlTransaction dbTrans = null)
         {
             try
             {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Pos.Bal;
 using Pos.Model;
 using ERPControls;
-using System.Data.SqlClient;
+using MySqlConnector;
 
 namespace Pos.Ui.Transaction.TransactionControl
 {
@@ -51,7 +51,7 @@ namespace Pos.Ui.Transaction.TransactionControl
         /// Writes one insert per grid row, including the base row 0, all inside the caller's
         /// transaction. It never returns false: it either returns true or throws.
         /// </summary>
-        public bool SaveTax(DOCUMENT_TYPE docType, decimal DOC_KEY, decimal DDOC_KEY, long PO_REV_NO, decimal ItemId, SqlTransaction transDb)
+        public bool SaveTax(DOCUMENT_TYPE docType, decimal DOC_KEY, decimal DDOC_KEY, long PO_REV_NO, decimal ItemId, MySqlTransaction transDb)
         {
             try
             {
@@ -80,7 +80,7 @@ namespace Pos.Ui.Transaction.TransactionControl
                 }
                 return true;
             }
-            catch (SqlException ex)
+            catch (MySqlException ex)
             {
                 // The caller's transaction is rolled back here before the exception is rethrown,
                 // so the caller must not commit or roll it back again. The same applies in
@@ -168,7 +168,7 @@ namespace Pos.Ui.Transaction.TransactionControl
                 dgvsysTax.Rows[0].ReadOnly = true;
             }
         }
-        public object GetAmount(DOCUMENT_TYPE docType, decimal DOC_KEY, decimal DDOC_KEY, SqlTransaction transDb)
+        public object GetAmount(DOCUMENT_TYPE docType, decimal DOC_KEY, decimal DDOC_KEY, MySqlTransaction transDb)
         {
             try
             {
@@ -178,13 +178,13 @@ namespace Pos.Ui.Transaction.TransactionControl
                 objclsTax.Tr_DdocKey = DDOC_KEY;
                 return objclsTax.GetSingleValue(objclsTax, transDb);
             }
-            catch (SqlException ex)
+            catch (MySqlException ex)
             {
                 transDb.Rollback();
                 throw ex;
             }
         }
-        public void DeleteTax(DOCUMENT_TYPE docType, decimal DOC_KEY, decimal DDOC_KEY, SqlTransaction transDb)
+        public void DeleteTax(DOCUMENT_TYPE docType, decimal DOC_KEY, decimal DDOC_KEY, MySqlTransaction transDb)
         {
             try
             {
@@ -194,7 +194,7 @@ namespace Pos.Ui.Transaction.TransactionControl
                 objclsTax.Tr_DdocKey = DDOC_KEY;
                 objclsTax.DataOperation(objclsTax, transDb);
             }
-            catch (SqlException ex)
+            catch (MySqlException ex)
             {
                 transDb.Rollback();
                 throw ex;
