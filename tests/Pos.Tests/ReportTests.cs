@@ -49,7 +49,7 @@ INSERT INTO PurchaseInvoiceDetail (Pid_PihKey, Pid_MmId, Pid_Qty, Pid_Amt, Pid_T
         }
 
         /// <summary>Opens the screen from the Reports menu, sets dates, the RPT type and the party, and prints.</summary>
-        static frmReportViewer Print(string form, DateTime from, DateTime to)
+        static frmReportViewer Print(string form, DateTime from, DateTime to, string partyName = "Rpt Alpha")
         {
             var main = TestEnv.Login();
             var item = main.mnuMain.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Reports").DropDownItems.Find("mnu" + form, false).Single();
@@ -66,9 +66,9 @@ INSERT INTO PurchaseInvoiceDetail (Pid_PihKey, Pid_MmId, Pid_Qty, Pid_Amt, Pid_T
                 Get<eComboBox>(frm, "combdrugtype").SelectedValue = typeId;
             }
             HelpControl party = Get<HelpControl>(frm, "hcVendor");
-            if (party != null)
+            if (party != null && partyName != null)
             {
-                party.SelectRow(((DataTable)party.DataSource).Select("VEN_NAME = 'Rpt Alpha'")[0]);
+                party.SelectRow(((DataTable)party.DataSource).Select("VEN_NAME = '" + partyName + "'")[0]);
             }
             Ui.Click(frm, "btnPrint1");
             return Application.OpenForms.OfType<frmReportViewer>().LastOrDefault();
@@ -125,6 +125,16 @@ INSERT INTO PurchaseInvoiceDetail (Pid_PihKey, Pid_MmId, Pid_Qty, Pid_Amt, Pid_T
             {
                 Assert.Null(Print(form, new DateTime(2001, 4, 1), new DateTime(2001, 4, 30)));
                 Assert.Equal("Data Not Found.", msg.Last);
+            }
+        }
+
+        [Fact]
+        public void PartyWiseSalesWantsAParty()
+        {
+            using (var msg = new Messages())
+            {
+                Assert.Null(Print("frmPartyWiseSales", new DateTime(2001, 3, 1), new DateTime(2001, 3, 20), null));
+                Assert.Equal("Please Select Party", msg.Last);
             }
         }
     }

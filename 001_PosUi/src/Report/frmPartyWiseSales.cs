@@ -105,7 +105,7 @@ namespace Pos.Ui.Report
             try
             {
 
-                if (clsConvert.GetType<string>(hcVendor.Id) == "")
+                if (hcVendor.Id == 0)
                 {
                     ERPControls.clsCommon.ShowErrorMessage("Please Select Party");
                     dtpDueDate.Focus();
