@@ -7,7 +7,6 @@ using Pos.Model.Master;
 using Pos.Ui.Report;
 using System.Windows.Forms;
 using ERPControls;
-using Pos.Dal.Master;
 namespace Pos.Ui
 {
     public partial class frmCashTransactionReport : POS.eForm

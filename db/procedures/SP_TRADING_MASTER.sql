@@ -180,14 +180,16 @@ BEGIN
     SET ID = ROW_COUNT();
   END IF;
 
-  -- Open bills of a party of the types in Act_Remarks, for a voucher to settle (frmCashBankMaster).
+  -- Open bills of a party of the types in Act_Remarks, for a voucher to settle (frmCashBankMaster), with what
+  -- voucher row Act_Key (0: a new voucher) has set against them counted back into their balance.
   IF SP_STATUS = 'GetPendingBills' THEN
     SELECT a.Act_Key, a.Act_DocType, b.Btm_ModeName, a.Act_DocNo, a.Act_Date, a.Act_Amount, a.Act_PaidAmount,
-           a.Act_Amount - a.Act_PaidAmount AS Act_BalanceAmount
+           a.Act_Amount - a.Act_PaidAmount + IFNULL(r.Acr_AdjAmount, 0) AS Act_BalanceAmount, IFNULL(r.Acr_AdjAmount, 0) AS Acr_AdjAmount
     FROM AccountTransaction a
     JOIN BookTypeMaster b ON b.Btm_Id = a.Act_DocType
+    LEFT JOIN AccountReceipt r ON r.Acr_BillKey = a.Act_Key AND r.Acr_ActKey = Act_Key
     WHERE a.Act_LedgerId = Act_LedgerId AND a.Act_Seq = 1 AND a.Act_DocKey > 0 AND FIND_IN_SET(a.Act_DocType, Act_Remarks)
-      AND a.Act_Amount > a.Act_PaidAmount
+      AND (a.Act_Amount > a.Act_PaidAmount OR r.Acr_Id IS NOT NULL)
     ORDER BY a.Act_Date, a.Act_Key;
   END IF;
 

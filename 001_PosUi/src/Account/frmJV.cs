@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Pos.Model;
 using Pos.Bal;
-using Pos.Dal;
 using POS;
 using ERPControls;
 using MySqlConnector;
@@ -49,7 +48,7 @@ namespace Pos.Ui.Account
                 // This runs after BindControls so the combos already hold the items that
                 // SelectedValue must match. It also lets the stored voucher number overwrite the
                 // one from GetMaxNo.
-                if (TR_MODE == TRANSACTIONMODE.MODIFY || TR_MODE == TRANSACTIONMODE.READ)
+                if (TR_MODE == TRANSACTIONMODE.MODIFY || TR_MODE == TRANSACTIONMODE.READ || TR_MODE == TRANSACTIONMODE.UPDATE || TR_MODE == TRANSACTIONMODE.VIEW)
                 {
                     Retrive();
                 }

@@ -49,6 +49,7 @@ namespace Pos.Ui.Account
                 // This must be set on every call because Operation leaves the shared object set to
                 // "Delete".
                 this.obj.SP_STATUS = "FillJvDetail";
+                this.obj.Act_Key = 0;
                 Classes.Common.BindDataGridView(DgvList, this.obj.GetDataTable(this.obj), false);
             }
             catch (Exception ex)

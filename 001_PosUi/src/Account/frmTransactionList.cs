@@ -1,7 +1,6 @@
 using ERPControls;
 using Pos.Bal;
 using Pos.Config;
-using Pos.Dal;
 using Pos.Model;
 using Pos.Ui.Master;
 using Pos.Ui.Report;
