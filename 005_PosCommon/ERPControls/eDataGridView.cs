@@ -55,6 +55,13 @@ namespace ERPControls
                     this.EditMode = DataGridViewEditMode.EditOnEnter;
             }
         }
+
+        /// <summary>As on .NET, setting null leaves the first displayed cell as it is (Mono's setter throws).</summary>
+        public new DataGridViewCell FirstDisplayedCell
+        {
+            get { return base.FirstDisplayedCell; }
+            set { if (value != null) base.FirstDisplayedCell = value; }
+        }
     }
     #endregion
 

@@ -32,5 +32,17 @@ BEGIN
                              a.Am_AdjustQty = a.Am_AdjustQty + Am_AdjustQty
     WHERE a.Am_Id = Am_Id;
   END IF;
+  -- frmDrugAuditHelp: the audit dates that still have lines to adjust, newest first.
+  IF SP_STATUS = 'GetPendingAuditDate' THEN
+    SELECT DATE(a.Am_Date) AS Am_Date, COUNT(*) AS Am_Lines FROM AuditMaster a
+    WHERE a.Am_Status = 'Pending' GROUP BY DATE(a.Am_Date) ORDER BY DATE(a.Am_Date) DESC;
+  END IF;
+  -- frmAuditList: one row per audit (item and save time), keyed by its first line.
+  IF SP_STATUS = 'FillAuditList' THEN
+    SELECT MIN(a.Am_Id) AS Am_Id, a.Am_Date, m.Mm_Code, m.Mm_Name, COUNT(*) AS Am_Lines,
+           IF(SUM(a.Am_Status = 'Pending') > 0, 'Pending', 'Adjusted') AS Am_Status
+    FROM AuditMaster a JOIN MedicineMaster m ON m.Mm_ID = a.Am_MmId
+    GROUP BY a.Am_MmId, a.Am_Date, m.Mm_Code, m.Mm_Name ORDER BY a.Am_Date DESC, MIN(a.Am_Id) DESC;
+  END IF;
 END$$
 DELIMITER ;

@@ -7,7 +7,7 @@ using Pos.Bal;
 using Pos.Model;
 using ERPControls;
 using POS;
-using System.Data.SqlClient;
+using MySqlConnector;
 using Pos.Ui.Master.CommonHelp;
 namespace Pos.Ui.Master
 {
@@ -140,7 +140,7 @@ namespace Pos.Ui.Master
             }
             // The transaction is opened only after the empty-grid check, and every row in this
             // loop is written through it. It is committed or rolled back only at the end.
-            SqlTransaction objSqlTransaction = clsGenericDal.GetTransaction();
+            MySqlTransaction objSqlTransaction = clsGenericDal.GetTransaction();
             try
             {
                 int result = 0;

@@ -5,7 +5,7 @@ using Pos.Model;
 using ERPControls;
 using Pos.Ui.Master.CommonHelp;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Linq;
 using POS;
 
@@ -20,7 +20,7 @@ namespace Pos.Ui.Master
 
         private int Operation()
         {
-            SqlTransaction TR = clsGenericDal.GetTransaction();
+            MySqlTransaction TR = clsGenericDal.GetTransaction();
 
             try
             {

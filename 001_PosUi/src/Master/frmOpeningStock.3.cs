@@ -12,7 +12,6 @@ using System.IO;
 using System.Net.Mail;
 using System.Data.OleDb;
 using System.Runtime.InteropServices.ComTypes;
-using System.Windows.Controls;
 using Microsoft.Reporting.WinForms;
 
 using ERPControls;
@@ -82,7 +81,7 @@ namespace Pos.Ui.Master
                         // Grid rows already holding the same code and batch decide whether the
                         // sheet row adds quantity or creates a new row.
                         DataGridViewRow[] row = (from DataGridViewRow drow in dgvOpeningStockDetails.Rows
-                                                 where Convert.ToString(drow.Cells["ColBarcode1"].Value) == MedcnCode && Convert.ToString(drow.Cells["Stk_BatchNo"].Value) == BatchNo
+                                                 where Convert.ToString(drow.Cells["Sm_MmCode"].Value) == MedcnCode && Convert.ToString(drow.Cells["Stk_BatchNo"].Value) == BatchNo
                                                  select drow).ToArray<DataGridViewRow>();
 
                         // An empty result means the code is unknown, and the row goes to the

@@ -14,67 +14,8 @@ namespace Pos.Ui.Master
 {
     public partial class frmOpeningStock : eForm
     {
-        private ERPControls.ePanelOnlyCaption ePanelOnlyCaption1;
-        private ERPControls.eDateTimePicker dtpStockdt;
-        private ERPControls.eLabel eLabel1;
-        private ERPControls.eTextBox txtStockNo;
-        private ERPControls.eLabel lblpono;
-        private ERPControls.ePanelOnlyCaption ePanelOnlyCaption2;
-        private ERPControls.eTransactionDataGridView dgvOpeningStockDetails;
-        private ERPControls.eNormalPanel eNormalPanel1;
-        private ERPControls.btnClear btnClear;
-        private ERPControls.eTextBox txtId;
-        private ERPControls.btnSave btnSave;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn5;
-        private ERPControls.btnExportExcel btnImport;
-        private ERPControls.btnExportExcel btnExportExcel;
-        private ERPControls.eTransactionDataGridView dgvMismatchDetail;
-        private global::btnAdd btnAdd;
-        private ERPControls.ePanelOnlyCaption ePanelOnlyCaption3;
-        private ERPControls.eNormalPanel eNormalPanel2;
-        private ERPControls.eDataGridViewTextBoxColumn STK_SR_NO1;
-        private System.Windows.Forms.DataGridViewComboBoxColumn Sm_MmCode1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Sm_MmCodeMissMatch;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Sm_MmId1;
-        private ERPControls.eDataGridViewTextBoxColumn Sm_MmName1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Sm_UomId1;
-        private ERPControls.eDataGridViewTextBoxColumn Sm_UomCode1;
-        private ERPControls.eDataGridViewTextBoxColumn Sm_Rate1;
-        private ERPControls.eDataGridViewTextBoxColumn Sm_MRP1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Stk_MnfDate1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Stk_ExpDate1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Stk_PackId1;
-        private System.Windows.Forms.DataGridViewComboBoxColumn Stk_LmId1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Stk_BatchNo1;
-        private ERPControls.eDataGridViewTextBoxColumn Sm_Qty1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Sm_Sales_Rate1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Mm_MtmId1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mm_MaintainExpStatus1;
-        private ERPControls.eDataGridViewTextBoxColumn STK_SR_NO;
-        private System.Windows.Forms.DataGridViewComboBoxColumn Sm_MmCode;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Sm_MmId;
-        private ERPControls.eDataGridViewTextBoxColumn Sm_MmName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Sm_UomId;
-        private ERPControls.eDataGridViewTextBoxColumn Sm_UomCode;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Sm_Manufacture;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Sm_MarketingBy;
-        private ERPControls.eDataGridViewTextBoxColumn Sm_Rate;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Sm_Sales_Rate;
-        private ERPControls.eDataGridViewTextBoxColumn Sm_MRP;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Stk_PackId;
-        private System.Windows.Forms.DataGridViewComboBoxColumn Stk_LmId;
-        private ERPControls.eDataGridViewTextBoxColumn Stk_BatchNo;
-        private ERPControls.eDataGridViewTextBoxColumn Sm_Qty;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mm_MaintainExpStatus;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Mm_MtmId;
-        private ERPControls.btnView btnViewOS;
 
         clsOpeningStockBAL Obj = new clsOpeningStockBAL();
-        private System.ComponentModel.IContainer components = null;
 
         public frmOpeningStock()
         {

@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using POS;
 using ERPControls;
-using System.Data.SqlClient;
+using MySqlConnector;
 using Pos.Bal;
 using Pos.Model;
 using Pos.Ui.Master.CommonHelp;
@@ -107,7 +107,7 @@ namespace Pos.Ui.Master
 
             // The transaction is taken before the try so that every path below either commits or
             // rolls it back.
-            SqlTransaction stTransaction = clsGenericDal.GetTransaction();
+            MySqlTransaction stTransaction = clsGenericDal.GetTransaction();
 
             try
             {

@@ -200,6 +200,11 @@ namespace Pos.Ui.Master
                     FillGrid();
                     clsCommon.ShowMessage(TR_MODE);
                 }
+                else
+                {
+                    TRAN.Rollback();
+                    clsCommon.ShowErrorMessage(TR_MODE);
+                }
             }
             catch (Exception ex)
             {

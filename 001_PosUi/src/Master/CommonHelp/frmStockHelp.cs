@@ -97,9 +97,8 @@ namespace Pos.Ui.Master.CommonHelp
                           
 
                 // DocType picks the stock query. Any other type leaves the grid unbound.
-                if (DocType == DOCUMENT_TYPE.MEDICINE_ADJUSTMENT)
+                if (DocType == DOCUMENT_TYPE.MEDICINE_ADJUSTMENT || DocType == DOCUMENT_TYPE.StockAdjusument)
                 {
-                    frmMedicine frm = new frmMedicine();
 
                     DataTable dt = new DataTable();
                     obj.SP_STATUS = "GetCurrentStock";
@@ -117,9 +116,8 @@ namespace Pos.Ui.Master.CommonHelp
                     dgvStockAdjust.AutoGenerateColumns = false;
                     dgvStockAdjust.DataSource = dt;
                 }
-                else if (DocType == DOCUMENT_TYPE.MEDICINE_AUDIT)
+                else if (DocType == DOCUMENT_TYPE.MEDICINE_AUDIT || DocType == DOCUMENT_TYPE.AUDIT_MASTER)
                 {
-                    frmMedicine frm = new frmMedicine();
 
                     DataTable dt = new DataTable();
                     obj.SP_STATUS = "GetAuditCurrentStock";

@@ -1,0 +1,377 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ERPControls;
+using Pos.Ui.Master;
+using Pos.Ui.Master.CommonHelp;
+using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace Pos.Tests
+{
+    /// <summary>Opening stock, lists, adjustment, audit, transfer and the batch screens, opened from the main menu.</summary>
+    public class StockTests : IDisposable
+    {
+        #region Helpers
+        readonly Messages msg = new Messages();
+        Pos.Ui.Account.frmMain main;
+
+        public void Dispose()
+        {
+            if (main != null) { main.Close(); }
+            msg.Dispose();
+        }
+
+        Form Open(string name)
+        {
+            main = TestEnv.Login();
+            main.mnuMain.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == "mnu" + name).PerformClick();
+            Ui.Pump();
+            return main.MdiChildren.Single(f => f.Name == name);
+        }
+
+        static int Drug(string code)
+        {
+            TestEnv.Exec("INSERT INTO MedicineMaster (Mm_Code, Mm_Name, Mm_PurRate, Mm_MaintainExp) VALUES (@p0, @p1, 10, 1)", code, "Drug " + code);
+            return Convert.ToInt32(TestEnv.Scalar("SELECT Mm_ID FROM MedicineMaster WHERE Mm_Code = @p0", code));
+        }
+
+        static int Shelf()
+        {
+            TestEnv.Exec("INSERT INTO LocationMaster (Lm_Code, Lm_Name) SELECT 'SHELF', 'Shelf' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM LocationMaster WHERE Lm_Code = 'SHELF')");
+            return Convert.ToInt32(TestEnv.Scalar("SELECT Lm_Id FROM LocationMaster WHERE Lm_Code = 'SHELF'"));
+        }
+
+        static void Receive(int mm, string batch, decimal qty, string exp = "2028-01-31", int lm = 1, int docType = 6, string cd = "C")
+        {
+            TestEnv.Exec("INSERT INTO Stock (Stk_DocType, Stk_Date, Stk_Trans_Type, Stk_MmId, Stk_BatchNo, Stk_MnfDate, Stk_ExpDate, Stk_LmId, Stk_SalesQty, Stk_PurchaseRate, Stk_Mrp) VALUES (@p5, CURDATE(), @p6, @p0, @p1, '2026-01-01', @p2, @p3, @p4, 8, 12)", mm, batch, exp, lm, qty, docType, cd);
+        }
+
+        static decimal OnHand(int mm, int lm = 1)
+        {
+            return Convert.ToDecimal(TestEnv.Scalar("SELECT IFNULL(SUM(Stk_SalesQty), 0) FROM StockBalance WHERE Stk_MmId = @p0 AND Stk_LmId = @p1", mm, lm));
+        }
+
+        static DataGridView Grid(Form f, string name) { return Ui.Field<DataGridView>(f, name); }
+
+        static DataGridViewRow RowOf(DataGridView g, string col, int mm)
+        {
+            return g.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => Convert.ToInt32(r.Cells[col].Value) == mm);
+        }
+
+        static void Handler(Form f, string name, object args)
+        {
+            f.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance).First(m => m.Name.StartsWith(name)).Invoke(f, new[] { f, args });
+        }
+
+        /// <summary>A finished cell edit: the value goes in and the grid's CellEndEdit handler runs.</summary>
+        static void Edit(Form f, DataGridView g, int row, string col, object value)
+        {
+            g.CurrentCell = g.Rows[row].Cells[col];
+            g.CurrentCell.Value = value;
+            Handler(f, g.Name + "_CellEndEdit", new DataGridViewCellEventArgs(g.Columns[col].Index, row));
+        }
+
+        /// <summary>Runs the action on the next modal form of type T (Form: Mono's file dialog) once it shows.</summary>
+        static void OnModal<T>(Action<T> act) where T : Form
+        {
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && x.Modal);
+                if (f != null) { t.Stop(); act(f); }
+            };
+            t.Start();
+        }
+
+        static void FileDialog(string path)
+        {
+            OnModal<Form>(f =>
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            });
+        }
+
+        /// <summary>Adds a row as F3 help does, then enters code, batch, qty and dates.</summary>
+        static void OpeningRow(Form f, int mm, string batch, decimal qty = 2, DateTime? mnf = null, int expYear = 2028)
+        {
+            var g = Grid(f, "dgvOpeningStockDetails");
+            g.Rows.Add();
+            int r = g.Rows.Count - 2;
+            Edit(f, g, r, "Sm_MmCode", mm);
+            Edit(f, g, r, "Stk_BatchNo", batch);
+            Edit(f, g, r, "Sm_Qty", qty);
+            g.Rows[r].Cells["Stk_MnfDate"].Value = (object)mnf ?? "";
+            Edit(f, g, r, "Stk_ExpDate", new DateTime(expYear, 2, 10));
+        }
+
+        static void PickDrug(Form f, int mm)
+        {
+            var hc = Ui.Field<HelpControl>(f, "hcMedicine");
+            hc.SelectRow(((DataTable)hc.DataSource).Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["hc_MmID"]) == mm));
+        }
+        #endregion
+
+        #region Opening stock
+        [Fact]
+        public void OpeningStockSavesEachRowWithMonthBoundDates()
+        {
+            int mm = Drug("OS1");
+            var frm = Open("frmOpeningStock");
+            OpeningRow(frm, mm, "B1", 5, new DateTime(2026, 3, 15));
+            Assert.Equal("Drug OS1", Grid(frm, "dgvOpeningStockDetails").Rows[0].Cells["Sm_MmName"].Value);
+            Ui.Click(frm, "btnSave");
+            Assert.Equal("Record saved successfully.", msg.Last);
+            Assert.Equal(1, Grid(frm, "dgvOpeningStockDetails").Rows.Count);
+            var s = TestEnv.Query("SELECT * FROM Stock WHERE Stk_MmId = @p0", mm).Rows[0];
+            Assert.Equal(new object[] { 6, "B1", new DateTime(2026, 3, 1), new DateTime(2028, 2, 29), 5m, "C" },
+                new[] { s["Stk_DocType"], s["Stk_BatchNo"], s["Stk_MnfDate"], s["Stk_ExpDate"], s["Stk_SalesQty"], s["Stk_Trans_Type"] });
+        }
+
+        [Fact]
+        public void DuplicateItemAndBatchIsRefusedInTheGridAndInTheDatabase()
+        {
+            int mm = Drug("OS2");
+            Receive(mm, "B1", 4);
+            var frm = Open("frmOpeningStock");
+            var g = Grid(frm, "dgvOpeningStockDetails");
+            OpeningRow(frm, mm, "B2", 1, DateTime.Today);
+            OpeningRow(frm, mm, "B2", 1, DateTime.Today);
+            Assert.Equal("BatchNo is already exist", msg.Last);
+            Assert.Equal("", g.Rows[1].Cells["Stk_BatchNo"].Value);
+            Ui.Click(frm, "btnClear");
+            OpeningRow(frm, mm, "B1", 3, DateTime.Today);
+            g.Rows[0].Cells["Stk_LmId"].Value = 1;
+            Ui.Click(frm, "btnSave");
+            Assert.Equal("Record not saved.", msg.Last);
+            Assert.Equal(4m, OnHand(mm));
+        }
+
+        [Theory]
+        [InlineData("mnf", "Please Select Mnf Date.")]
+        [InlineData("exp", "Expiry Date Must be greater than manufactring date.")]
+        [InlineData("mrp", "Please Enter MRP Greater then 0.")]
+        [InlineData("qty", "Please Add Qty.")]
+        public void AFailedSaveRollsBackTheRowsAlreadyWritten(string fault, string message)
+        {
+            int mm = Drug("OS3" + fault), mm2 = Drug("OS4" + fault);
+            var frm = Open("frmOpeningStock");
+            OpeningRow(frm, mm, "B1", 2, new DateTime(2026, 2, 10));
+            OpeningRow(frm, mm2, "B1", fault == "qty" ? 0 : 2, fault == "mnf" ? (DateTime?)null : new DateTime(2026, 2, 10), fault == "exp" ? 2026 : 2028);
+            if (fault == "mrp") { Grid(frm, "dgvOpeningStockDetails").Rows[1].Cells["Sm_MRP"].Value = 0; }
+            Ui.Click(frm, "btnSave");
+            Assert.Equal(message, msg.Last);
+            Assert.Equal(0m, OnHand(mm) + OnHand(mm2));
+        }
+
+        [Fact]
+        public void F3PicksItemsIntoTheOpeningGrid()
+        {
+            int mm = Drug("F31");
+            var frm = Open("frmOpeningStock");
+            OnModal<FrmItemHelp>(h => { RowOf(Grid(h, "dgvItemHelp"), "ITM_ID", mm).Cells["IND_SEL"].Value = true; Ui.Click(h, "btnOk1"); });
+            Handler(frm, "dgvOpeningStockDetails_KeyDown", new KeyEventArgs(Keys.F3));
+            var row = Grid(frm, "dgvOpeningStockDetails").Rows[0];
+            Assert.Equal(new object[] { "Drug F31", "YES", 1 }, new[] { row.Cells["Sm_MmName"].Value, row.Cells["mm_MaintainExpStatus"].Value, row.Cells["Stk_LmId"].Value });
+            Assert.Empty(msg.Texts);
+        }
+
+        [Fact]
+        public void TheExportedTemplateImportsKnownCodesAndMismatchRowsAreRepaired()
+        {
+            int mm = Drug("XL1"), mm2 = Drug("XL2");
+            string path = Path.Combine(Path.GetTempPath(), "stock-" + Guid.NewGuid() + ".xlsx");
+            var frm = Open("frmOpeningStock");
+            FileDialog(path);
+            Ui.Click(frm, "btnExportExcel");
+            Assert.Equal("Format saved in Excel at location " + path, msg.Last);
+            Assert.Equal("Opening Stock", new Excel.Application().Workbooks.Open(path, null, null, null, null, null, null, null, null, null, null, null, null, null, null).Sheets[1].Name);
+            var book = new Excel.Application().Workbooks.Add(null);
+            Excel.Worksheet sheet = book.Sheets[1];
+            double mnf = new DateTime(2026, 2, 10).ToOADate(), exp = new DateTime(2028, 3, 10).ToOADate();
+            object[,] cells = { { "Code", "Mnf", "Exp", "Batch", "Qty", "Rate", "MRP" }, { "XL1", mnf, exp, "BX", 7, 12, 20 }, { "NOPE", mnf, exp, "BY", 3, 5, 9 } };
+            for (int r = 0; r < 3; r++) { for (int c = 0; c < 7; c++) { sheet.Cells[r + 1, c + 1] = cells[r, c]; } }
+            book.SaveCopyAs(path);
+            FileDialog(path);
+            Ui.Click(frm, "btnImport");
+            File.Delete(path);
+            Assert.StartsWith("Value must be a Com object.", msg.Last);
+            var row = Grid(frm, "dgvOpeningStockDetails").Rows[0];
+            var bad = Grid(frm, "dgvMismatchDetail");
+            Assert.Equal(new object[] { mm, "BX", 7m }, new[] { row.Cells["Sm_MmId"].Value, row.Cells["Stk_BatchNo"].Value, row.Cells["Sm_Qty"].Value });
+            Assert.Equal("NOPE", bad.Rows[0].Cells["Sm_MmCodeMissMatch"].Value);
+            Edit(frm, bad, 0, "Sm_MmCode1", mm2);
+            Ui.Click(frm, "btnAdd");
+            Assert.Equal(0, bad.Rows.Count);
+            Ui.Click(frm, "btnSave");
+            Assert.Equal("Record saved successfully.", msg.Last);
+            Assert.Equal(10m, Convert.ToDecimal(TestEnv.Scalar("SELECT SUM(Stk_SalesQty) FROM Stock WHERE Stk_MmId IN (@p0, @p1)", mm, mm2)));
+        }
+
+        [Fact]
+        public void TheRegisterListsTheOpeningStockAndPrintsIt()
+        {
+            int mm = Drug("RG1");
+            Receive(mm, "R1", 6);
+            var frm = Open("frmOpeningStock");
+            DataGridView shown = null, printed = null;
+            OnModal<frmOpeningStockReport>(rep =>
+            {
+                shown = Grid(rep, "dgvDetail");
+                OnModal<Pos.Ui.Report.frmReportViewer>(v => { printed = v.Controls.Find("dgvDataSet1", true).OfType<DataGridView>().Single(); v.Close(); });
+                Ui.Click(rep, "btnPrint");
+                rep.Close();
+            });
+            Ui.Click(frm, "btnViewOS");
+            Assert.Equal(6m, RowOf(shown, "Stk_MmId", mm).Cells["QTY"].Value);
+            Assert.Equal(shown.Rows.Count, printed.Rows.Count);
+            Assert.Empty(msg.Texts);
+        }
+
+        [Fact]
+        public void StockListsShowBatchStockAndOpeningOrAdjustmentLines()
+        {
+            int mm = Drug("LS1");
+            Receive(mm, "L1", 8);
+            Receive(mm, "L1", 2, docType: 14, cd: "D");
+            var row = RowOf(Grid(Open("frmOpeningStockList"), "dgvDetail"), "Item_Id", mm);
+            Assert.Equal(new object[] { 6m, 48m }, new[] { row.Cells["Item_Stock"].Value, row.Cells["PURCHASE_Total"].Value });
+            var adj = Open("frmAdjustOpeningList");
+            Ui.Field<ComboBox>(adj, "cmbDocumentType").SelectedIndex = 1;
+            Assert.Equal(-2m, RowOf(Grid(adj, "dgvDetail"), "Stk_MmId", mm).Cells["QTY"].Value);
+            Assert.Empty(msg.Texts);
+        }
+        #endregion
+
+        #region Adjustment and audit
+        [Theory]
+        [InlineData("Dr", 7)]
+        [InlineData("Cr", 13)]
+        public void StockAdjustmentBooksTheQuantityOutOrIn(string crDr, decimal after)
+        {
+            int mm = Drug("AD" + crDr);
+            Receive(mm, "A1", 10);
+            var frm = Open("frmStockAdjustment");
+            PickDrug(frm, mm);
+            var g = Grid(frm, "dgvStockAdjustment");
+            g.Rows[0].Cells["AdjustQty"].Value = 3m;
+            g.Rows[0].Cells["AM_CrDr"].Value = crDr;
+            Ui.Click(frm, "btnSave");
+            Assert.Equal("Record saved successfully.", msg.Last);
+            Assert.Equal(after, OnHand(mm));
+            Ui.Click(frm, "btnSave");
+            Assert.Equal("Please Add Details For Adjust Stock.", msg.Last);
+        }
+
+        [Fact]
+        public void F3StockHelpAddsBatchesToTheAdjustment()
+        {
+            int mm = Drug("AD3");
+            Receive(mm, "H1", 5);
+            var frm = Open("frmStockAdjustment");
+            OnModal<frmStockHelp>(h => { RowOf(Grid(h, "dgvStockAdjust"), "Stk_MmId", mm).Cells["Chk"].Value = true; Ui.Click(h, "btnOk1"); });
+            Handler(frm, "dgvStockAdjustment_KeyDown", new KeyEventArgs(Keys.F3));
+            Assert.Equal("H1", RowOf(Grid(frm, "dgvStockAdjustment"), "Stk_MmId", mm).Cells["Stk_BatchNo"].Value);
+            Assert.Empty(msg.Texts);
+        }
+
+        [Fact]
+        public void AnAuditIsSavedEditedAndThenAdjusted()
+        {
+            int mm = Drug("AU1");
+            Receive(mm, "U1", 10);
+            var list = Open("frmAuditList");
+            OnModal<frmAudit>(a =>
+            {
+                PickDrug(a, mm);
+                var g = Grid(a, "dgvAuditDetail");
+                g.Rows[0].Cells["Am_Qty"].Value = 4m;
+                g.Rows[0].Cells["Am_CrDr"].Value = "Dr";
+                Ui.Click(a, "btnSave");
+            });
+            Ui.Click(list, "btnAdd");
+            Assert.Equal("Record saved successfully.", msg.Last);
+            int id = Convert.ToInt32(Grid(list, "dgvAudit").Rows[0].Cells["Am_Id"].Value);
+            OnModal<frmAudit>(a => { Grid(a, "dgvAuditDetail").Rows[0].Cells["Am_Qty"].Value = 3m; Ui.Click(a, "btnSave"); });
+            Handler(list, "dgvAudit_CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal("Record updated successfully.", msg.Last);
+            var adj = Open("frmStockAdjustment");
+            OnModal<frmDrugAuditHelp>(h => Ui.Click(h, "btnOk"));
+            Ui.Click(adj, "btnSearch");
+            Assert.Equal(3m, Grid(adj, "dgvStockAdjustment").Rows[0].Cells["AdjustQty"].Value);
+            Ui.Click(adj, "btnSave");
+            Assert.Equal(new object[] { 7m, "Adjusted" }, new[] { OnHand(mm), TestEnv.Scalar("SELECT Am_Status FROM AuditMaster WHERE Am_Id = @p0", id) });
+        }
+        #endregion
+
+        #region Transfer
+        [Fact]
+        public void StockTransferMovesTheQuantityBetweenLocations()
+        {
+            int mm = Drug("TR1"), shelf = Shelf();
+            Receive(mm, "T1", 10);
+            var frm = Open("frmStockTransfer");
+            var row = RowOf(Grid(frm, "dgvStockTransfer"), "Stk_MmId", mm);
+            Assert.Equal(shelf, row.Cells["Mm_ToLocation"].Value);
+            Edit(frm, Grid(frm, "dgvStockTransfer"), row.Index, "TransferQty", 4m);
+            Ui.Click(frm, "btnSave");
+            Assert.Equal("Record saved successfully.", msg.Last);
+            Assert.Equal(new[] { 6m, 4m }, new[] { OnHand(mm), OnHand(mm, shelf) });
+        }
+
+        [Fact]
+        public void ARefusedStockOutRollsTheTransferBack()
+        {
+            int mm = Drug("TR2"), shelf = Shelf();
+            Receive(mm, "T2", 3);
+            var frm = Open("frmStockTransfer");
+            var row = RowOf(Grid(frm, "dgvStockTransfer"), "Stk_MmId", mm);
+            Edit(frm, Grid(frm, "dgvStockTransfer"), row.Index, "TransferQty", 5m);
+            Assert.Equal("Please Enter Valid Qty.", msg.Last);
+            Assert.Equal(0d, row.Cells["TransferQty"].Value);
+            Receive(mm, "T2", 2, cd: "D");
+            row.Cells["TransferQty"].Value = 2m;
+            Ui.Click(frm, "btnSave");
+            Assert.Equal("Record not saved.", msg.Last);
+            Assert.Equal(new[] { 1m, 0m }, new[] { OnHand(mm), OnHand(mm, shelf) });
+            Handler(frm, "frmStockTranfer_Load", EventArgs.Empty);
+            Assert.Equal("Record not saved.", msg.Last);
+        }
+        #endregion
+
+        #region Batch screens
+        [Fact]
+        public void ABatchGetsItsManufacturer()
+        {
+            int mm = Drug("BM1");
+            Receive(mm, "M1", 1);
+            var frm = Open("frmAddManufactureToBatch");
+            Edit(frm, Grid(frm, "dgvMain"), RowOf(Grid(frm, "dgvMain"), "MBM_MM_ID", mm).Index, "MBM_MANU_NAME", "Acme Pharma");
+            Assert.Equal("Record updated successfully.", msg.Last);
+            Assert.Equal("Acme Pharma", TestEnv.Scalar("SELECT MBM_MANU_NAME FROM DrugManufatureDetail WHERE MBM_MM_ID = @p0 AND MBM_BATCH_NO = 'M1'", mm));
+            Assert.Contains("Acme Pharma", Ui.Field<AutoCompleteStringCollection>(frm, "man_Collection").Cast<string>());
+        }
+
+        [Fact]
+        public void AConflictingBatchTakesTheTickedDates()
+        {
+            int mm = Drug("BC1");
+            Receive(mm, "C1", 1, "2027-05-31");
+            Receive(mm, "C1", 1, "2028-06-30", Shelf());
+            var frm = Open("frmResolveConflictBatch");
+            var g = Grid(frm, "dgvMain");
+            var rows = g.Rows.Cast<DataGridViewRow>().Where(x => Convert.ToInt32(x.Cells["Stk_MmId"].Value) == mm).ToList();
+            Assert.Equal(2, rows.Count);
+            rows[1].Cells["CHK"].Value = true;
+            Ui.Click(frm, "btnSave");
+            Assert.Equal(new DateTime(2028, 6, 30), TestEnv.Scalar("SELECT DISTINCT Stk_ExpDate FROM Stock WHERE Stk_MmId = @p0", mm));
+            Assert.Null(RowOf(g, "Stk_MmId", mm));
+            Assert.Empty(msg.Texts);
+        }
+        #endregion
+    }
+}
