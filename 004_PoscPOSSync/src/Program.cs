@@ -14,7 +14,7 @@ namespace Pos.cPOSSync
             Application.EnableVisualStyles();
             // This must run before any window exists, or SetCompatibleTextRenderingDefault throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new frmAutoSync());
+            Application.Run(new frmSync());
         }
     }
 }

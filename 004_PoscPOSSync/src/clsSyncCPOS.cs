@@ -11,7 +11,7 @@ using Pos.Model.Master;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
@@ -1711,7 +1711,7 @@ namespace Pos.cPOSSync
                     {
                         // The file name and store code travel in the query string as well as in
                         // the form data.
-                        response = client.PostAsync(clsGlobal.CposApi + "\\api\\store\\uploadstorefiles?fileName=" + fileInfo.Name + "&storeCode=" + clsGlobal.StoreCode, formData).Result;
+                        response = client.PostAsync("api/store/uploadstorefiles?fileName=" + fileInfo.Name + "&storeCode=" + clsGlobal.StoreCode, formData).Result;
                     }
                     catch (Exception ex)
                     {
@@ -1811,7 +1811,7 @@ namespace Pos.cPOSSync
             WriteSyncLog.WriteLog("Start :GetStockOut()");
             // The transaction is opened before the try so the catch below can roll it back. A
             // failure while opening it therefore reaches the caller as an exception instead of -1.
-            SqlTransaction transaction = clsGenericDal.GetTransaction();
+            MySqlTransaction transaction = clsGenericDal.GetTransaction();
             try
             {
 

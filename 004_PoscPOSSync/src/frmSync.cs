@@ -1,4 +1,3 @@
-using ERP_Race.PosOpration;
 using System;
 using System.Data;
 using System.Reflection;
@@ -269,7 +268,7 @@ namespace Pos.cPOSSync
             UpadateExecutionTime(4);
             lblMsg.Text = ("Purchase Return Data Syncing....");
             lblMsg.Show();
-            if (clsSyncCPOS.PostPurchaseOrder() > 0)
+            if (clsSyncCPOS.PostPurchaseReturn() > 0)
             {
                 PbLoading.Hide();
                 lblMsg.Show();

@@ -16,5 +16,11 @@ BEGIN
   IF SP_STATUS = 'GET_CONFIG' THEN
     SELECT s.CposApi, s.CposApiKey, s.Store_Code, s.IsForDpos FROM StoreMaster s ORDER BY s.Store_Id LIMIT 1;
   END IF;
+  -- frmSync.UpadateExecutionTime: module User_ID (1 medicine, 2 all medicine, 3 dispatch, 4 PO/PR/stock-out,
+  -- 5 sales/returns, 6 opening, 7 stock) ran now.
+  IF SP_STATUS = 'UPDATE_ExecutionTime' THEN
+    INSERT INTO ModuleExecutionTime (Module_Id, Execution_Time) VALUES (User_ID, NOW())
+    ON DUPLICATE KEY UPDATE Execution_Time = NOW();
+  END IF;
 END$$
 DELIMITER ;

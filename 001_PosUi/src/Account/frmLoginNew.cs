@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using ERPControls;
 using Pos.Bal;
+using Pos.Ui.cPOS;
 
 namespace Pos.Ui.Account
 {
@@ -59,6 +60,8 @@ namespace Pos.Ui.Account
                     return;
                 }
                 SetSession(dt.Rows[0]);
+                clsUpdatePOS.GetAutoUpdaterInfo();
+                clsUpdatePOS.GetApplictionInfo();
                 Hide();
                 frmMain main = new frmMain();
                 main.FormClosed += (s, args) => Close();

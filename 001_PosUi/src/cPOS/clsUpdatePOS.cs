@@ -295,11 +295,12 @@ namespace Pos.Ui.cPOS
                             obj.DataOpration(obj);
 
                         }
+                        return true;
                     }
 
 
 
-                    return true;
+                    return false;
                 }
             }
             catch (Exception ex)

@@ -1,4 +1,3 @@
-using Pos.Controller;
 using Pos.Model.Master;
 using Pos.ViewModel;
 using System;

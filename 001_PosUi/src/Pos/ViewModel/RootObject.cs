@@ -1,5 +1,3 @@
-using Pos.Controller;
-using Pos.Dal.Master;
 using Pos.Model;
 using Pos.Model.Master;
 using System.Collections.Generic;
