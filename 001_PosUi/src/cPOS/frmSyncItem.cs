@@ -13,7 +13,7 @@ namespace Pos.Ui.cPOS
         private void btnSyncronize_Click(object sender, EventArgs e)
         {
             // Starts the synchronisation tool as a separate process without waiting for it.
-            System.Diagnostics.Process.Start("D:\\Pos\\Pos\\Pos.cPOSSync\\bin\\Debug\\Pos.cPOSSync.exe");
+            System.Diagnostics.Process.Start(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Pos.cPOSSync.exe"));
         }
     }
 }
