@@ -55,6 +55,17 @@ namespace ERPControls
                     this.EditMode = DataGridViewEditMode.EditOnEnter;
             }
         }
+
+        /// <summary>
+        /// A click on a read-only check box still ticks or unticks it: the pick lists (FrmItemHelp, FrmIndentHelp,
+        /// frmPurchaseOrderHelp) are read-only grids whose only input is their select column.
+        /// </summary>
+        protected override void OnCellClick(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && this[e.ColumnIndex, e.RowIndex].ReadOnly)
+                this[e.ColumnIndex, e.RowIndex].Value = !clsConvert.GetType<bool>(this[e.ColumnIndex, e.RowIndex].Value);
+            base.OnCellClick(e);
+        }
     }
     #endregion
 

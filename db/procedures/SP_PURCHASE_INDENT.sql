@@ -116,11 +116,13 @@ BEGIN
     WHERE i.Pi_IndKey = SUBSTRING_INDEX(Indd_ItmName, ',', 1) AND i.Pi_ItemId = SUBSTRING_INDEX(Indd_ItmName, ',', -1);
   END IF;
 
-  -- frmShortClose: close part of a line's pending quantity; ID = lines changed (>= 1).
+  -- frmShortClose: close part of a line's pending quantity, never more than is pending; ID = lines changed (>= 1).
   IF SP_STATUS = 'UPDATE_SHORT_CLOSE_QTY' THEN
     UPDATE PurchaseIndentDetail d SET d.Indd_shortCloseQty = d.Indd_shortCloseQty + Indd_shortCloseQty,
       d.Indd_shortCloseBy = Indd_shortCloseBy, d.Indd_shortCloseDt = Indd_shortCloseDt
-    WHERE d.Indd_IndKey = Indd_IndKey AND d.Indd_SrNo = Indd_SrNo AND d.Indd_ItmId = Indd_ItmId;
+    WHERE d.Indd_IndKey = Indd_IndKey AND d.Indd_SrNo = Indd_SrNo AND d.Indd_ItmId = Indd_ItmId
+      AND d.Indd_Qty - d.Indd_shortCloseQty - IFNULL((SELECT SUM(i.Pi_Qty) FROM PurchaseOrderItem i JOIN PurchaseOrderHeader p ON p.Po_Key = i.Pi_PoKey
+          WHERE p.Po_ApproveStatus <> 'Cancel' AND i.Pi_IndKey = d.Indd_IndKey AND i.Pi_ItemId = d.Indd_ItmId), 0) >= Indd_shortCloseQty;
     SET ID = ROW_COUNT();
   END IF;
 
@@ -153,6 +155,14 @@ BEGIN
       ON ac.Pi_IndKey = d.Indd_IndKey AND ac.Pi_ItemId = d.Indd_ItmId
     WHERE d.Indd_IndKey = Ind_Key AND d.Indd_Qty - IFNULL(ac.Qty, 0) - d.Indd_shortCloseQty > 0
     ORDER BY d.Indd_SrNo;
+  END IF;
+
+  -- The indent list (frmIndentList): the year's and branch's indents, newest first.
+  IF SP_STATUS = 'FILL_GRID_INDENT' THEN
+    SELECT h.Ind_Key, h.Ind_No, h.Ind_Date, h.Ind_RefNo, h.Ind_ApproveStatus, h.Ind_ApproveStatusRemark, h.Ind_Remarks, u.User_Name
+    FROM PurchaseIndentHeader h LEFT JOIN UserMaster u ON u.EMP_ID = h.Ind_CreatedBy
+    WHERE h.Ind_YearId = Ind_YearId AND h.Ind_BmId = Ind_BmId
+    ORDER BY h.Ind_No DESC;
   END IF;
 END$$
 DELIMITER ;

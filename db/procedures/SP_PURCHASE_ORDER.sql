@@ -217,10 +217,12 @@ BEGIN
     ORDER BY i.Pi_SrNo;
   END IF;
 
-  -- frmShortClose: close part of a line's pending quantity; ID = lines changed (>= 1).
+  -- frmShortClose: close part of a line's pending quantity, never more than is pending; ID = lines changed (>= 1).
   IF SP_STATUS = 'UPDATE_SHORT_CLOSE_QTY' THEN
     UPDATE PurchaseOrderItem i SET i.Pi_ShortCloseQty = i.Pi_ShortCloseQty + IFNULL(Pi_ShortCloseQty, 0)
-    WHERE i.Pi_PoKey = Pi_PoKey AND i.Pi_SrNo = Pi_SrNo AND i.Pi_ItemId = Pi_ItemId;
+    WHERE i.Pi_PoKey = Pi_PoKey AND i.Pi_SrNo = Pi_SrNo AND i.Pi_ItemId = Pi_ItemId
+      AND i.Pi_Qty - i.Pi_ShortCloseQty - IFNULL((SELECT SUM(r.Pid_Qty) FROM PurchaseInvoiceDetail r
+          WHERE r.Pid_PoKey = i.Pi_PoKey AND r.Pid_MmId = i.Pi_ItemId), 0) >= IFNULL(Pi_ShortCloseQty, 0);
     SET ID = ROW_COUNT();
   END IF;
 

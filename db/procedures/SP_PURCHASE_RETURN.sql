@@ -96,5 +96,23 @@ BEGIN
     SELECT d.*, m.Mm_Code, m.Mm_Name FROM PurchaseReturnDetail d LEFT JOIN MedicineMaster m ON m.Mm_ID = d.Prd_MmId
     WHERE d.Prd_PrhId = Prh_Id ORDER BY d.Prd_SrNo;
   END IF;
+
+  -- Entry form: the branch's purchase invoices with their vendor and its ledger, for the invoice a return is made against.
+  IF SP_STATUS = 'GET_INVOICE_LIST' THEN
+    SELECT i.Pih_Key, i.Pih_No, i.Pih_VenId, IFNULL(v.Vendor_Ledger_id, 0) AS Vendor_Ledger_id,
+           CONCAT(i.Pih_No, ' / ', DATE_FORMAT(i.Pih_Date, '%d-%m-%Y'), ' / ', IFNULL(v.Vendor_Name, '')) AS Pih_Text
+    FROM PurchaseInvoiceHeader i LEFT JOIN VendorMaster v ON v.Vendor_ID = i.Pih_VenId
+    WHERE i.Pih_BmId = Prh_BranchId ORDER BY i.Pih_Date DESC, i.Pih_No DESC;
+  END IF;
+
+  -- Entry form: per item of invoice Prh_PihKey, the quantity bought, its rate, what the invoice's other returns
+  -- (not Prh_Id) have taken back, and the item's own location (where the return takes the stock from).
+  IF SP_STATUS = 'GET_INVOICE_ITEMS' THEN
+    SELECT d.Pid_MmId, SUM(d.Pid_Qty) AS BoughtQty, MAX(d.Pid_Rate) AS Pid_Rate, m.Mm_LmId,
+           IFNULL((SELECT SUM(x.Prd_Qty) FROM PurchaseReturnDetail x JOIN PurchaseReturnHeader y ON y.Prh_Id = x.Prd_PrhId
+                   WHERE y.Prh_PihKey = Prh_PihKey AND y.Prh_Id <> Prh_Id AND x.Prd_MmId = d.Pid_MmId), 0) AS ReturnedQty
+    FROM PurchaseInvoiceDetail d LEFT JOIN MedicineMaster m ON m.Mm_ID = d.Pid_MmId
+    WHERE d.Pid_PihKey = Prh_PihKey GROUP BY d.Pid_MmId, m.Mm_LmId;
+  END IF;
 END$$
 DELIMITER ;

@@ -225,7 +225,7 @@ namespace Pos.Ui.Transaction.Purchase
              
                 obj.SP_STATUS = "GET_ITEM";
               
-                clsCommon.BindGridCombo(cmbcode, obj.GetDataTable(obj), "Mm_Code", "Mm_ID");
+                clsCommon.BindGridCombo(cmbcode, obj.GetDataTable(obj), "Mm_Code", "Mm_Code");
            }
             catch (Exception ex)
             {
@@ -525,7 +525,7 @@ namespace Pos.Ui.Transaction.Purchase
                         // duplicate row is removed instead of filled.
                         if (clsCommon.CheckDupItem(dgvIntentItemDetails, e.ColumnIndex, clsConvert.GetType<string>(row.Cells[e.ColumnIndex].FormattedValue)))
                         {
-                            GetItemValues(clsConvert.GetType<int>(row.Cells[e.ColumnIndex].Value));
+                            GetItemValues(clsConvert.GetType<int>(((DataTable)cmbcode.DataSource).Select("Mm_Code = '" + clsConvert.GetType<string>(row.Cells[e.ColumnIndex].Value).Replace("'", "''") + "'")[0]["Mm_ID"]));
                         }
                         else
                         {
