@@ -1,7 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.IO;
 using System.Linq;
 using System.Management;
@@ -85,9 +85,9 @@ public class validateLic
     {
         string tempFolder = Application.StartupPath;
         tempFolder = tempFolder + @"\TALSALIO_Logged.txt";
-        SqlConnection con = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["talsalioDMS"].ConnectionString);
+        MySqlConnection con = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["talsalioDMS"].ConnectionString);
         string query = "SELECT AA,BB,CC FROM StaateMaster";
-        SqlDataAdapter adapter = new SqlDataAdapter(query, con);
+        MySqlDataAdapter adapter = new MySqlDataAdapter(query, con);
         DataTable table = new DataTable();
         adapter.Fill(table);
         if (table.Rows.Count == 1)
@@ -126,9 +126,9 @@ public class validateLic
     {
         string tempFolder = Application.StartupPath;
         string tempFolder2 = Application.StartupPath;
-        SqlConnection con = new SqlConnection(System.Configuration.ConfigurationManager.AppSettings["Con"]);
+        MySqlConnection con = new MySqlConnection(System.Configuration.ConfigurationManager.AppSettings["Con"]);
         string query = "SELECT AA,BB,CC FROM StaateMaster";
-        SqlDataAdapter adapter = new SqlDataAdapter(query, con);
+        MySqlDataAdapter adapter = new MySqlDataAdapter(query, con);
         DataTable table = new DataTable();
         adapter.Fill(table);
         if (table.Rows.Count == 1)
