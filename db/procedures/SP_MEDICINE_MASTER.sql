@@ -64,17 +64,18 @@ BEGIN
     WHERE SP_STATUS = 'FillGrid' OR m.Mm_ID = Mm_ID
     ORDER BY m.Mm_Name;
   END IF;
-  -- frmMedicine: the drug's rate for each active tax (0 where it has none).
+  -- frmMedicine: the drug's rate for each active tax (0 where it has none). The base amount row of
+  -- TaxMaster (based on itself) is no tax.
   IF SP_STATUS = 'GetTaxDetail' THEN
     SELECT x.Tax_ID, x.Tax_Name, x.Tax_BaseOn, IFNULL(t.Mtm_TaxValue, 0) AS Tax_DefVal
     FROM TaxMaster x
     LEFT JOIN MedicineTaxMaster t ON t.Mtm_TaxId = x.Tax_ID AND t.Mtm_MmId = Mtm_MmId
-    WHERE x.Tax_IsActive = 1 ORDER BY x.Tax_DisplayOrder, x.Tax_ID;
+    WHERE x.Tax_IsActive = 1 AND x.Tax_ID <> x.Tax_BaseOn ORDER BY x.Tax_DisplayOrder, x.Tax_ID;
   END IF;
   -- frmMedicine, a new drug: the active taxes at their default rates.
   IF SP_STATUS = 'FillGridTax' THEN
     SELECT x.Tax_ID, x.Tax_Name, x.Tax_BaseOn, x.Tax_DefVal
-    FROM TaxMaster x WHERE x.Tax_IsActive = 1 ORDER BY x.Tax_DisplayOrder, x.Tax_ID;
+    FROM TaxMaster x WHERE x.Tax_IsActive = 1 AND x.Tax_ID <> x.Tax_BaseOn ORDER BY x.Tax_DisplayOrder, x.Tax_ID;
   END IF;
   -- frmMedicine: the locations the drug is kept in.
   IF SP_STATUS = 'GET_WAREHOUSE_LOCATION' THEN
@@ -179,7 +180,7 @@ BEGIN
       DELETE t FROM MedicineTaxMaster t WHERE t.Mtm_MmId = Mtm_MmId;
       INSERT INTO MedicineTaxMaster (Mtm_MmId, Mtm_TaxId, Mtm_TaxValue)
       SELECT Mtm_MmId, x.Tax_ID, IF(x.Tax_IsLocal = 1, Mtm_TaxValue / 2, Mtm_TaxValue)
-      FROM TaxMaster x WHERE x.Tax_IsActive = 1 AND x.Tax_BaseOn > 0;
+      FROM TaxMaster x WHERE x.Tax_IsActive = 1 AND x.Tax_ID <> x.Tax_BaseOn;
     END IF;
   END IF;
   -- clsSyncDrugMaster: this store's drugs named in the central change list (ids of SyncMedicine).

@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Linq;
 using System.Windows.Forms;
 using Pos.Bal;
 using Pos.Model;
 using ERPControls;
 using Logger;
-using Pos.Dal;
 using POS;
 using Pos.Ui.Master.CommonHelp;
 
@@ -310,7 +309,7 @@ namespace Pos.Ui.Master
         {
             // One transaction covers the duplicate check and every master, brand, tax and location
             // write. Every early exit must roll it back before returning.
-            SqlTransaction dbTrans = clsGenericDal.GetTransaction();
+            MySqlTransaction dbTrans = clsGenericDal.GetTransaction();
             try
             {
                 // Validation runs before SP_STATUS is set to Insert or Update. The duplicate check
@@ -456,7 +455,7 @@ namespace Pos.Ui.Master
             }
         }
 
-        private bool Validation(SqlTransaction dbTrans = null)
+        private bool Validation(MySqlTransaction dbTrans = null)
         {
             try
             {
@@ -605,7 +604,7 @@ namespace Pos.Ui.Master
 
         private void Delete()
         {
-            SqlTransaction dbTrans = clsGenericDal.GetTransaction();
+            MySqlTransaction dbTrans = clsGenericDal.GetTransaction();
             try
             {
                 int flag = 0;

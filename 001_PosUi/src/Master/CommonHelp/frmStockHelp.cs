@@ -76,8 +76,6 @@ namespace Pos.Ui.Master.CommonHelp
                         }
                     }
                 }
-                frmStockAdjustment fm = new frmStockAdjustment();
-                fm.dtStock = dtHelp;
                 this.Close();
             }
             catch (Exception ex)
@@ -97,7 +95,7 @@ namespace Pos.Ui.Master.CommonHelp
                           
 
                 // DocType picks the stock query. Any other type leaves the grid unbound.
-                if (DocType == DOCUMENT_TYPE.MEDICINE_ADJUSTMENT)
+                if (DocType == DOCUMENT_TYPE.MEDICINE_ADJUSTMENT || DocType == DOCUMENT_TYPE.StockAdjusument)
                 {
                     frmMedicine frm = new frmMedicine();
 
@@ -117,7 +115,7 @@ namespace Pos.Ui.Master.CommonHelp
                     dgvStockAdjust.AutoGenerateColumns = false;
                     dgvStockAdjust.DataSource = dt;
                 }
-                else if (DocType == DOCUMENT_TYPE.MEDICINE_AUDIT)
+                else if (DocType == DOCUMENT_TYPE.MEDICINE_AUDIT || DocType == DOCUMENT_TYPE.AUDIT_MASTER)
                 {
                     frmMedicine frm = new frmMedicine();
 

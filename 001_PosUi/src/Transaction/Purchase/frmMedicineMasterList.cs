@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using ERPControls;
-using System.Data.SqlClient;
+using MySqlConnector;
 
 using Pos.Bal;
 using Pos.Model;
@@ -196,7 +196,7 @@ namespace Pos.Ui.Transaction.Purchase
             // The transaction is opened before the confirmation prompt. It is committed only when
             // the delete reports at least one affected row, and rolled back only when an exception
             // is thrown.
-            SqlTransaction objSqlTransaction = clsGenericDal.GetTransaction();
+            MySqlTransaction objSqlTransaction = clsGenericDal.GetTransaction();
             try
             {
                 // Ask Confirmation Before Delete
@@ -223,6 +223,9 @@ namespace Pos.Ui.Transaction.Purchase
                         }
                     }
                 }
+                // A declined or refused delete ends the transaction too: the shared connection
+                // cannot run anything else while it stays open.
+                if (objSqlTransaction.Connection != null) objSqlTransaction.Rollback();
             }
             catch (Exception ex)
             {
