@@ -76,8 +76,6 @@ namespace Pos.Ui.Master.CommonHelp
                         }
                     }
                 }
-                frmStockAdjustment fm = new frmStockAdjustment();
-                fm.dtStock = dtHelp;
                 this.Close();
             }
             catch (Exception ex)
