@@ -9,8 +9,9 @@ namespace ERPControls
         ORDER = 3,
         AUDIT_MASTER = 4,
         MEDICINE_HELP = 5,
-        MEDICINE_ADJUSTMENT = 7,
-        MEDICINE_AUDIT = 8,
+        // The stock help's names for the adjustment and audit documents that call it.
+        MEDICINE_ADJUSTMENT = StockAdjusument,
+        MEDICINE_AUDIT = AUDIT_MASTER,
         STOCK_RECEIPT = 6
     }
 }

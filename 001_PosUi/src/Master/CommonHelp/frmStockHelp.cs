@@ -76,6 +76,8 @@ namespace Pos.Ui.Master.CommonHelp
                         }
                     }
                 }
+                frmStockAdjustment fm = new frmStockAdjustment();
+                fm.dtStock = dtHelp;
                 this.Close();
             }
             catch (Exception ex)
@@ -95,8 +97,9 @@ namespace Pos.Ui.Master.CommonHelp
                           
 
                 // DocType picks the stock query. Any other type leaves the grid unbound.
-                if (DocType == DOCUMENT_TYPE.MEDICINE_ADJUSTMENT || DocType == DOCUMENT_TYPE.StockAdjusument)
+                if (DocType == DOCUMENT_TYPE.MEDICINE_ADJUSTMENT)
                 {
+                    frmMedicine frm = new frmMedicine();
 
                     DataTable dt = new DataTable();
                     obj.SP_STATUS = "GetCurrentStock";
@@ -114,8 +117,9 @@ namespace Pos.Ui.Master.CommonHelp
                     dgvStockAdjust.AutoGenerateColumns = false;
                     dgvStockAdjust.DataSource = dt;
                 }
-                else if (DocType == DOCUMENT_TYPE.MEDICINE_AUDIT || DocType == DOCUMENT_TYPE.AUDIT_MASTER)
+                else if (DocType == DOCUMENT_TYPE.MEDICINE_AUDIT)
                 {
+                    frmMedicine frm = new frmMedicine();
 
                     DataTable dt = new DataTable();
                     obj.SP_STATUS = "GetAuditCurrentStock";
