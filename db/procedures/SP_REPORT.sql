@@ -60,14 +60,15 @@ BEGIN
     LIMIT TopRecord;
   END IF;
 
-  -- Lines of sales order TypeId with the batches in stock to pick them from, earliest expiry first.
+  -- Lines of sales order TypeId (a store's order, see SP_SALES_ORDER) with the batches in stock to pick them from,
+  -- earliest expiry first.
   IF SP_STATUS = 'PickNote' THEN
     SELECT o.Po_No, o.Po_CreatedDt, p.Pm_Fullname AS Vendor_Name, i.Pi_SrNo, m.Mm_Code, m.Mm_Name, i.Pi_Qty,
            s.Stk_BatchNo, s.Stk_ExpDate, l.Lm_Name AS Location, s.StockQty
-    FROM SalesOrderHeader o
-    JOIN SalesOrderItem i ON i.Pi_PoKey = o.Po_Key
+    FROM PurchaseOrderHeader o
+    JOIN PurchaseOrderItem i ON i.Pi_PoKey = o.Po_Key
     LEFT JOIN MedicineMaster m ON m.Mm_ID = i.Pi_ItemId
-    LEFT JOIN PatientMaster p ON p.Pm_Id = o.Po_VenId
+    LEFT JOIN PatientMaster p ON IFNULL(NULLIF(p.StoreCode, ''), CAST(p.Pm_Id AS CHAR)) = o.PO_Store_Code
     LEFT JOIN (SELECT k.Stk_MmId, k.Stk_BatchNo, k.Stk_LmId, MAX(k.Stk_ExpDate) AS Stk_ExpDate,
                       SUM(IF(k.Stk_Trans_Type = 'C', k.Stk_SalesQty, -k.Stk_SalesQty)) AS StockQty
                FROM Stock k GROUP BY k.Stk_MmId, k.Stk_BatchNo, k.Stk_LmId) s ON s.Stk_MmId = i.Pi_ItemId AND s.StockQty > 0

@@ -246,5 +246,28 @@ BEGIN
     FROM SalesInvoiceDetail d LEFT JOIN MedicineMaster m ON m.Mm_ID = d.Sid_Mm_Id
     WHERE d.Sid_Sih_Key = Sih_Key ORDER BY d.Sid_SrNo;
   END IF;
+
+  -- Entry form: the customers (row 0: a cash sale without one) with their ledger, and the doctors (row 0: none).
+  IF SP_STATUS = 'FillCustomer' THEN
+    SELECT 0 AS Pm_Id, '--Cash Sale--' AS Pm_Fullname, '' AS Contact_PersonName, 0 AS Pm_Ledger_Id
+    UNION ALL SELECT p.Pm_Id, p.Pm_Fullname, IFNULL(p.Contact_PersonName, ''), p.Pm_Ledger_Id FROM PatientMaster p WHERE p.Pm_IsActive = 1;
+  END IF;
+  IF SP_STATUS = 'FillDoctor' THEN
+    SELECT 0 AS Dm_ID, '--Select--' AS Dm_Name UNION ALL SELECT d.Dm_ID, d.Dm_Name FROM DoctorMaster d WHERE d.Dm_IsActive = 1;
+  END IF;
+
+  -- Entry form: the batches in stock (item, batch, location; BatchKey names them) with the item's tax, counting back
+  -- what invoice Sih_Key itself took out, so that its own lines stay sellable while it is edited.
+  IF SP_STATUS = 'GetStockBatch' THEN
+    SELECT CONCAT(m.Mm_Name, ' (', m.Mm_Code, ') / ', s.Stk_BatchNo, ' / ', IFNULL(l.Lm_Name, s.Stk_LmId)) AS BatchKey,
+           s.Stk_MmId, s.Stk_BatchNo, s.Stk_LmId, MAX(s.Stk_ExpDate) AS Stk_ExpDate, IFNULL(NULLIF(MAX(s.Stk_Mrp), 0), m.Mm_MRP) AS Rate,
+           SUM(IF(s.Stk_Trans_Type = 'C', 1, -1) * s.Stk_SalesQty) AS Stock,
+           (SELECT IFNULL(SUM(t.Mtm_TaxValue), 0) FROM MedicineTaxMaster t WHERE t.Mtm_MmId = s.Stk_MmId) AS TaxPer
+    FROM Stock s JOIN MedicineMaster m ON m.Mm_ID = s.Stk_MmId LEFT JOIN LocationMaster l ON l.Lm_ID = s.Stk_LmId
+    WHERE NOT (s.Stk_DocType = 2 AND s.Stk_DocKey = Sih_Key)
+    GROUP BY s.Stk_MmId, s.Stk_BatchNo, s.Stk_LmId, m.Mm_Name, m.Mm_Code, m.Mm_MRP, l.Lm_Name
+    HAVING Stock > 0
+    ORDER BY m.Mm_Name, Stk_ExpDate;
+  END IF;
 END$$
 DELIMITER ;

@@ -140,5 +140,17 @@ BEGIN
     FROM SalesReturnDetail d LEFT JOIN MedicineMaster m ON m.Mm_ID = d.Srd_MmId
     WHERE d.Srd_SrhId = Srh_Id ORDER BY d.Srd_SrNo;
   END IF;
+
+  -- Entry form: the invoices of the year to return against, with the party row their save posted (ledger, and the
+  -- amount still open, which a return settles first).
+  IF SP_STATUS = 'FillInvoice' THEN
+    SELECT h.Sih_Key, CONCAT(h.Sih_No, ' - ', IFNULL(p.Pm_Fullname, 'Cash Sale')) AS Sih_Name, h.Sih_No, h.Sih_Pm_Id,
+           IFNULL(a.Act_LedgerId, 0) AS Act_LedgerId, IFNULL(a.Act_Amount - a.Act_PaidAmount, 0) AS Balance
+    FROM SalesInvoiceHeader h
+    LEFT JOIN PatientMaster p ON p.Pm_Id = h.Sih_Pm_Id
+    LEFT JOIN AccountTransaction a ON a.Act_DocType = 2 AND a.Act_DocKey = h.Sih_Key AND a.Act_Seq = 1
+    WHERE h.Sih_YearId = Srh_YearId
+    ORDER BY h.Sih_No DESC;
+  END IF;
 END$$
 DELIMITER ;

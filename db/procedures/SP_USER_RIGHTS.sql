@@ -44,6 +44,7 @@ BEGIN
     JOIN MenuMaster m ON m.M_ID = r.UserRights_MenuId
     JOIN MenuMaster p ON p.M_ID = m.M_PARENT_ID
     WHERE r.UserRights_UserId = UserRights_UserId
+      AND (m.M_IsForDpos = 0 OR (SELECT s.IsForDpos FROM StoreMaster s ORDER BY s.Store_Id LIMIT 1) = 1)
     ORDER BY p.M_ORDER, m.M_ORDER;
   END IF;
 END$$

@@ -1,6 +1,7 @@
--- Sales invoices, returns and orders, ledger postings and vouchers (clsSalesInvoiceBAL, clsSalesReturnBAL,
--- clsSalesOrderBAL, clsTradingMasterBAL, clsReportBAL). Customers (PatientMaster), doctors (DoctorMaster), ledgers
--- (LedgerMaster, LedgerGroup), locations and drugs belong to the masters and medicine areas.
+-- Sales invoices and returns, ledger postings and vouchers (clsSalesInvoiceBAL, clsSalesReturnBAL, clsTradingMasterBAL,
+-- clsReportBAL); sales orders (clsSalesOrderBAL) are the stores' purchase orders, in 60_purchase.sql's tables.
+-- Customers (PatientMaster), doctors (DoctorMaster), ledgers (LedgerMaster, LedgerGroup), locations and drugs
+-- belong to the masters and medicine areas.
 -- Stock moves through Stock: an invoice line takes it out (Stk_DocType 2, 'D'), a return line brings it back (3, 'C').
 
 CREATE TABLE SalesInvoiceHeader (
@@ -85,49 +86,6 @@ CREATE TABLE SalesReturnDetail (
   Srd_TaxAmt DECIMAL(18,2) NOT NULL DEFAULT 0,
   Srd_Amount DECIMAL(18,2) NOT NULL DEFAULT 0,
   KEY IX_Srd_Srh (Srd_SrhId)
-);
-
--- Sales orders (the lists call them purchase orders: the grid columns keep the Po_ names).
-CREATE TABLE SalesOrderHeader (
-  Po_Key INT AUTO_INCREMENT PRIMARY KEY,
-  Po_No INT NOT NULL,
-  Po_YearId INT NOT NULL DEFAULT 0,
-  Po_BmId INT NOT NULL DEFAULT 0,
-  Po_VenId INT NOT NULL DEFAULT 0,                  -- customer (PatientMaster)
-  Po_DelDate DATETIME NULL,
-  Po_Cur VARCHAR(10) NOT NULL DEFAULT 'INR',
-  Po_ExchRate DECIMAL(18,4) NOT NULL DEFAULT 1,
-  Po_BasicVal DECIMAL(18,2) NOT NULL DEFAULT 0,
-  Po_TotVal DECIMAL(18,2) NOT NULL DEFAULT 0,
-  Po_RefNo VARCHAR(50),
-  Po_RefDate DATETIME NULL,
-  Po_RevNo INT NOT NULL DEFAULT 0,
-  Po_Cate VARCHAR(50),
-  PO_TYPE_1 VARCHAR(50),
-  PO_TYPE_2 VARCHAR(50),
-  Po_EnqMode VARCHAR(50),
-  Po_QtNo VARCHAR(50),
-  Po_Remarks VARCHAR(500),
-  Po_ApproveStatus VARCHAR(20) NOT NULL DEFAULT 'Pending',
-  Po_ApproveStatusRemark VARCHAR(500),
-  Po_SynchStatus TINYINT(1) NOT NULL DEFAULT 0,
-  Poh_ApproveStatus VARCHAR(20),                    -- as the central server (cPOS) last reported
-  Poh_Remarks VARCHAR(500),
-  Poh_SalesOrderNo VARCHAR(50),
-  Po_User INT NOT NULL DEFAULT 0,
-  Po_CreatedDt DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
-);
-
-CREATE TABLE SalesOrderItem (
-  Pi_Key INT AUTO_INCREMENT PRIMARY KEY,
-  Pi_PoKey INT NOT NULL,
-  Pi_SrNo INT NOT NULL DEFAULT 0,
-  Pi_ItemId INT NOT NULL,
-  Pi_Uom INT NOT NULL DEFAULT 0,
-  Pi_Qty DECIMAL(18,3) NOT NULL DEFAULT 0,
-  Pi_Rate DECIMAL(18,2) NOT NULL DEFAULT 0,
-  Pi_Amt DECIMAL(18,2) NOT NULL DEFAULT 0,
-  KEY IX_Pi_Po (Pi_PoKey)
 );
 
 -- Print layouts of a document type; Get_Report_Format picks the active one.

@@ -6,7 +6,6 @@ using Pos.Model;
 using Pos.Ui.Classes;
 using Pos.Ui.Report;
 using Pos.Ui;
-using Pos.Dal;
 using MySqlConnector;
 
 namespace Pos.Ui.Transaction.Sales
