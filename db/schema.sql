@@ -55,14 +55,16 @@ CREATE TABLE UserMaster (
 );
 INSERT INTO UserMaster (EMPNAME, User_Name, User_Password) VALUES ('Administrator', 'admin', 'admin123');
 
--- The main menu: modules (M_PARENT_ID 0) and their screens, opened by form Name.
+-- The main menu: modules (M_PARENT_ID 0) and their screens, opened by form Name; M_IsForDpos screens show
+-- only on a distributor POS.
 CREATE TABLE MenuMaster (
   M_ID INT AUTO_INCREMENT PRIMARY KEY,
   M_PARENT_ID INT NOT NULL DEFAULT 0,
   M_NAME VARCHAR(100) NOT NULL,
   M_FORM VARCHAR(100),
   M_PREFIX VARCHAR(20),
-  M_ORDER INT NOT NULL DEFAULT 0
+  M_ORDER INT NOT NULL DEFAULT 0,
+  M_IsForDpos TINYINT(1) NOT NULL DEFAULT 0
 );
 INSERT INTO MenuMaster (M_ID, M_PARENT_ID, M_NAME, M_ORDER) VALUES
  (1, 0, 'Masters', 1), (2, 0, 'Stock', 2), (3, 0, 'Purchase', 3), (4, 0, 'Sales', 4),

@@ -84,19 +84,21 @@ namespace Pos.Tests
             {
                 frmMain main;
                 var list = Open<frmMedicineMasterList>(out main);
+                int location = 0;
                 WithDialog<frmMedicine>(() => Ui.Click(list, "btnAdd"), f =>
                 {
                     Assert.Equal(new[] { "OTHER" }, ((DataTable)Get<HelpControl>(f, "hcType").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["hc_Mtm_TypeCode"]));
                     FillDrug(f, "T-ADD", "Paracetamol 500");
                     var tree = Get<eTreeView>(f, "trvMain");
                     tree.SelectedNode = tree.Nodes[0];
+                    location = ((frmMedicine.nTreeNode)tree.Nodes[0]).id;
                     Call(f, "trvMain_KeyDown", tree, new KeyEventArgs(Keys.Return));
                     Ui.Click(f, "btnSave");
                 });
                 Assert.Equal("Record saved successfully.", msg.Last);
                 int id = Convert.ToInt32(TestEnv.Scalar("SELECT Mm_ID FROM MedicineMaster WHERE Mm_Code = 'T-ADD' AND Mm_Name = 'Paracetamol 500' AND Mm_MtmId = 2"));
                 Assert.Equal("2:6.000,3:6.000,4:12.000", TestEnv.Scalar("SELECT GROUP_CONCAT(Mtm_TaxId, ':', Mtm_TaxValue ORDER BY Mtm_TaxId) FROM MedicineTaxMaster WHERE Mtm_MmId = @p0", id));
-                Assert.Equal(1, Convert.ToInt32(TestEnv.Scalar("SELECT Mlm_LmId FROM MedicineLocationMaster WHERE Mlm_MmId = @p0", id)));
+                Assert.Equal(location, Convert.ToInt32(TestEnv.Scalar("SELECT Mlm_LmId FROM MedicineLocationMaster WHERE Mlm_MmId = @p0", id)));
                 Assert.Contains(Get<eDataGridView>(list, "dgvDetail").Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["Mm_Code"].Value) == "T-ADD");
                 main.Close();
             }
@@ -255,18 +257,18 @@ namespace Pos.Tests
             {
                 frmMain main;
                 var f = Open<frmPatientMaster>(out main);
-                FillPatient(f, "Asha Rao", "9800000001", "");
+                FillPatient(f, "Meena Iyer", "9800000001", "");
                 Ui.Click(f, "btnSave");
                 Assert.Equal("Record saved successfully.", msg.Last);
-                var p = TestEnv.Query("SELECT p.Pm_Id, p.Pm_Gender, l.Lm_Name, l.Lm_GroupId, l.Lm_PVId FROM PatientMaster p JOIN LedgerMaster l ON l.Lm_Id = p.Pm_Ledger_Id WHERE p.Pm_Fullname = 'Asha Rao'").Rows[0];
-                Assert.Equal(new object[] { 1, "Asha Rao", 46, p["Pm_Id"] }, new[] { p["Pm_Gender"], p["Lm_Name"], p["Lm_GroupId"], p["Lm_PVId"] });
-                PickPatient(f, "Asha Rao");
+                var p = TestEnv.Query("SELECT p.Pm_Id, p.Pm_Gender, l.Lm_Name, l.Lm_GroupId, l.Lm_PVId FROM PatientMaster p JOIN LedgerMaster l ON l.Lm_Id = p.Pm_Ledger_Id WHERE p.Pm_Fullname = 'Meena Iyer'").Rows[0];
+                Assert.Equal(new object[] { 1, "Meena Iyer", 46, p["Pm_Id"] }, new[] { p["Pm_Gender"], p["Lm_Name"], p["Lm_GroupId"], p["Lm_PVId"] });
+                PickPatient(f, "Meena Iyer");
                 Assert.Equal("9800000001", Get<eTextBox>(f, "txtmobile").Text);
-                Text(f, "txtName", "Asha R. Rao");
+                Text(f, "txtName", "Meena R. Iyer");
                 Ui.Click(f, "btnUpdate");
                 Assert.Equal("Record updated successfully.", msg.Last);
-                Assert.Equal("Asha R. Rao|Asha R. Rao", TestEnv.Scalar("SELECT CONCAT(p.Pm_Fullname, '|', l.Lm_Name) FROM PatientMaster p JOIN LedgerMaster l ON l.Lm_Id = p.Pm_Ledger_Id WHERE p.Pm_Id = @p0", p["Pm_Id"]));
-                PickPatient(f, "Asha R. Rao");
+                Assert.Equal("Meena R. Iyer|Meena R. Iyer", TestEnv.Scalar("SELECT CONCAT(p.Pm_Fullname, '|', l.Lm_Name) FROM PatientMaster p JOIN LedgerMaster l ON l.Lm_Id = p.Pm_Ledger_Id WHERE p.Pm_Id = @p0", p["Pm_Id"]));
+                PickPatient(f, "Meena R. Iyer");
                 Ui.Click(f, "btnDelete");
                 Assert.Equal("Record deleted successfully.", msg.Last);
                 Assert.Null(TestEnv.Scalar("SELECT 1 FROM PatientMaster WHERE Pm_Id = @p0", p["Pm_Id"]));
