@@ -10,11 +10,18 @@ public static class clsConvert
         {
             return type == typeof(string) ? (T)(object)"" : default(T);
         }
+        // A value with no conversion (a combo's DataRowView before its ValueMember is set) gives the default too.
+        if (!(value is IConvertible))
+        {
+            return type == typeof(string) ? (T)(object)"" : default(T);
+        }
         if (type == typeof(bool) && !(value is bool))
         {
             string text = Convert.ToString(value).Trim();
             bool flag;
-            return (T)(object)(bool.TryParse(text, out flag) ? flag : Convert.ToDecimal(text) != 0);
+            decimal number;
+            // "Yes"/"No" texts of the grids count as true/false too.
+            return (T)(object)(bool.TryParse(text, out flag) ? flag : decimal.TryParse(text, out number) ? number != 0 : text.Equals("Yes", StringComparison.OrdinalIgnoreCase));
         }
         return (T)Convert.ChangeType(value, type);
     }

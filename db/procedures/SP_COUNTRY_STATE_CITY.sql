@@ -6,18 +6,18 @@ CREATE PROCEDURE SP_COUNTRY_STATE_CITY(
   IN SP_STATUS VARCHAR(50), IN Name VARCHAR(100), IN Code VARCHAR(20), IN Country_Id DECIMAL(18,0), IN State_Id DECIMAL(18,0),
   IN City_Id DECIMAL(18,0), IN Area_Id DECIMAL(18,0), IN Area_Pincode BIGINT, IN Is_Active TINYINT(1), IN User INT)
 BEGIN
-  -- Combos: index 0 is "none chosen".
+  -- Combos: index 0 is "none chosen". The ids are decimals: the Set*EditValue methods select them as Decimal.
   IF SP_STATUS = 'FillComboCountry' THEN
-    SELECT 0 AS ID, '--Select--' AS NAME
+    SELECT CAST(0 AS DECIMAL(18,0)) AS ID, '--Select--' AS NAME
     UNION ALL SELECT c.Country_Id, c.Country_Name FROM CountryMaster c WHERE c.Country_IsActive = 1;
   END IF;
   -- The states of a country, for the city tab (FillComboState) and the area tab (FillComboState1).
   IF SP_STATUS = 'FillComboState' OR SP_STATUS = 'FillComboState1' THEN
-    SELECT 0 AS ID, '--Select--' AS NAME
+    SELECT CAST(0 AS DECIMAL(18,0)) AS ID, '--Select--' AS NAME
     UNION ALL SELECT s.State_Id, s.State_Name FROM StateMaster s WHERE s.State_CountryId = Country_Id AND s.State_IsActive = 1;
   END IF;
   IF SP_STATUS = 'FillComboCity' THEN
-    SELECT 0 AS ID, '--Select--' AS NAME
+    SELECT CAST(0 AS DECIMAL(18,0)) AS ID, '--Select--' AS NAME
     UNION ALL SELECT c.City_Id, c.City_Name FROM CityMaster c WHERE c.City_StateId = State_Id AND c.City_IsActive = 1;
   END IF;
 

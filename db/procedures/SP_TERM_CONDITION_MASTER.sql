@@ -5,14 +5,14 @@ CREATE PROCEDURE SP_TERM_CONDITION_MASTER(
   IN SP_STATUS VARCHAR(50), IN Tc_Id INT, IN Tc_Name VARCHAR(500), IN Tc_TcgId INT, IN Tc_BranchID INT, IN Tc_SeqNo INT,
   IN Tc_IsActive TINYINT(1), IN USER INT)
 BEGIN
-  -- Index 0 of both combos is "none chosen".
+  -- Index 0 of both combos is "none chosen". The ids are text: SetEditValue selects them by the grid's text.
   IF SP_STATUS = 'FillComboBranch' THEN
-    SELECT 0 AS ID, '--Select--' AS NAME
-    UNION ALL SELECT b.Branch_Id, b.Branch_Name FROM BranchMaster b;
+    SELECT '0' AS ID, '--Select--' AS NAME
+    UNION ALL SELECT CAST(b.Branch_Id AS CHAR), b.Branch_Name FROM BranchMaster b;
   END IF;
   IF SP_STATUS = 'FillComboTerm' THEN
-    SELECT 0 AS ID, '--Select--' AS NAME
-    UNION ALL SELECT g.Tcg_Id, g.Tcg_Name FROM TermConditionGroup g;
+    SELECT '0' AS ID, '--Select--' AS NAME
+    UNION ALL SELECT CAST(g.Tcg_Id AS CHAR), g.Tcg_Name FROM TermConditionGroup g;
   END IF;
   -- The grid; Tc_IsActive stays a bit (the form reads it as bool).
   IF SP_STATUS = 'FillGrid' THEN

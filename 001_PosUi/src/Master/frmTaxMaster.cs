@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Pos.Bal;
 using Pos.Model;
-using Pos.Dal;
 using ERPControls;
 
 namespace Pos.Ui.Master
