@@ -7,6 +7,8 @@ namespace Pos.Tests
 {
     public class LoginTests
     {
+        static LoginTests() { TestEnv.Reset(); }
+
         [Fact]
         public void GoodLoginFillsTheSessionAndOpensTheMainMenu()
         {

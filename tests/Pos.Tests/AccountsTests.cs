@@ -12,6 +12,8 @@ namespace Pos.Tests
     /// <summary>Accounts (issue 11): journal vouchers, cash/bank/note vouchers, ledgers and their reports.</summary>
     public class AccountsTests : IDisposable
     {
+        static AccountsTests() { TestEnv.Reset(); }
+
         const int Cash = 1, Bank = 2;
         readonly int party;
         readonly frmMain main;

@@ -17,6 +17,8 @@ namespace Pos.Tests
     /// </summary>
     public class CposTests : IDisposable
     {
+        static CposTests() { TestEnv.Reset(); }
+
         static readonly string Root = Path.GetFullPath(Path.Combine(Application.StartupPath, "..", "..", ".."));
         readonly string state = Path.Combine(Path.GetTempPath(), "cpos-state-" + Guid.NewGuid().ToString("N") + ".json");
         readonly Process server;

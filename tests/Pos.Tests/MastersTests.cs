@@ -12,6 +12,8 @@ namespace Pos.Tests
     /// <summary>The master screens of the Masters menu: tax, terms, vendor, doctor, location, country/state/city/area, report format.</summary>
     public class MastersTests
     {
+        static MastersTests() { TestEnv.Reset(); }
+
         /// <summary>A screen (or tab): its form, grid, table and name column, the name box, and how a record is typed in.</summary>
         class Spec
         {

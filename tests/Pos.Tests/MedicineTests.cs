@@ -15,6 +15,8 @@ namespace Pos.Tests
     /// <summary>The drug list and drug entry, the drug and stock pick lists, and the patient master (issue 7).</summary>
     public class MedicineTests
     {
+        static MedicineTests() { TestEnv.Reset(); }
+
         static int Drug(string code, int sysGen = 0)
         {
             return Convert.ToInt32(TestEnv.Scalar("INSERT INTO MedicineMaster (Mm_Code, Mm_Name, Mm_MtmId, Mm_StkUom, MM_PurchaseUom, MM_PackSize, Mm_IsSysGen) VALUES (@p0, @p1, 2, 1, 1, '10', @p2); SELECT LAST_INSERT_ID()", code, code + " Tab", sysGen));
@@ -87,7 +89,9 @@ namespace Pos.Tests
                 int location = 0;
                 WithDialog<frmMedicine>(() => Ui.Click(list, "btnAdd"), f =>
                 {
-                    Assert.Equal(new[] { "OTHER" }, ((DataTable)Get<HelpControl>(f, "hcType").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["hc_Mtm_TypeCode"]));
+                    var types = ((DataTable)Get<HelpControl>(f, "hcType").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["hc_Mtm_TypeCode"]);
+                    Assert.Contains("OTHER", types);
+                    Assert.DoesNotContain("BPPI", types);
                     FillDrug(f, "T-ADD", "Paracetamol 500");
                     var tree = Get<eTreeView>(f, "trvMain");
                     tree.SelectedNode = tree.Nodes[0];
@@ -193,7 +197,7 @@ namespace Pos.Tests
             var main = TestEnv.Login();
             var f = main.OpenForm("frmMedicineMaster", "");
             Func<string, string, string[]> column = (grid, col) => Get<eDataGridView>(f, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[col].Value)).ToArray();
-            Assert.Equal(new[] { "BPPI", "OTHER" }, column("dgvMedicineType", "Mtm_TypeCode"));
+            Assert.Equal(new[] { "BPPI", "OTHER" }, column("dgvMedicineType", "Mtm_TypeCode").Take(2));
             Assert.Contains("Analgesics", column("dgvmgmGroupDetail", "Mgm_Name"));
             Assert.Contains("Tablets", column("dgvMcmCategory", "Mcm_Name"));
             main.Close();

@@ -18,6 +18,7 @@ namespace Pos.Tests
 
         static PurchaseTests()
         {
+            TestEnv.Reset();
             if (Q("SELECT 1 FROM VendorMaster WHERE Vendor_Code = 'PV1'") == null) Exec("INSERT INTO VendorMaster (Vendor_Code, Vendor_Name) VALUES ('PV1', 'Pharma Distributors')");
             Vendor = (int)Q("SELECT Vendor_ID FROM VendorMaster WHERE Vendor_Code = 'PV1'");
             ItemA = Item("PUR-A", "Purchase Drug A");

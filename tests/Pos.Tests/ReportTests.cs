@@ -19,6 +19,7 @@ namespace Pos.Tests
 
         static ReportTests()
         {
+            TestEnv.Reset();
             TestEnv.Exec(@"
 INSERT INTO MedicineTypeMaster (Mtm_TypeCode, Mtm_TypeName) VALUES ('RPT', 'Report Test Type');
 INSERT INTO MedicineMaster (Mm_Code, Mm_Name, Mm_HsnCode, Mm_MtmId)

@@ -12,6 +12,8 @@ namespace Pos.Tests
 {
     public class SalesTests : IDisposable
     {
+        static SalesTests() { TestEnv.Reset(); }
+
         #region Helpers
         // Modal dialogs the code never disposes: Mono's finalizer trips on them.
         static readonly List<Form> dialogs = new List<Form>();

@@ -15,6 +15,8 @@ namespace Pos.Tests
     /// <summary>Opening stock, lists, adjustment, audit, transfer and the batch screens, opened from the main menu.</summary>
     public class StockTests : IDisposable
     {
+        static StockTests() { TestEnv.Reset(); }
+
         #region Helpers
         readonly Messages msg = new Messages();
         Pos.Ui.Account.frmMain main;

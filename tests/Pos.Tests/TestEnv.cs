@@ -45,6 +45,21 @@ namespace Pos.Tests
             return Application.OpenForms.OfType<Pos.Ui.Account.frmMain>().FirstOrDefault();
         }
 
+        /// <summary>
+        /// Reloads the database (db/setup.sh) so that each test class starts from the seed rows alone;
+        /// the open connections go, since their database was dropped.
+        /// </summary>
+        public static void Reset()
+        {
+            if (Pos.clsGenericDal.Con != null) { Pos.clsGenericDal.Con.Close(); Pos.clsGenericDal.Con = null; }
+            if (AutoUpdater.DataAccess.clsGenericDalAutoUpdate.Con != null) { AutoUpdater.DataAccess.clsGenericDalAutoUpdate.Con.Close(); AutoUpdater.DataAccess.clsGenericDalAutoUpdate.Con = null; }
+            string setup = Path.GetFullPath(Path.Combine(Application.StartupPath, "..", "..", "..", "db", "setup.sh"));
+            var run = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash", setup) { UseShellExecute = false, RedirectStandardOutput = true });
+            run.StandardOutput.ReadToEnd();
+            run.WaitForExit();
+            Assert.Equal(0, run.ExitCode);
+        }
+
         public static DataTable Query(string sql, params object[] args)
         {
             using (var con = new MySqlConnection("Server=" + Server + ";Database=" + Database + ";User ID=" + User + ";Password=" + Password))

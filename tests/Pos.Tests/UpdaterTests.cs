@@ -14,6 +14,8 @@ namespace Pos.Tests
     /// </summary>
     public class UpdaterTests : IDisposable
     {
+        static UpdaterTests() { TestEnv.Reset(); }
+
         static readonly string Root = Path.GetFullPath(Path.Combine(Application.StartupPath, "..", "..", ".."));
         readonly string folder = Path.Combine(Path.GetTempPath(), "pos-upd-" + Guid.NewGuid().ToString("N"));
         readonly Process server;
