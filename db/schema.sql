@@ -23,8 +23,9 @@ CREATE TABLE StoreMaster (
   SyncDate DATETIME NULL
 );
 -- CposApi points at the central-server stand-in on this machine (stubs/CposServer, port 5080).
-INSERT INTO StoreMaster (Store_Code, Store_Name, Store_Address1, Store_MobNo, Store_Email, IsForDpos, CposApi, CposApiKey, CurrentExeId, CurrentDbId)
-VALUES ('PMBJK00001', 'Main Store', 'Main Road', '9000000001', 'store@example.com', 0, 'http://127.0.0.1:5080/', 'local-key', 1, 1);
+-- The store runs the build and updater that the stand-in names as current (2), so a login only logs the check.
+INSERT INTO StoreMaster (Store_Code, Store_Name, Store_Address1, Store_MobNo, Store_Email, IsForDpos, CposApi, CposApiKey, CurrentExeId, CurrentDbId, CurrentAuId)
+VALUES ('PMBJK00001', 'Main Store', 'Main Road', '9000000001', 'store@example.com', 0, 'http://127.0.0.1:5080/', 'local-key', 2, 1, 2);
 
 -- Financial years and branches the session runs in.
 CREATE TABLE YearMaster (

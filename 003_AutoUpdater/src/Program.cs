@@ -29,7 +29,7 @@ namespace AutoUpdater
             {
                 try
                 {
-                    Process.Start(Application.StartupPath + "\\Pos.Ui.exe");
+                    Process.Start(Path.Combine(Application.StartupPath, "Pos.Ui.exe"));
                 }
                 catch (Exception ex)
                 {

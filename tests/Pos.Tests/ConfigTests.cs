@@ -68,7 +68,7 @@ namespace Pos.Tests
             }
             finally
             {
-                TestEnv.Exec("UPDATE StoreMaster SET CurrentExeId = 1, CurrentDbId = 1, Version = NULL");
+                TestEnv.Exec("UPDATE StoreMaster SET CurrentExeId = 2, CurrentDbId = 1, Version = NULL");
                 TestEnv.WriteConfig();
             }
         }

@@ -50,6 +50,7 @@ namespace Pos.Tests
         [Fact]
         public void UpdaterInstallsTheServersNewerPosBuildAndRecordsIt()
         {
+            TestEnv.Exec("UPDATE StoreMaster SET CurrentExeId = 1");
             Assert.True(AutoUpdater.Program.UpdatePos(folder));
             Assert.Equal(File.ReadAllText(Path.Combine(Root, "stubs/CposServer/files/pos/Pos.ReadMe.txt")),
                 File.ReadAllText(Path.Combine(folder, "Pos.ReadMe.txt")));

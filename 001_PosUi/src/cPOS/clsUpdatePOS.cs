@@ -50,7 +50,7 @@ namespace Pos.Ui.cPOS
                                 if (Id != CurrentExeId)
                                 {
                                     WriteAutoUpdateLog.WriteLog("Start Get Latest POS : GetApplictionInfo()");   
-                                    System.Diagnostics.Process.Start(Application.StartupPath + "\\AutoUpdater.exe");
+                                    System.Diagnostics.Process.Start(System.IO.Path.Combine(Application.StartupPath, "AutoUpdater.exe"));
                                     Application.ExitThread();
                                 }
                                 else
