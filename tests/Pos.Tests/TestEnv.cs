@@ -15,7 +15,9 @@ namespace Pos.Tests
     /// <summary>The database loaded by db/setup.sh, and the wpf.dll pointing at it.</summary>
     public static class TestEnv
     {
-        public const string Server = "127.0.0.1", Database = "posdb", User = "pos", Password = "pos123";
+        public const string Server = "127.0.0.1", User = "pos", Password = "pos123";
+        /// <summary>db/setup.sh's DB_NAME, so that two checkouts can run their tests side by side.</summary>
+        public static readonly string Database = Environment.GetEnvironmentVariable("DB_NAME") ?? "posdb";
 
         static TestEnv()
         {
