@@ -22,7 +22,7 @@ namespace AutoUpdater
         {
             byte[] UTF8Bytes = Encoding.UTF8.GetBytes(str);
             TripleDESCryptoServiceProvider oDES = new TripleDESCryptoServiceProvider();
-            oDES.Key = Encoding.UTF8.GetBytes("PLACEHOLDER-KEY!");
+            oDES.Key = Encoding.UTF8.GetBytes("KEY-PLACEHOLDER!");
             oDES.Mode = CipherMode.ECB;
             oDES.Padding = PaddingMode.PKCS7;
             ICryptoTransform des = oDES.CreateEncryptor();
@@ -36,7 +36,7 @@ namespace AutoUpdater
         {
             byte[] encryptedBytes = Convert.FromBase64String(str);
             TripleDESCryptoServiceProvider objDEs = new TripleDESCryptoServiceProvider();
-            objDEs.Key = Encoding.UTF8.GetBytes("PLACEHOLDER-KEY!");
+            objDEs.Key = Encoding.UTF8.GetBytes("KEY-PLACEHOLDER!");
             objDEs.Mode = CipherMode.ECB;
             objDEs.Padding = PaddingMode.PKCS7;
             ICryptoTransform des = objDEs.CreateDecryptor();

@@ -62,6 +62,10 @@ namespace Pos.Ui.Account
                 SetSession(dt.Rows[0]);
                 clsUpdatePOS.GetAutoUpdaterInfo();
                 clsUpdatePOS.GetApplictionInfo();
+                if (IsDisposed)
+                {
+                    return; // the check started the updater and ended the program
+                }
                 Hide();
                 frmMain main = new frmMain();
                 main.FormClosed += (s, args) => Close();

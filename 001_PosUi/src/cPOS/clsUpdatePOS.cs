@@ -160,12 +160,12 @@ namespace Pos.Ui.cPOS
                         byte[] byteArray = response.Content.ReadAsByteArrayAsync().Result;
                         
                         var parentDirectory = Directory.GetParent(startupPath);
-                        string FP = parentDirectory.FullName + "\\Temp";
+                        string FP = Path.Combine(parentDirectory.FullName, "Temp");
                         if (!Directory.Exists(FP))
                         {
                             Directory.CreateDirectory(FP);
                         }
-                        FP +="\\Auto";
+                        FP = Path.Combine(FP, "Auto");
                         if (!Directory.Exists(FP))
                         {
                             Directory.CreateDirectory(FP);
@@ -177,7 +177,7 @@ namespace Pos.Ui.cPOS
                         }
                         
                         string zipPath = Path.GetFullPath(Path.Combine(FP, version + ".zip"));
-                        string baseDir = Path.GetFullPath(FP).TrimEnd('\\') + "\\";
+                        string baseDir = Path.GetFullPath(FP).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                         if (!zipPath.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase))
                         {
                             WriteAutoUpdateLog.WriteLog("Invalid version name " + version + " : DownloadAutoUpdater()");
@@ -191,7 +191,7 @@ namespace Pos.Ui.cPOS
                         var ExtractPath = FP;
                         WriteAutoUpdateLog.WriteLog("Start Extract Zip File from=" + ZipFile + "To=" + ExtractPath + " : DownloadAutoUpdater()");
                         System.IO.Compression.ZipFile.ExtractToDirectory(ZipFile, ExtractPath);
-                        ExtractPath += "\\Auto";
+                        ExtractPath = Path.Combine(ExtractPath, "Auto");
                         var sourcePath = ExtractPath;
                         WriteAutoUpdateLog.WriteLog("Start Override(Copy) from=" + sourcePath + "To=" + startupPath + " : DownloadAutoUpdater()");
                         clsUpdatePOS.Copy(sourcePath, startupPath);
