@@ -1,6 +1,10 @@
 -- clsUserRightBAL: the menu and each user's rights on its screens (frmUserRights, login).
 DROP PROCEDURE IF EXISTS SP_USER_RIGHTS;
+DROP FUNCTION IF EXISTS FN_USER_RIGHT;
 DELIMITER $$
+-- A right typed as the table's boolean columns (TINYINT(1)), false where the user has no row, so that the
+-- screen's check boxes hold booleans.
+CREATE FUNCTION FN_USER_RIGHT(UserRight TINYINT(1)) RETURNS TINYINT(1) DETERMINISTIC RETURN IFNULL(UserRight, 0)$$
 CREATE PROCEDURE SP_USER_RIGHTS(
   IN SP_STATUS VARCHAR(50), IN M_PARENT_ID BIGINT, IN UserRights_ID BIGINT, IN UserRights_UserId BIGINT,
   IN UserRights_MenuId BIGINT, IN UserRights_Add TINYINT(1), IN UserRights_Update TINYINT(1),
@@ -19,8 +23,8 @@ BEGIN
   -- The screens of one module with the employee's rights on each.
   IF SP_STATUS = 'GET_MASTER_CHILD_MENU' THEN
     SELECT m.M_ID AS URD_Page_Id, m.M_PARENT_ID AS URD_DEPT_ID, IFNULL(r.UserRights_ID, 0) AS URD_Id, m.M_NAME AS URD_Page,
-           IFNULL(r.UserRights_View, 0) AS URD_View, IFNULL(r.UserRights_Add, 0) AS URD_Add, IFNULL(r.UserRights_Update, 0) AS URD_Edit,
-           IFNULL(r.UserRights_Delete, 0) AS URD_Delete, IFNULL(r.UserRights_Print, 0) AS URD_Print, IFNULL(r.UserRights_Export, 0) AS URD_Export
+           FN_USER_RIGHT(r.UserRights_View) AS URD_View, FN_USER_RIGHT(r.UserRights_Add) AS URD_Add, FN_USER_RIGHT(r.UserRights_Update) AS URD_Edit,
+           FN_USER_RIGHT(r.UserRights_Delete) AS URD_Delete, FN_USER_RIGHT(r.UserRights_Print) AS URD_Print, FN_USER_RIGHT(r.UserRights_Export) AS URD_Export
     FROM MenuMaster m
     LEFT JOIN UserRights r ON r.UserRights_MenuId = m.M_ID AND r.UserRights_UserId = UserRights_UserId
     WHERE m.M_PARENT_ID = M_PARENT_ID ORDER BY m.M_ORDER;

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using ERPControls;
@@ -53,7 +54,14 @@ namespace Pos.Tests
                 user.SelectedValue = 1;
                 Ui.Pump();
                 var pages = Ui.Field<eDataGridView>(frm, "dgvPage");
-                pages.Rows.Cast<DataGridViewRow>().First(r => r.Cells["URD_Page"].Value.ToString() == "User Rights").Cells["URD_Add"].Value = false;
+                // The saved right shows ticked; the user unticks it through the grid's own edit path.
+                var add = pages.Rows.Cast<DataGridViewRow>().First(r => r.Cells["URD_Page"].Value.ToString() == "User Rights").Cells["URD_Add"];
+                Assert.Equal(true, add.Value);
+                pages.CurrentCell = add;
+                pages.BeginEdit(true);
+                ((IDataGridViewEditingCell)add).EditingCellFormattedValue = false;
+                pages.NotifyCurrentCellDirty(true);
+                pages.EndEdit();
                 Ui.Click(frm, "btnSave");
                 Assert.Equal("Record updated successfully.", msg.Last);
                 main.Close();
@@ -61,6 +69,7 @@ namespace Pos.Tests
                 frm = (Pos.Ui.Master.frmUserRights)main.OpenForm("frmUserRights", "");
                 Ui.Pump();
                 Assert.False(Ui.Field<btnSave>(frm, "btnSave").Enabled);
+                Assert.Equal(0, Convert.ToInt32(TestEnv.Scalar("SELECT r.UserRights_Add FROM UserRights r JOIN MenuMaster m ON m.M_ID = r.UserRights_MenuId WHERE m.M_FORM = 'frmUserRights'")));
                 main.Close();
             }
             finally
