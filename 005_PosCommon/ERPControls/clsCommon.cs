@@ -154,6 +154,11 @@ namespace ERPControls
             return mode == TRANSACTIONMODE.EDIT || mode == TRANSACTIONMODE.UPDATE || mode == TRANSACTIONMODE.MODIFY || mode == TRANSACTIONMODE.Update;
         }
 
+        private static bool IsViewMode(TRANSACTIONMODE mode)
+        {
+            return mode == TRANSACTIONMODE.VIEW || mode == TRANSACTIONMODE.READ || mode == TRANSACTIONMODE.View || mode == TRANSACTIONMODE.Post;
+        }
+
         /// <summary>A new record may be saved with the Add right; a loaded one updated or deleted with Edit or Delete.</summary>
         public static void SetMasterUserRights(string formName, Button save, Button update, Button delete, TRANSACTIONMODE mode)
         {
@@ -164,7 +169,7 @@ namespace ERPControls
 
         public static void SetMasterUserRights(string formName, Button save, TRANSACTIONMODE mode)
         {
-            save.Enabled = HasRight(formName, IsEditMode(mode) ? "URD_Edit" : "URD_Add");
+            save.Enabled = !IsViewMode(mode) && HasRight(formName, IsEditMode(mode) ? "URD_Edit" : "URD_Add");
         }
 
         public static void SetTransactionUserRights(string formName, Button save, Button clear, TRANSACTIONMODE mode)

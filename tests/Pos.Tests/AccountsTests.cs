@@ -123,14 +123,14 @@ namespace Pos.Tests
             {
                 OnDialog<frmJV>(jv =>
                 {
-                    loaded = string.Join(" ", Ui.Field<eTextBox>(jv, "txtAmount").Text, Ui.Field<eComboBox>(jv, "cmbDebitAcc").SelectedValue, Ui.Field<eComboBox>(jv, "cmbCreditAcc").SelectedValue);
+                    loaded = string.Join(" ", Ui.Field<eTextBox>(jv, "txtAmount").Text, Ui.Field<eComboBox>(jv, "cmbDebitAcc").SelectedValue, Ui.Field<eComboBox>(jv, "cmbCreditAcc").SelectedValue, Ui.Field<Button>(jv, "btnSave").Enabled);
                     if (button != "btnEdit") { return; }
                     Ui.Field<eTextBox>(jv, "txtAmount").Text = "150";
                     Ui.Click(jv, "btnSave");
                 });
                 Ui.Click(list, button);
             }
-            Assert.Equal("100.00 1 2", loaded);
+            Assert.Equal("100.00 1 2 " + (button == "btnEdit"), loaded);
             Assert.Equal(button == "btnEdit" ? "150.00,150.00" : "100.00,100.00",
                 Rows("SELECT Act_Amount FROM AccountTransaction WHERE Act_DocType = 16"));
         }

@@ -173,6 +173,14 @@ namespace Pos.Tests
             Assert.Equal("Record updated successfully.", Click(list, "btnEdit").Last);
             Assert.Equal("12.000/PUR-A/Purchase Drug A/Approve/1", Q("SELECT CONCAT(MAX(d.Indd_Qty), '/', MAX(d.Indd_ItmCode), '/', MAX(d.Indd_ItmName), '/', MAX(h.Ind_ApproveStatus), '/', COUNT(*)) FROM PurchaseIndentDetail d JOIN PurchaseIndentHeader h ON h.Ind_Key = d.Indd_IndKey WHERE h.Ind_Key = @p0", key));
             Assert.Equal("This indent already Approve.\nYou can't edit.", Click(list, "btnEdit").Last);
+            OnDialog<frmIndentMaster>(frm =>
+            {
+                var row = Grid(frm, "dgvIntentItemDetails").Rows[0];
+                Assert.Equal("PUR-A/12.000", row.Cells["cmbcode"].FormattedValue + "/" + row.Cells["INDD_QTY"].Value);
+                Assert.False(Ui.Field<Button>(frm, "btnSave").Enabled);
+                frm.Close();
+            });
+            Click(list, "btnView");
             main.Close();
         }
 

@@ -8,7 +8,7 @@ namespace Pos.Ui.Transaction.Purchase
 {
     /// <summary>
     /// The year's indents, the opener frmIndentMaster expects: Add opens it as New, Edit as Update with Id = Ind_Key
-    /// (not once the indent is approved or cancelled, as the purchase order list does).
+    /// (not once the indent is approved or cancelled, as the purchase order list does), View as Post (loaded, not saved).
     /// </summary>
     public class frmIndentList : POS.eForm
     {
@@ -16,6 +16,7 @@ namespace Pos.Ui.Transaction.Purchase
         eDataGridView dgvIndent = new eDataGridView() { Dock = DockStyle.Fill, AllowUserToAddRows = false, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
         btnAdd btnAdd = new btnAdd() { Text = "&Add" };
         btnEdit btnEdit = new btnEdit() { Text = "&Edit" };
+        btnView btnView = new btnView() { Text = "&View" };
         #endregion
 
         #region --Default Constructor--
@@ -27,7 +28,8 @@ namespace Pos.Ui.Transaction.Purchase
             Panel pnlBottom = new Panel() { Dock = DockStyle.Bottom, Height = 40 };
             btnAdd.SetBounds(10, 6, 85, 28);
             btnEdit.SetBounds(105, 6, 85, 28);
-            pnlBottom.Controls.AddRange(new Control[] { btnAdd, btnEdit });
+            btnView.SetBounds(200, 6, 85, 28);
+            pnlBottom.Controls.AddRange(new Control[] { btnAdd, btnEdit, btnView });
             foreach (string col in "Ind_No:Indent No|Ind_Date:Date|Ind_RefNo:Ref No|Ind_ApproveStatus:Status|Ind_ApproveStatusRemark:Status Remark|Ind_Remarks:Remark|User_Name:Created By|Ind_Key:".Split('|'))
             {
                 string[] c = col.Split(':');
@@ -38,6 +40,7 @@ namespace Pos.Ui.Transaction.Purchase
             Load += (s, e) => FillGrid();
             btnAdd.Click += (s, e) => Open(TRANSACTIONMODE.New, 0);
             btnEdit.Click += btnEdit_Click;
+            btnView.Click += (s, e) => { if (dgvIndent.CurrentRow != null) Open(TRANSACTIONMODE.Post, clsConvert.GetType<decimal>(dgvIndent.CurrentRow.Cells["Ind_Key"].Value)); };
             dgvIndent.CellDoubleClick += (s, e) => btnEdit.PerformClick();
         }
         #endregion
