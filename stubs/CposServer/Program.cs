@@ -188,8 +188,8 @@ namespace CposServer
             File.WriteAllText(StatePath, Db.ToString());
         }
 
-        // Adds posted rows to a table: a row whose store and key match a kept row updates it (nulls leave
-        // the kept value), an identical row is skipped, any other row is added.
+        // Adds posted rows to a table: a row whose store and key match a kept row replaces it whole, an
+        // identical row is skipped, any other row is added.
         static int Keep(string table, JArray rows, string key, string store)
         {
             var kept = Rows(table);
@@ -198,7 +198,7 @@ namespace CposServer
                 if (StoreOf(row) == null && store != null) row["StoreCode"] = store;
                 var old = key == null || Get(row, key) == null ? null
                     : kept.FirstOrDefault(k => Same(Get(k, key), Get(row, key)) && StoreOf(k) == StoreOf(row));
-                if (old != null) ((JObject)old).Merge(row);
+                if (old != null) old.Replace(row);
                 else if (!kept.Any(k => JToken.DeepEquals(k, row))) kept.Add(row);
             }
             return rows.Count;
@@ -299,7 +299,8 @@ namespace CposServer
 
         #region Uploads from the store (POST)
         // {"poHeaders":[..],"poDetails":[..]}: kept as the store's POs, addressed to the store's distributor
-        // unless the header names one, so they show in postatus and in the distributor's distributorpo.
+        // unless the header names one, so they show in postatus and in the distributor's distributorpo. A posted
+        // order replaces the one kept under its store and key, lines and all.
         static JObject PostPo(JObject body)
         {
             var heads = (JArray)body["poHeaders"] ?? new JArray();
@@ -309,6 +310,7 @@ namespace CposServer
             {
                 if (Get(h, "Po_Store_Code") == null) h["Po_Store_Code"] = store;
                 if (Get(h, "Po_Ven_Code") == null && shop != null) h["Po_Ven_Code"] = shop["Dist_Code"];
+                foreach (var line in Rows("poDetails").Where(d => Same(Get(d, "Pi_PoKey"), Get(h, "Po_Key")) && StoreOf(d) == StoreOf(h)).ToList()) line.Remove();
             }
             return PostTables(body, "poHeaders", "Po_Key", "poDetails", "Pi_Key");
         }

@@ -76,7 +76,6 @@ namespace Pos.Tests
         [InlineData(false, "btnMedicineGroup", "SELECT Mgm_Name FROM MedicineGroupMaster WHERE Mgm_Code = 'G003'", "Cough and Cold", null)]
         [InlineData(false, "btnMedicineCategory", "SELECT Mcm_Name FROM MedicineCategoryMaster WHERE Mcm_Code = 'C003'", "Syrup", null)]
         [InlineData(false, "btnDispatchDetail", "SELECT GROUP_CONCAT(Sid_Batch_No ORDER BY Sid_SrNo) FROM DispatchDetail WHERE Sid_Sih_Key = 1", "PCM2402A,AMX2401B", "Dispatch Data Sync. Successfull.")]
-        [InlineData(false, "btnPoStatus", "SELECT Poh_ApproveStatus FROM PoStatus WHERE Poh_Po_Key = 1", "Approved", "PO Status Data Sync. Successfull.")]
         [InlineData(false, "btnGetDistributer", "SELECT CONCAT(v.Vendor_Name, '|', a.VendAdd_GstNo, '|', l.Lm_GroupId) FROM VendorMaster v JOIN VendorAddMaster a ON a.VendAdd_VendorId = v.Vendor_ID JOIN LedgerMaster l ON l.Lm_Id = v.Vendor_Ledger_id WHERE v.Vendor_Code = 'DIST00001'", "Shree Pharma Distributors|27AAFCS9876K1Z2|30", "Distributer Data Sync. Successfull.")]
         [InlineData(false, "btnGetStockOut", "SELECT CONCAT(h.tStoh_cStoh_From, '|', d.tStod_BatchNo) FROM StockOutHeader_Temp h JOIN StockOutDetail_Temp d ON d.tStod_tStoh_Key = h.tStoh_Key", "DIST00001|CSY2402C", "Get StockOut Sync. Successfull.")]
         [InlineData(true, "btnGetStores", "SELECT CONCAT(p.Pm_Fullname, '|', l.Lm_GroupId) FROM PatientMaster p JOIN LedgerMaster l ON l.Lm_Id = p.Pm_Ledger_Id WHERE p.StoreCode = 'PMBJK00001'", "Janaushadhi Kendra Andheri|46", "Stores Data Sync. Successfull.")]
@@ -121,6 +120,16 @@ namespace Pos.Tests
             Assert.Equal(0L, TestEnv.Scalar(unsent));
             Assert.Contains("\"" + kept + "\"", File.ReadAllText(state));
             Assert.Equal(1L, TestEnv.Scalar("SELECT COUNT(*) FROM ModuleExecutionTime WHERE Module_Id = @p0 AND Execution_Time > NOW() - INTERVAL 1 MINUTE", module));
+        }
+
+        [Fact]
+        public void AnOrderTheStorePostedReadsBackPending()
+        {
+            // The store's first order takes key 1, the key of the seed's approved order in the stand-in.
+            TestEnv.Exec("DELETE FROM PurchaseOrderItem; DELETE FROM PurchaseOrderHeader; ALTER TABLE PurchaseOrderHeader AUTO_INCREMENT = 1; " + Po);
+            Assert.Equal("Purchase Order Sync. Successfull.", Sync("btnPurchaseOrder"));
+            Assert.Equal("PO Status Data Sync. Successfull.", Sync("btnPoStatus"));
+            Assert.Equal("Pending", TestEnv.Scalar("SELECT Poh_ApproveStatus FROM PoStatus WHERE Poh_Po_Key = 1 AND Poh_Po_No = '42'"));
         }
 
         [Fact]
