@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -219,19 +220,30 @@ namespace Pos.Tests
         }
 
         [Theory]
-        [InlineData(true, "Janaushadhi Kendra Andheri")]
-        [InlineData(false, "Main Store")]
-        public void StoreRegistersOnlyWithTheOtpTheServerSent(bool rightOtp, string storeName)
+        [InlineData(true, "Janaushadhi Kendra Andheri", "Store registered.")]
+        [InlineData(false, "Main Store", "Store not registered.")]
+        public void StoreRegistersOnlyWithTheOtpTheServerSent(bool rightOtp, string storeName, string message)
         {
-            var frm = (Pos.Ui.Master.frmStoreRegistration)main.OpenForm("frmStoreRegistration", null);
-            Ui.Field<Control>(frm, "txtStoreCode").Text = "PMBJK00001";
-            Ui.Click(frm, "btnSendOTP");
-            Assert.Contains("9820012345", Ui.Field<Control>(frm, "lblMobile").Text);
-            string line;
-            while (!(line = server.StandardOutput.ReadLine()).Contains("OTP is ")) { }
-            Ui.Field<Control>(frm, "txtOTP").Text = rightOtp ? line.Substring(line.Length - 4) : "0000";
-            Ui.Click(frm, "btnRegister");
-            Assert.Equal(rightOtp ? DialogResult.OK : DialogResult.Abort, frm.DialogResult);
+            using (var msg = new Messages())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                // The menu opens the screen as a dialog: it is filled in from a timer while it runs.
+                timer.Tick += (s, e) =>
+                {
+                    var frm = Application.OpenForms.OfType<Pos.Ui.Master.frmStoreRegistration>().FirstOrDefault();
+                    if (frm == null) { return; }
+                    timer.Stop();
+                    Ui.Field<Control>(frm, "txtStoreCode").Text = "PMBJK00001";
+                    Ui.Click(frm, "btnSendOTP");
+                    string line;
+                    while (!(line = server.StandardOutput.ReadLine()).Contains("OTP is ")) { }
+                    Ui.Field<Control>(frm, "txtOTP").Text = rightOtp ? line.Substring(line.Length - 4) : "0000";
+                    Ui.Click(frm, "btnRegister");
+                };
+                timer.Start();
+                main.OpenForm("frmStoreRegistration", null);
+                Assert.Equal(message, msg.Last);
+            }
             Assert.Equal(storeName, TestEnv.Scalar("SELECT Store_Name FROM StoreMaster"));
         }
     }

@@ -52,7 +52,7 @@ namespace Pos.Ui.Account
             }
         }
 
-        /// <summary>Opens the screen whose class has this form Name, as an MDI child.</summary>
+        /// <summary>Opens the screen whose class has this form Name, as an MDI child (store registration as a dialog).</summary>
         public Form OpenForm(string formName, string prefix)
         {
             try
@@ -65,6 +65,13 @@ namespace Pos.Ui.Account
                 if (frm is POS.eForm && prefix != "")
                 {
                     ((POS.eForm)frm).Prefix = prefix;
+                }
+                // Store registration answers only through its DialogResult (OK registered, Abort refused).
+                if (frm is Pos.Ui.Master.frmStoreRegistration)
+                {
+                    clsCommon.ShowMessage(frm.ShowDialog(this) == DialogResult.OK ? "Store registered." : "Store not registered.");
+                    frm.Dispose();
+                    return frm;
                 }
                 frm.MdiParent = this;
                 frm.Show();
