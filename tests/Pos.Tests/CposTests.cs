@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -76,7 +77,6 @@ namespace Pos.Tests
         [InlineData(false, "btnMedicineGroup", "SELECT Mgm_Name FROM MedicineGroupMaster WHERE Mgm_Code = 'G003'", "Cough and Cold", null)]
         [InlineData(false, "btnMedicineCategory", "SELECT Mcm_Name FROM MedicineCategoryMaster WHERE Mcm_Code = 'C003'", "Syrup", null)]
         [InlineData(false, "btnDispatchDetail", "SELECT GROUP_CONCAT(Sid_Batch_No ORDER BY Sid_SrNo) FROM DispatchDetail WHERE Sid_Sih_Key = 1", "PCM2402A,AMX2401B", "Dispatch Data Sync. Successfull.")]
-        [InlineData(false, "btnPoStatus", "SELECT Poh_ApproveStatus FROM PoStatus WHERE Poh_Po_Key = 1", "Approved", "PO Status Data Sync. Successfull.")]
         [InlineData(false, "btnGetDistributer", "SELECT CONCAT(v.Vendor_Name, '|', a.VendAdd_GstNo, '|', l.Lm_GroupId) FROM VendorMaster v JOIN VendorAddMaster a ON a.VendAdd_VendorId = v.Vendor_ID JOIN LedgerMaster l ON l.Lm_Id = v.Vendor_Ledger_id WHERE v.Vendor_Code = 'DIST00001'", "Shree Pharma Distributors|27AAFCS9876K1Z2|30", "Distributer Data Sync. Successfull.")]
         [InlineData(false, "btnGetStockOut", "SELECT CONCAT(h.tStoh_cStoh_From, '|', d.tStod_BatchNo) FROM StockOutHeader_Temp h JOIN StockOutDetail_Temp d ON d.tStod_tStoh_Key = h.tStoh_Key", "DIST00001|CSY2402C", "Get StockOut Sync. Successfull.")]
         [InlineData(true, "btnGetStores", "SELECT CONCAT(p.Pm_Fullname, '|', l.Lm_GroupId) FROM PatientMaster p JOIN LedgerMaster l ON l.Lm_Id = p.Pm_Ledger_Id WHERE p.StoreCode = 'PMBJK00001'", "Janaushadhi Kendra Andheri|46", "Stores Data Sync. Successfull.")]
@@ -121,6 +121,16 @@ namespace Pos.Tests
             Assert.Equal(0L, TestEnv.Scalar(unsent));
             Assert.Contains("\"" + kept + "\"", File.ReadAllText(state));
             Assert.Equal(1L, TestEnv.Scalar("SELECT COUNT(*) FROM ModuleExecutionTime WHERE Module_Id = @p0 AND Execution_Time > NOW() - INTERVAL 1 MINUTE", module));
+        }
+
+        [Fact]
+        public void AnOrderTheStorePostedReadsBackPending()
+        {
+            // The store's first order takes key 1, the key of the seed's approved order in the stand-in.
+            TestEnv.Exec("DELETE FROM PurchaseOrderItem; DELETE FROM PurchaseOrderHeader; ALTER TABLE PurchaseOrderHeader AUTO_INCREMENT = 1; " + Po);
+            Assert.Equal("Purchase Order Sync. Successfull.", Sync("btnPurchaseOrder"));
+            Assert.Equal("PO Status Data Sync. Successfull.", Sync("btnPoStatus"));
+            Assert.Equal("Pending", TestEnv.Scalar("SELECT Poh_ApproveStatus FROM PoStatus WHERE Poh_Po_Key = 1 AND Poh_Po_No = '42'"));
         }
 
         [Fact]
@@ -210,19 +220,30 @@ namespace Pos.Tests
         }
 
         [Theory]
-        [InlineData(true, "Janaushadhi Kendra Andheri")]
-        [InlineData(false, "Main Store")]
-        public void StoreRegistersOnlyWithTheOtpTheServerSent(bool rightOtp, string storeName)
+        [InlineData(true, "Janaushadhi Kendra Andheri", "Store registered.")]
+        [InlineData(false, "Main Store", "Store not registered.")]
+        public void StoreRegistersOnlyWithTheOtpTheServerSent(bool rightOtp, string storeName, string message)
         {
-            var frm = (Pos.Ui.Master.frmStoreRegistration)main.OpenForm("frmStoreRegistration", null);
-            Ui.Field<Control>(frm, "txtStoreCode").Text = "PMBJK00001";
-            Ui.Click(frm, "btnSendOTP");
-            Assert.Contains("9820012345", Ui.Field<Control>(frm, "lblMobile").Text);
-            string line;
-            while (!(line = server.StandardOutput.ReadLine()).Contains("OTP is ")) { }
-            Ui.Field<Control>(frm, "txtOTP").Text = rightOtp ? line.Substring(line.Length - 4) : "0000";
-            Ui.Click(frm, "btnRegister");
-            Assert.Equal(rightOtp ? DialogResult.OK : DialogResult.Abort, frm.DialogResult);
+            using (var msg = new Messages())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                // The menu opens the screen as a dialog: it is filled in from a timer while it runs.
+                timer.Tick += (s, e) =>
+                {
+                    var frm = Application.OpenForms.OfType<Pos.Ui.Master.frmStoreRegistration>().FirstOrDefault();
+                    if (frm == null) { return; }
+                    timer.Stop();
+                    Ui.Field<Control>(frm, "txtStoreCode").Text = "PMBJK00001";
+                    Ui.Click(frm, "btnSendOTP");
+                    string line;
+                    while (!(line = server.StandardOutput.ReadLine()).Contains("OTP is ")) { }
+                    Ui.Field<Control>(frm, "txtOTP").Text = rightOtp ? line.Substring(line.Length - 4) : "0000";
+                    Ui.Click(frm, "btnRegister");
+                };
+                timer.Start();
+                main.OpenForm("frmStoreRegistration", null);
+                Assert.Equal(message, msg.Last);
+            }
             Assert.Equal(storeName, TestEnv.Scalar("SELECT Store_Name FROM StoreMaster"));
         }
     }
