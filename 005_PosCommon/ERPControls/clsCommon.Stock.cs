@@ -6,7 +6,7 @@ namespace ERPControls
     public partial class clsCommon
     {
         #region Item look-ups (SP_OPENING_STOCK)
-        /// <summary>The item's total tax percent (0 when it has none).</summary>
+        /// <summary>The item's local tax percent, CGST + SGST (0 when it has none).</summary>
         public static decimal GetTaxPerc(decimal itemId)
         {
             clsOpeningStockBAL obj = new clsOpeningStockBAL();

@@ -137,9 +137,10 @@ BEGIN
     FROM StockBalance b JOIN MedicineMaster m ON m.Mm_ID = b.Stk_MmId
     WHERE b.Stk_SalesQty <> 0 ORDER BY m.Mm_Code, b.Stk_BatchNo, b.Stk_LmId;
   END IF;
-  -- clsCommon.GetTaxPerc: the item's total tax percent.
+  -- clsCommon.GetTaxPerc: the item's tax percent within the state (its local rows, CGST + SGST), which its MRP holds.
   IF SP_STATUS = 'GET_TAX_PERC' THEN
-    SELECT IFNULL(SUM(t.Mtm_TaxValue), 0) AS Tax_Perc FROM MedicineTaxMaster t WHERE t.Mtm_MmId = Stk_MmId;
+    SELECT IFNULL(SUM(t.Mtm_TaxValue), 0) AS Tax_Perc FROM MedicineTaxMaster t JOIN TaxMaster x ON x.Tax_ID = t.Mtm_TaxId
+    WHERE t.Mtm_MmId = Stk_MmId AND x.Tax_IsLocal = 1;
   END IF;
   -- clsCommon.GetPurchaseUom: the item's purchase unit (0 if unknown).
   IF SP_STATUS = 'GET_PURCHASE_UOM' THEN

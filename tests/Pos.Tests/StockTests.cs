@@ -186,6 +186,9 @@ namespace Pos.Tests
         public void TheExportedTemplateImportsKnownCodesAndMismatchRowsAreRepaired()
         {
             int mm = Drug("XL1"), mm2 = Drug("XL2");
+            // A drug of type 1 takes its sales rate out of the MRP, less the local tax (CGST 6 + SGST 6, not its IGST 12).
+            TestEnv.Exec("UPDATE MedicineMaster SET Mm_MtmId = 1 WHERE Mm_ID = @p0", mm);
+            TestEnv.Exec("INSERT INTO MedicineTaxMaster (Mtm_MmId, Mtm_TaxId, Mtm_TaxValue) VALUES (@p0, 2, 6), (@p0, 3, 6), (@p0, 4, 12)", mm);
             string path = Path.Combine(Path.GetTempPath(), "stock-" + Guid.NewGuid() + ".xlsx");
             var frm = Open("frmOpeningStock");
             FileDialog(path);
@@ -195,7 +198,7 @@ namespace Pos.Tests
             var book = new Excel.Application().Workbooks.Add(null);
             Excel.Worksheet sheet = book.Sheets[1];
             double mnf = new DateTime(2026, 2, 10).ToOADate(), exp = new DateTime(2028, 3, 10).ToOADate();
-            object[,] cells = { { "Code", "Mnf", "Exp", "Batch", "Qty", "Rate", "MRP" }, { "XL1", mnf, exp, "BX", 7, 12, 20 }, { "NOPE", mnf, exp, "BY", 3, 5, 9 } };
+            object[,] cells = { { "Code", "Mnf", "Exp", "Batch", "Qty", "Rate", "MRP" }, { "XL1", mnf, exp, "BX", 7, 12, 112 }, { "NOPE", mnf, exp, "BY", 3, 5, 9 } };
             for (int r = 0; r < 3; r++) { for (int c = 0; c < 7; c++) { sheet.Cells[r + 1, c + 1] = cells[r, c]; } }
             book.SaveCopyAs(path);
             FileDialog(path);
@@ -204,7 +207,7 @@ namespace Pos.Tests
             Assert.StartsWith("Value must be a Com object.", msg.Last);
             var row = Grid(frm, "dgvOpeningStockDetails").Rows[0];
             var bad = Grid(frm, "dgvMismatchDetail");
-            Assert.Equal(new object[] { mm, "BX", 7m }, new[] { row.Cells["Sm_MmId"].Value, row.Cells["Stk_BatchNo"].Value, row.Cells["Sm_Qty"].Value });
+            Assert.Equal(new object[] { mm, "BX", 7m, 100m }, new[] { row.Cells["Sm_MmId"].Value, row.Cells["Stk_BatchNo"].Value, row.Cells["Sm_Qty"].Value, row.Cells["Sm_Sales_Rate"].Value });
             Assert.Equal("NOPE", bad.Rows[0].Cells["Sm_MmCodeMissMatch"].Value);
             Edit(frm, bad, 0, "Sm_MmCode1", mm2);
             Ui.Click(frm, "btnAdd");
