@@ -256,13 +256,17 @@ BEGIN
     SELECT 0 AS Dm_ID, '--Select--' AS Dm_Name UNION ALL SELECT d.Dm_ID, d.Dm_Name FROM DoctorMaster d WHERE d.Dm_IsActive = 1;
   END IF;
 
-  -- Entry form: the batches in stock (item, batch, location; BatchKey names them) with the item's tax, counting back
+  -- Entry form: the batches in stock (item, batch, location; BatchKey names them) with the item's tax on a Local bill
+  -- (TaxLocal: its local rows, CGST + SGST) and on an Inter bill (TaxInter: the others, IGST), counting back
   -- what invoice Sih_Key itself took out, so that its own lines stay sellable while it is edited.
   IF SP_STATUS = 'GetStockBatch' THEN
     SELECT CONCAT(m.Mm_Name, ' (', m.Mm_Code, ') / ', s.Stk_BatchNo, ' / ', IFNULL(l.Lm_Name, s.Stk_LmId)) AS BatchKey,
            s.Stk_MmId, s.Stk_BatchNo, s.Stk_LmId, MAX(s.Stk_ExpDate) AS Stk_ExpDate, IFNULL(NULLIF(MAX(s.Stk_Mrp), 0), m.Mm_MRP) AS Rate,
            SUM(IF(s.Stk_Trans_Type = 'C', 1, -1) * s.Stk_SalesQty) AS Stock,
-           (SELECT IFNULL(SUM(t.Mtm_TaxValue), 0) FROM MedicineTaxMaster t WHERE t.Mtm_MmId = s.Stk_MmId) AS TaxPer
+           (SELECT IFNULL(SUM(t.Mtm_TaxValue), 0) FROM MedicineTaxMaster t JOIN TaxMaster x ON x.Tax_ID = t.Mtm_TaxId
+            WHERE t.Mtm_MmId = s.Stk_MmId AND x.Tax_IsLocal = 1) AS TaxLocal,
+           (SELECT IFNULL(SUM(t.Mtm_TaxValue), 0) FROM MedicineTaxMaster t JOIN TaxMaster x ON x.Tax_ID = t.Mtm_TaxId
+            WHERE t.Mtm_MmId = s.Stk_MmId AND x.Tax_IsLocal = 0) AS TaxInter
     FROM Stock s JOIN MedicineMaster m ON m.Mm_ID = s.Stk_MmId LEFT JOIN LocationMaster l ON l.Lm_ID = s.Stk_LmId
     WHERE NOT (s.Stk_DocType = 2 AND s.Stk_DocKey = Sih_Key)
     GROUP BY s.Stk_MmId, s.Stk_BatchNo, s.Stk_LmId, m.Mm_Name, m.Mm_Code, m.Mm_MRP, l.Lm_Name

@@ -25,13 +25,14 @@ namespace Pos.Tests
             TestEnv.Exec("UPDATE StoreMaster SET IsForDpos = 0");
         }
 
-        // A drug with 5% tax, qty in batch B1 at location 1, MRP 105; a store customer (code = name) with a ledger.
+        // A drug with CGST 6, SGST 6 and IGST 12 (as Drug Entry writes them), qty in batch B1 at location 1, MRP 105;
+        // a store customer (code = name) with a ledger.
         static int Drug(decimal qty)
         {
             string code = "S" + Guid.NewGuid().ToString("N").Substring(0, 8);
             TestEnv.Exec("INSERT INTO MedicineMaster (Mm_Code, Mm_Name, Mm_MRP) VALUES (@p0, @p0, 105)", code);
             int id = Convert.ToInt32(TestEnv.Scalar("SELECT Mm_ID FROM MedicineMaster WHERE Mm_Code = @p0", code));
-            TestEnv.Exec("INSERT INTO MedicineTaxMaster (Mtm_MmId, Mtm_TaxId, Mtm_TaxValue) VALUES (@p0, 1, 5)", id);
+            TestEnv.Exec("INSERT INTO MedicineTaxMaster (Mtm_MmId, Mtm_TaxId, Mtm_TaxValue) VALUES (@p0, 2, 6), (@p0, 3, 6), (@p0, 4, 12)", id);
             TestEnv.Exec("INSERT INTO Stock (Stk_DocType, Stk_Date, Stk_Trans_Type, Stk_MmId, Stk_BatchNo, Stk_LmId, Stk_SalesQty, Stk_Mrp) VALUES (6, NOW(), 'C', @p0, 'B1', 1, @p1, 105)", id, qty);
             return id;
         }
@@ -196,6 +197,21 @@ namespace Pos.Tests
             Assert.Equal(10m, Stock(drug));
             Assert.Equal("", Postings(key, "2,8,10,17"));
             Assert.Null(Invoice(drug, "Sih_Key"));
+            main.Close();
+        }
+
+        [Theory]
+        [InlineData("Local")]
+        [InlineData("Inter")]
+        public void AnInvoiceCarriesTheTaxOfItsGstTypeOnly(string gst)
+        {
+            int drug = Drug(10);
+            var main = TestEnv.Login();
+            frmSalesInvoice frm = Added(main.OpenForm("frmSalesInvoiceList", ""));
+            frm.cmbGstType.Text = gst;
+            Assert.Equal("Record saved successfully.", SaveInvoice(frm, 0, "Cash", drug, 1));
+            Assert.Equal("11.25", frm.txtTax.Text);
+            Assert.Equal("12.00 11.25", TestEnv.Scalar("SELECT CONCAT(Sid_TaxPer, ' ', Sid_TaxAmt) FROM SalesInvoiceDetail WHERE Sid_Mm_Id = @p0", drug));
             main.Close();
         }
 

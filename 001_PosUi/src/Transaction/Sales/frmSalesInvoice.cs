@@ -62,6 +62,7 @@ namespace Pos.Ui.Transaction.Sales
             Controls.AddRange(new Control[] { dgvItems, btnSave });
             btnSave.Click += btnSave_Click;
             dtLines.ColumnChanged += dtLines_ColumnChanged;
+            cmbGstType.SelectedIndexChanged += cmbGstType_SelectedIndexChanged;
             dtLines.RowDeleted += (s, e) => Calculate();
             Load += frmSalesInvoice_Load;
         }
@@ -101,14 +102,14 @@ namespace Pos.Ui.Transaction.Sales
             }
         }
 
-        /// <summary>A batch brings its stock, MRP and tax; a quantity or rate its amount; then the totals.</summary>
+        /// <summary>A batch brings its stock, MRP and tax (of the bill's GST type); a quantity or rate its amount; then the totals.</summary>
         private void dtLines_ColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
             if (e.Column.ColumnName == "BatchKey")
             {
                 DataRow batch = Batch(e.Row);
                 e.Row["Stock"] = batch == null ? 0 : batch["Stock"];
-                e.Row["TaxPer"] = batch == null ? 0 : batch["TaxPer"];
+                e.Row["TaxPer"] = Tax(batch);
                 e.Row["Rate"] = batch == null ? 0 : batch["Rate"];
             }
             else if (e.Column.ColumnName == "Qty" || e.Column.ColumnName == "Rate")
@@ -116,6 +117,13 @@ namespace Pos.Ui.Transaction.Sales
                 e.Row["Amount"] = Math.Round(clsConvert.GetType<decimal>(e.Row["Qty"]) * clsConvert.GetType<decimal>(e.Row["Rate"]), 2);
                 Calculate();
             }
+        }
+
+        /// <summary>Another GST type brings the lines its own tax: CGST + SGST on a Local bill, IGST on an Inter one.</summary>
+        private void cmbGstType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            foreach (DataRow line in dtLines.Select()) { line["TaxPer"] = Tax(Batch(line)); }
+            Calculate();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -132,6 +140,11 @@ namespace Pos.Ui.Transaction.Sales
         {
             DataRow[] rows = dtBatch.Select("BatchKey = '" + clsConvert.GetType<string>(line["BatchKey"]).Replace("'", "''") + "'");
             return rows.Length == 0 ? null : rows[0];
+        }
+
+        private object Tax(DataRow batch)
+        {
+            return batch == null ? 0 : batch[cmbGstType.Text == "Inter" ? "TaxInter" : "TaxLocal"];
         }
 
         /// <summary>Line amounts include tax; the bill is rounded to the rupee.</summary>
