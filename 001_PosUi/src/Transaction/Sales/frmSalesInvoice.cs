@@ -122,7 +122,7 @@ namespace Pos.Ui.Transaction.Sales
         /// <summary>Another GST type brings the lines its own tax: CGST + SGST on a Local bill, IGST on an Inter one.</summary>
         private void cmbGstType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            foreach (DataRow line in dtLines.Select()) { line["TaxPer"] = Tax(Batch(line)); }
+            foreach (DataRow line in dtLines.Select("BatchKey IS NOT NULL")) { line["TaxPer"] = Tax(Batch(line)); }
             Calculate();
         }
 
