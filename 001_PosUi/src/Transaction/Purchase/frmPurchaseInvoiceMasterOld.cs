@@ -27,9 +27,12 @@ namespace Pos.Ui.Transaction.Purchase
 
             public override Type ValueType { get { return typeof(DateTime); } }
 
+            /// <summary>
+            /// The grid has already made the date picker its editing control. The text-box cell's own
+            /// InitializeEditingControl is not called: under Mono it puts a text box in the picker's place.
+            /// </summary>
             public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
             {
-                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
                 CalendarEditingControl ctl = (CalendarEditingControl)DataGridView.EditingControl;
                 ctl.Value = Value is DateTime ? (DateTime)Value : DateTime.Today;
             }
@@ -75,7 +78,15 @@ namespace Pos.Ui.Transaction.Purchase
                 }
             }
 
-            public void PrepareEditingControlForEdit(bool selectAll) { }
+            /// <summary>
+            /// The picker takes the keyboard with its first field selected, as on .NET: Mono's picker takes typed
+            /// digits only into a selected field, and the grid would keep the arrow keys that move between fields.
+            /// </summary>
+            public void PrepareEditingControlForEdit(bool selectAll)
+            {
+                Focus();
+                OnKeyDown(new KeyEventArgs(Keys.Right));
+            }
 
             protected override void OnValueChanged(EventArgs eventargs)
             {
