@@ -51,6 +51,9 @@ namespace Pos.Ui.Master
                 // every reload.
                 obj.SP_STATUS = "FillStockTransfer";
                 DataTable dt = obj.GetDataTable(obj);
+                // A To Location still being edited is ended first: its cell would otherwise stay
+                // the grid's current cell after its row is gone, and the next click throws.
+                this.dgvStockTransfer.EndEdit();
                 this.dgvStockTransfer.Rows.Clear();
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
