@@ -1,3 +1,7 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ERPControls
@@ -64,6 +68,50 @@ namespace ERPControls
         }
 
         /// <summary>
+        /// Combo and text-box columns get the cells below, which parse and show values as .NET's do where Mono's differ.
+        /// </summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            DataGridViewComboBoxColumn combo = e.Column as DataGridViewComboBoxColumn;
+            if (combo != null && !(combo.CellTemplate is eDataGridViewComboBoxCell))
+            {
+                eDataGridViewComboBoxCell cell = new eDataGridViewComboBoxCell() { DisplayStyle = combo.DisplayStyle, DataSource = combo.DataSource, DisplayMember = combo.DisplayMember, ValueMember = combo.ValueMember };
+                cell.Items.AddRange(combo.Items.Cast<object>().ToArray());
+                combo.CellTemplate = cell;
+            }
+            else if (e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
+                e.Column.CellTemplate = new eDataGridViewTextBoxCell();
+            base.OnColumnAdded(e);
+        }
+
+        /// <summary>
+        /// An edit begun on the new row is made on a row added for it, as on .NET once the user types there. Mono edits
+        /// the new row itself: its cells read empty in CellEndEdit, and in a bound grid it has no item to take the value,
+        /// so the commit fails and the edit stays open while rows come and go.
+        /// </summary>
+        public override bool BeginEdit(bool selectAll)
+        {
+            DataView view = DataSource == null ? null : ((CurrencyManager)BindingContext[DataSource, DataMember]).List as DataView;
+            if (CurrentCell != null && CurrentCell.OwningRow.IsNewRow && !CurrentCell.ReadOnly && !IsCurrentCellInEditMode && (DataSource == null || view != null))
+            {
+                int column = CurrentCell.ColumnIndex;
+                if (view == null)
+                    Rows.Add();
+                else
+                    view.Table.Rows.Add(view.Table.NewRow());
+                CurrentCell = Rows[NewRowIndex - 1].Cells[column];
+                if (IsCurrentCellInEditMode)
+                    return true;
+            }
+            return base.BeginEdit(selectAll);
+        }
+
+        /// <summary>Mono makes the new row an edited row as soon as the current cell enters it; BeginEdit adds the row instead.</summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+        }
+
+        /// <summary>
         /// A click on a read-only check box still ticks or unticks it: the pick lists (FrmItemHelp, FrmIndentHelp,
         /// frmPurchaseOrderHelp) are read-only grids whose only input is their select column.
         /// </summary>
@@ -77,7 +125,7 @@ namespace ERPControls
     #endregion
 
     #region eTransactionDataGridView
-    public class eTransactionDataGridView : DataGridView
+    public class eTransactionDataGridView : eDataGridView
     {
         bool _isDeleted = false;
 
@@ -101,6 +149,96 @@ namespace ERPControls
                 return true;
             }
             return base.ProcessDataGridViewKey(e);
+        }
+    }
+    #endregion
+
+    #region Cells
+    /// <summary>
+    /// The text-box cell of eDataGridView and eTransactionDataGridView: a cleared cell holds the style's DataSourceNullValue
+    /// (DBNull), as on .NET, where the forms test such a cell against "". Mono parses the empty text to the default of the
+    /// cell's type (a date becomes DateTime.MinValue) or refuses it (a number), which keeps the edit open.
+    /// </summary>
+    public class eDataGridViewTextBoxCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            return Convert.ToString(formattedValue) == "" ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+    }
+
+    /// <summary>
+    /// The combo cell of eDataGridView and eTransactionDataGridView. With a DataTable as DataSource the picked text parses
+    /// to its row's ValueMember and a value shows as its row's DisplayMember, as on .NET: Mono's DataGridViewComboBoxCell
+    /// keeps the picked text as the value (or refuses it where the value is a number) and shows the value itself.
+    /// </summary>
+    public class eDataGridViewComboBoxCell : DataGridViewComboBoxCell
+    {
+        /// <summary>
+        /// A cell without a DataSource of its own lists its column's, as a column's DataSource reaches every cell on .NET
+        /// (Mono's reaches only the rows added after it is set); likewise the members.
+        /// </summary>
+        public override object DataSource
+        {
+            get { return base.DataSource ?? (Column == null ? null : Column.DataSource); }
+            set { base.DataSource = value; }
+        }
+
+        public override string DisplayMember
+        {
+            get { return string.IsNullOrEmpty(base.DisplayMember) && Column != null ? Column.DisplayMember : base.DisplayMember; }
+            set { base.DisplayMember = value; }
+        }
+
+        public override string ValueMember
+        {
+            get { return string.IsNullOrEmpty(base.ValueMember) && Column != null ? Column.ValueMember : base.ValueMember; }
+            set { base.ValueMember = value; }
+        }
+
+        private DataGridViewComboBoxColumn Column
+        {
+            get
+            {
+                DataGridViewComboBoxColumn column = OwningColumn as DataGridViewComboBoxColumn;
+                return column == null || column.CellTemplate == this ? null : column;
+            }
+        }
+
+        /// <summary>
+        /// The editing combo gets a BindingContext of its own before it is bound (else Mono makes the form's on a form's
+        /// first bound edit, which rebinds the grid and ends the edit at once with "System.Data.DataRowView"), and it
+        /// starts on the cell's own item (Mono's starts a bound one on the first item).
+        /// </summary>
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            ComboBox combo = (ComboBox)DataGridView.EditingControl;
+            combo.BindingContext = new BindingContext();
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            combo.SelectedIndex = combo.FindStringExact(Convert.ToString(initialFormattedValue));
+        }
+
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            DataRow item = Item(DisplayMember, formattedValue);
+            if (item != null)
+                return item[ValueMember];
+            return Convert.ToString(formattedValue) == "" ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            DataRow item = Item(ValueMember, value);
+            return item != null ? item[DisplayMember] : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+        }
+
+        /// <summary>The DataSource row whose member holds the key, compared as text; null without a table or members.</summary>
+        private DataRow Item(string member, object key)
+        {
+            DataTable dt = DataSource as DataTable;
+            if (dt == null || key == null || !dt.Columns.Contains(member ?? "") || !dt.Columns.Contains(ValueMember ?? "") || !dt.Columns.Contains(DisplayMember ?? ""))
+                return null;
+            return dt.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r[member]) == Convert.ToString(key));
         }
     }
     #endregion

@@ -212,6 +212,32 @@ namespace Pos.Tests
             Assert.Equal(10m, Stock(drug));
             main.Close();
         }
+
+        [Fact]
+        public void InvoiceLinesAreTypedIntoTheGridInAnyOrderOfClicks()
+        {
+            int drug = Drug(10);
+            var main = TestEnv.Login();
+            frmSalesInvoice frm = Added(main.OpenForm("frmSalesInvoiceList", ""));
+            string batch = (string)TestEnv.Scalar("SELECT CONCAT(Mm_Name, ' (', Mm_Code, ') / B1 / Store') FROM MedicineMaster WHERE Mm_ID = @p0", drug);
+            var g = frm.dgvItems;
+            // A new line's batch is picked and another cell clicked while its combo is still being edited.
+            g.CurrentCell = g.Rows[g.NewRowIndex].Cells["BatchKey"];
+            g.BeginEdit(true);
+            Ui.Pick(batch)(g);
+            Ui.Type(g, 0, "Qty", Ui.Text(2));
+            // The next line starts with its quantity, then takes its batch.
+            Ui.Type(g, g.NewRowIndex, "Qty", Ui.Text(1));
+            Ui.Type(g, 1, "BatchKey", Ui.Pick(batch));
+            Assert.Equal("315.00", frm.txtTotal.Text);
+            using (var msg = new Messages())
+            {
+                Ui.Click(frm, "btnSave");
+                Assert.Equal("Record saved successfully.", msg.Last);
+            }
+            Assert.Equal(7m, Stock(drug));
+            main.Close();
+        }
         #endregion
 
         #region Returns

@@ -8,6 +8,7 @@ using ERPControls;
 using Pos.Ui.Master;
 using Pos.Ui.Master.CommonHelp;
 using Xunit;
+using static Pos.Tests.Ui;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Pos.Tests
@@ -69,12 +70,13 @@ namespace Pos.Tests
             f.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance).First(m => m.Name.StartsWith(name)).Invoke(f, new[] { f, args });
         }
 
-        /// <summary>A finished cell edit: the value goes in and the grid's CellEndEdit handler runs.</summary>
-        static void Edit(Form f, DataGridView g, int row, string col, object value)
+        static Action<DataGridView> Date(DateTime date) { return g => ((DateTimePicker)g.EditingControl).Value = date; }
+        static readonly Action<DataGridView> Tick = g => ((IDataGridViewEditingCell)g.CurrentCell).EditingCellFormattedValue = true;
+
+        /// <summary>A key pressed on the control raises its KeyDown through its own OnKeyDown (Xvfb has no window manager to route keys).</summary>
+        static void Press(Control c, Keys key)
         {
-            g.CurrentCell = g.Rows[row].Cells[col];
-            g.CurrentCell.Value = value;
-            Handler(f, g.Name + "_CellEndEdit", new DataGridViewCellEventArgs(g.Columns[col].Index, row));
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(key) });
         }
 
         /// <summary>Runs the action on the next modal form of type T (Form: Mono's file dialog) once it shows.</summary>
@@ -98,17 +100,16 @@ namespace Pos.Tests
             });
         }
 
-        /// <summary>Adds a row as F3 help does, then enters code, batch, qty and dates.</summary>
-        static void OpeningRow(Form f, int mm, string batch, decimal qty = 2, DateTime? mnf = null, int expYear = 2028)
+        /// <summary>A line typed into the new row: the drug picked from the code combo, then batch, qty and dates.</summary>
+        static void OpeningRow(Form f, string code, string batch, decimal qty = 2, DateTime? mnf = null, int expYear = 2028)
         {
             var g = Grid(f, "dgvOpeningStockDetails");
-            g.Rows.Add();
-            int r = g.Rows.Count - 2;
-            Edit(f, g, r, "Sm_MmCode", mm);
-            Edit(f, g, r, "Stk_BatchNo", batch);
-            Edit(f, g, r, "Sm_Qty", qty);
-            g.Rows[r].Cells["Stk_MnfDate"].Value = (object)mnf ?? "";
-            Edit(f, g, r, "Stk_ExpDate", new DateTime(expYear, 2, 10));
+            int r = g.NewRowIndex;
+            Type(g, r, "Sm_MmCode", Pick(code));
+            Type(g, r, "Stk_BatchNo", Text(batch));
+            Type(g, r, "Sm_Qty", Text(qty));
+            if (mnf != null) { Type(g, r, "Stk_MnfDate", Date(mnf.Value)); }
+            Type(g, r, "Stk_ExpDate", Date(new DateTime(expYear, 2, 10)));
         }
 
         static void PickDrug(Form f, int mm)
@@ -124,7 +125,7 @@ namespace Pos.Tests
         {
             int mm = Drug("OS1");
             var frm = Open("frmOpeningStock");
-            OpeningRow(frm, mm, "B1", 5, new DateTime(2026, 3, 15));
+            OpeningRow(frm, "OS1", "B1", 5, new DateTime(2026, 3, 15));
             Assert.Equal("Drug OS1", Grid(frm, "dgvOpeningStockDetails").Rows[0].Cells["Sm_MmName"].Value);
             Ui.Click(frm, "btnSave");
             Assert.Equal("Record saved successfully.", msg.Last);
@@ -141,13 +142,13 @@ namespace Pos.Tests
             Receive(mm, "B1", 4);
             var frm = Open("frmOpeningStock");
             var g = Grid(frm, "dgvOpeningStockDetails");
-            OpeningRow(frm, mm, "B2", 1, DateTime.Today);
-            OpeningRow(frm, mm, "B2", 1, DateTime.Today);
+            OpeningRow(frm, "OS2", "B2", 1, DateTime.Today);
+            OpeningRow(frm, "OS2", "B2", 1, DateTime.Today);
             Assert.Equal("BatchNo is already exist", msg.Last);
             Assert.Equal("", g.Rows[1].Cells["Stk_BatchNo"].Value);
             Ui.Click(frm, "btnClear");
-            OpeningRow(frm, mm, "B1", 3, DateTime.Today);
-            g.Rows[0].Cells["Stk_LmId"].Value = 1;
+            OpeningRow(frm, "OS2", "B1", 3, DateTime.Today);
+            Type(g, 0, "Stk_LmId", Pick("Store"));
             Ui.Click(frm, "btnSave");
             Assert.Equal("Record not saved.", msg.Last);
             Assert.Equal(4m, OnHand(mm));
@@ -162,9 +163,9 @@ namespace Pos.Tests
         {
             int mm = Drug("OS3" + fault), mm2 = Drug("OS4" + fault);
             var frm = Open("frmOpeningStock");
-            OpeningRow(frm, mm, "B1", 2, new DateTime(2026, 2, 10));
-            OpeningRow(frm, mm2, "B1", fault == "qty" ? 0 : 2, fault == "mnf" ? (DateTime?)null : new DateTime(2026, 2, 10), fault == "exp" ? 2026 : 2028);
-            if (fault == "mrp") { Grid(frm, "dgvOpeningStockDetails").Rows[1].Cells["Sm_MRP"].Value = 0; }
+            OpeningRow(frm, "OS3" + fault, "B1", 2, new DateTime(2026, 2, 10));
+            OpeningRow(frm, "OS4" + fault, "B1", fault == "qty" ? 0 : 2, fault == "mnf" ? (DateTime?)null : new DateTime(2026, 2, 10), fault == "exp" ? 2026 : 2028);
+            if (fault == "mrp") { Type(Grid(frm, "dgvOpeningStockDetails"), 1, "Sm_MRP", Text(0)); }
             Ui.Click(frm, "btnSave");
             Assert.Equal(message, msg.Last);
             Assert.Equal(0m, OnHand(mm) + OnHand(mm2));
@@ -176,7 +177,7 @@ namespace Pos.Tests
             int mm = Drug("F31");
             var frm = Open("frmOpeningStock");
             OnModal<FrmItemHelp>(h => { RowOf(Grid(h, "dgvItemHelp"), "ITM_ID", mm).Cells["IND_SEL"].Value = true; Ui.Click(h, "btnOk1"); });
-            Handler(frm, "dgvOpeningStockDetails_KeyDown", new KeyEventArgs(Keys.F3));
+            Press(Grid(frm, "dgvOpeningStockDetails"), Keys.F3);
             var row = Grid(frm, "dgvOpeningStockDetails").Rows[0];
             Assert.Equal(new object[] { "Drug F31", "YES", 1 }, new[] { row.Cells["Sm_MmName"].Value, row.Cells["mm_MaintainExpStatus"].Value, row.Cells["Stk_LmId"].Value });
             Assert.Empty(msg.Texts);
@@ -206,7 +207,7 @@ namespace Pos.Tests
             var bad = Grid(frm, "dgvMismatchDetail");
             Assert.Equal(new object[] { mm, "BX", 7m }, new[] { row.Cells["Sm_MmId"].Value, row.Cells["Stk_BatchNo"].Value, row.Cells["Sm_Qty"].Value });
             Assert.Equal("NOPE", bad.Rows[0].Cells["Sm_MmCodeMissMatch"].Value);
-            Edit(frm, bad, 0, "Sm_MmCode1", mm2);
+            Type(bad, 0, "Sm_MmCode1", Pick("XL2"));
             Ui.Click(frm, "btnAdd");
             Assert.Equal(0, bad.Rows.Count);
             Ui.Click(frm, "btnSave");
@@ -276,7 +277,7 @@ namespace Pos.Tests
             Receive(mm, "H1", 5);
             var frm = Open("frmStockAdjustment");
             OnModal<frmStockHelp>(h => { RowOf(Grid(h, "dgvStockAdjust"), "Stk_MmId", mm).Cells["Chk"].Value = true; Ui.Click(h, "btnOk1"); });
-            Handler(frm, "dgvStockAdjustment_KeyDown", new KeyEventArgs(Keys.F3));
+            Press(Grid(frm, "dgvStockAdjustment"), Keys.F3);
             Assert.Equal("H1", RowOf(Grid(frm, "dgvStockAdjustment"), "Stk_MmId", mm).Cells["Stk_BatchNo"].Value);
             Assert.Empty(msg.Texts);
         }
@@ -312,15 +313,22 @@ namespace Pos.Tests
 
         #region Transfer
         [Fact]
-        public void StockTransferMovesTheQuantityBetweenLocations()
+        public void StockTransferMovesTheQuantityToThePickedLocation()
         {
             int mm = Drug("TR1"), shelf = Shelf();
+            TestEnv.Exec("INSERT INTO LocationMaster (Lm_Code, Lm_Name) VALUES ('RACK', 'Rack')");
             Receive(mm, "T1", 10);
             var frm = Open("frmStockTransfer");
-            var row = RowOf(Grid(frm, "dgvStockTransfer"), "Stk_MmId", mm);
-            Assert.Equal(shelf, row.Cells["Mm_ToLocation"].Value);
-            Edit(frm, Grid(frm, "dgvStockTransfer"), row.Index, "TransferQty", 4m);
+            var g = Grid(frm, "dgvStockTransfer");
+            int r = RowOf(g, "Stk_MmId", mm).Index;
+            Assert.Equal("Rack", g.Rows[r].Cells["Mm_ToLocation"].FormattedValue);
+            Type(g, r, "TransferQty", Text(4));
+            Type(g, r, "Mm_ToLocation", Pick("Shelf"));
+            // The combo is still being edited when Save reloads the grid; then the refreshed grid is clicked.
+            g.CurrentCell = g.Rows[r].Cells["Mm_ToLocation"];
+            g.BeginEdit(true);
             Ui.Click(frm, "btnSave");
+            g.CurrentCell = g.Rows[0].Cells["TransferQty"];
             Assert.Equal("Record saved successfully.", msg.Last);
             Assert.Equal(new[] { 6m, 4m }, new[] { OnHand(mm), OnHand(mm, shelf) });
         }
@@ -332,11 +340,11 @@ namespace Pos.Tests
             Receive(mm, "T2", 3);
             var frm = Open("frmStockTransfer");
             var row = RowOf(Grid(frm, "dgvStockTransfer"), "Stk_MmId", mm);
-            Edit(frm, Grid(frm, "dgvStockTransfer"), row.Index, "TransferQty", 5m);
+            Type(Grid(frm, "dgvStockTransfer"), row.Index, "TransferQty", Text(5));
             Assert.Equal("Please Enter Valid Qty.", msg.Last);
             Assert.Equal(0d, row.Cells["TransferQty"].Value);
             Receive(mm, "T2", 2, cd: "D");
-            row.Cells["TransferQty"].Value = 2m;
+            Type(Grid(frm, "dgvStockTransfer"), row.Index, "TransferQty", Text(2));
             Ui.Click(frm, "btnSave");
             Assert.Equal("Record not saved.", msg.Last);
             Assert.Equal(new[] { 1m, 0m }, new[] { OnHand(mm), OnHand(mm, shelf) });
@@ -352,14 +360,14 @@ namespace Pos.Tests
             int mm = Drug("BM1");
             Receive(mm, "M1", 1);
             var frm = Open("frmAddManufactureToBatch");
-            Edit(frm, Grid(frm, "dgvMain"), RowOf(Grid(frm, "dgvMain"), "MBM_MM_ID", mm).Index, "MBM_MANU_NAME", "Acme Pharma");
+            Type(Grid(frm, "dgvMain"), RowOf(Grid(frm, "dgvMain"), "MBM_MM_ID", mm).Index, "MBM_MANU_NAME", Text("Acme Pharma"));
             Assert.Equal("Record updated successfully.", msg.Last);
             Assert.Equal("Acme Pharma", TestEnv.Scalar("SELECT MBM_MANU_NAME FROM DrugManufatureDetail WHERE MBM_MM_ID = @p0 AND MBM_BATCH_NO = 'M1'", mm));
             Assert.Contains("Acme Pharma", Ui.Field<AutoCompleteStringCollection>(frm, "man_Collection").Cast<string>());
         }
 
         [Fact]
-        public void AConflictingBatchTakesTheTickedDates()
+        public void AConflictingBatchTakesTheTickedDatesAndRefusesAClearedOne()
         {
             int mm = Drug("BC1");
             Receive(mm, "C1", 1, "2027-05-31");
@@ -368,11 +376,15 @@ namespace Pos.Tests
             var g = Grid(frm, "dgvMain");
             var rows = g.Rows.Cast<DataGridViewRow>().Where(x => Convert.ToInt32(x.Cells["Stk_MmId"].Value) == mm).ToList();
             Assert.Equal(2, rows.Count);
-            rows[1].Cells["CHK"].Value = true;
+            Type(g, rows[1].Index, "CHK", Tick);
+            Type(g, rows[1].Index, "Stk_ExpDate", Text(""));
+            Ui.Click(frm, "btnSave");
+            Assert.Equal("Please Exp. Date", msg.Last);
+            Assert.Equal(2L, TestEnv.Scalar("SELECT COUNT(DISTINCT Stk_ExpDate) FROM Stock WHERE Stk_MmId = @p0", mm));
+            Type(g, rows[1].Index, "Stk_ExpDate", Text(new DateTime(2028, 6, 10).ToShortDateString()));
             Ui.Click(frm, "btnSave");
             Assert.Equal(new DateTime(2028, 6, 30), TestEnv.Scalar("SELECT DISTINCT Stk_ExpDate FROM Stock WHERE Stk_MmId = @p0", mm));
             Assert.Null(RowOf(g, "Stk_MmId", mm));
-            Assert.Empty(msg.Texts);
         }
         #endregion
     }

@@ -149,5 +149,18 @@ namespace Pos.Tests
             Field<Button>(owner, button).PerformClick();
             Pump();
         }
+
+        /// <summary>A cell edited as a user does: it becomes current, its editor takes the entry, the edit ends.</summary>
+        public static void Type(DataGridView g, int row, string col, Action<DataGridView> entry)
+        {
+            g.CurrentCell = g.Rows[row].Cells[col];
+            g.BeginEdit(true);
+            entry(g);
+            g.EndEdit();
+        }
+
+        public static Action<DataGridView> Text(object value) { return g => g.EditingControl.Text = Convert.ToString(value); }
+
+        public static Action<DataGridView> Pick(string item) { return g => { var c = (ComboBox)g.EditingControl; c.SelectedIndex = c.FindStringExact(item); }; }
     }
 }
