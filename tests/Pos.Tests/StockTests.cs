@@ -305,9 +305,32 @@ namespace Pos.Tests
             var adj = Open("frmStockAdjustment");
             OnModal<frmDrugAuditHelp>(h => Ui.Click(h, "btnOk"));
             Ui.Click(adj, "btnSearch");
-            Assert.Equal(3m, Grid(adj, "dgvStockAdjustment").Rows[0].Cells["AdjustQty"].Value);
+            Assert.Equal(3m, RowOf(Grid(adj, "dgvStockAdjustment"), "Stk_MmId", mm).Cells["AdjustQty"].Value);
             Ui.Click(adj, "btnSave");
             Assert.Equal(new object[] { 7m, "Adjusted" }, new[] { OnHand(mm), TestEnv.Scalar("SELECT Am_Status FROM AuditMaster WHERE Am_Id = @p0", id) });
+        }
+
+        [Fact]
+        public void F3StockHelpPicksShowAndSaveInTheAudit()
+        {
+            int mm = Drug("AU2"), shelf = Shelf();
+            Receive(mm, "U2", 6, lm: shelf);
+            var list = Open("frmAuditList");
+            string shown = null;
+            OnModal<frmAudit>(a =>
+            {
+                var g = Grid(a, "dgvAuditDetail");
+                OnModal<frmStockHelp>(h => { var hg = Grid(h, "dgvStockAdjust"); Type(hg, RowOf(hg, "Stk_MmId", mm).Index, "Chk", Tick); Ui.Click(h, "btnOk1"); });
+                Press(g, Keys.F3);
+                shown = string.Join(" ", new[] { "Am_MmCode", "Am_MmBatchNo", "Am_Location", "Am_Stock" }.Select(c => g.Rows[0].Cells[c].FormattedValue));
+                Type(g, 0, "Am_Qty", Text(2));
+                Ui.Click(a, "btnSave");
+            });
+            Ui.Click(list, "btnAdd");
+            Assert.Equal("AU2 U2 Shelf 6.000", shown);
+            Assert.Equal("Record saved successfully.", msg.Last);
+            var saved = TestEnv.Query("SELECT Am_MmBatchNo, Am_LmId, Am_Qty FROM AuditMaster WHERE Am_MmId = @p0", mm).Rows[0];
+            Assert.Equal(new object[] { "U2", shelf, 2m }, new object[] { saved[0], Convert.ToInt32(saved[1]), saved[2] });
         }
         #endregion
 

@@ -51,6 +51,12 @@ namespace Pos.Ui.Master.CommonHelp
                         dr = dtHelp.Select("Stk_MmId=" + clsConvert.GetType<Int32>(dgvr.Cells["Stk_MmId"].Value) + " and Mm_FromLocationId=" + clsConvert.GetType<Int32>(dgvr.Cells["Mm_FromLocationId"].Value) + " and Stk_BatchNo='" + clsConvert.GetType<string>(dgvr.Cells["Stk_BatchNo"].Value).Replace("'", "''") + "'");
                         if (dr.Length == 0)
                         {
+                            // The audit's grid shows the Am_* columns that GetAuditCurrentStock returns
+                            // beside the Stk_* ones, so they are copied too, added to dtHelp if missing.
+                            DataRow src = ((DataRowView)dgvr.DataBoundItem).Row;
+                            foreach (DataColumn col in src.Table.Columns)
+                                if (col.ColumnName.StartsWith("Am_") && !dtHelp.Columns.Contains(col.ColumnName))
+                                    dtHelp.Columns.Add(col.ColumnName, col.DataType);
 
                             // dtHelp must already have every column set below, or an exception is
                             // raised and shown as an error.
@@ -72,6 +78,9 @@ namespace Pos.Ui.Master.CommonHelp
                             dtr["Stk_MnfDate"] = dgvr.Cells["Stk_MnfDate"].Value;
                             dtr["Stk_ExpDate"] = dgvr.Cells["Stk_ExpDate"].Value;
                             dtr["Chk"] = dgvr.Cells["Chk"].Value;
+                            foreach (DataColumn col in src.Table.Columns)
+                                if (col.ColumnName.StartsWith("Am_"))
+                                    dtr[col.ColumnName] = src[col];
                             dtHelp.Rows.Add(dtr);
                         }
                     }
