@@ -39,9 +39,14 @@ BEGIN
     SELECT m.Mm_ID AS MM_ID, m.Mm_MtmId AS MTMId FROM MedicineMaster m WHERE m.Mm_Code = Stk_Barcode;
   END IF;
   -- One stock movement (opening 6, transfer 13, adjustment 14). Nothing is written (0 rows) when a D
-  -- would take the batch's stock at the location below zero, or when opening stock of the same item,
-  -- batch and location was already entered. Opening stock rows of one date get one number.
+  -- would take the batch's stock at the location below zero. Opening stock of an item, batch and location
+  -- already entered is refused with an error, so that the save rolls back whichever line it is on.
+  -- Opening stock rows of one date get one number.
   IF SP_STATUS = 'insert' THEN
+    IF Stk_DocType = 6 AND EXISTS (SELECT 1 FROM Stock s WHERE s.Stk_DocType = 6 AND s.Stk_MmId = Stk_MmId
+                                     AND s.Stk_BatchNo = IFNULL(Stk_BatchNo, '') AND s.Stk_LmId = Stk_LmId) THEN
+      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Opening stock of this drug and batch is already entered.';
+    END IF;
     SET v_docno = Stk_DocNo;
     IF Stk_DocType = 6 THEN
       SET v_docno = (SELECT MAX(s.Stk_DocNo) FROM Stock s WHERE s.Stk_DocType = 6 AND s.Stk_FyId = Stk_FyId AND s.Stk_Date = Stk_Date);
@@ -59,9 +64,7 @@ BEGIN
     FROM DUAL
     WHERE (Stk_Trans_Type <> 'D' OR Stk_SalesQty <=
             (SELECT IFNULL(SUM(IF(s.Stk_Trans_Type = 'C', 1, -1) * s.Stk_SalesQty), 0) FROM Stock s
-             WHERE s.Stk_MmId = Stk_MmId AND s.Stk_BatchNo = IFNULL(Stk_BatchNo, '') AND s.Stk_LmId = Stk_LmId))
-      AND NOT (Stk_DocType = 6 AND EXISTS (SELECT 1 FROM Stock s WHERE s.Stk_DocType = 6 AND s.Stk_MmId = Stk_MmId
-                                            AND s.Stk_BatchNo = IFNULL(Stk_BatchNo, '') AND s.Stk_LmId = Stk_LmId));
+             WHERE s.Stk_MmId = Stk_MmId AND s.Stk_BatchNo = IFNULL(Stk_BatchNo, '') AND s.Stk_LmId = Stk_LmId));
   END IF;
   -- frmOpeningStockList and rptBatchWiseStock: stock of each batch over all locations.
   IF SP_STATUS = 'FillStockDetail' THEN

@@ -136,9 +136,9 @@ namespace Pos.Tests
         }
 
         [Fact]
-        public void DuplicateItemAndBatchIsRefusedInTheGridAndInTheDatabase()
+        public void DuplicateItemAndBatchIsRefusedInTheGridAndInTheDatabaseWhereverTheLineStands()
         {
-            int mm = Drug("OS2");
+            int mm = Drug("OS2"), mm2 = Drug("OS5");
             Receive(mm, "B1", 4);
             var frm = Open("frmOpeningStock");
             var g = Grid(frm, "dgvOpeningStockDetails");
@@ -149,9 +149,10 @@ namespace Pos.Tests
             Ui.Click(frm, "btnClear");
             OpeningRow(frm, "OS2", "B1", 3, DateTime.Today);
             Type(g, 0, "Stk_LmId", Pick("Store"));
+            OpeningRow(frm, "OS5", "B9", 3, DateTime.Today);
             Ui.Click(frm, "btnSave");
-            Assert.Equal("Record not saved.", msg.Last);
-            Assert.Equal(4m, OnHand(mm));
+            Assert.Equal("Opening stock of this drug and batch is already entered.", msg.Last);
+            Assert.Equal(new[] { 4m, 0m }, new[] { OnHand(mm), OnHand(mm2) });
         }
 
         [Theory]
