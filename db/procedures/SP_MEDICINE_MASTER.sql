@@ -135,6 +135,10 @@ BEGIN
   IF SP_STATUS = 'InsertTax' THEN
     INSERT INTO MedicineTaxMaster (Mtm_MmId, Mtm_TaxId, Mtm_TaxValue) VALUES (Mtm_MmId, Mtm_TaxId, Mtm_TaxValue);
   END IF;
+  -- frmMedicine: the drug's locations are written afresh (DeleteLocation, then one insert per grid line).
+  IF SP_STATUS = 'DeleteLocation' THEN
+    DELETE l FROM MedicineLocationMaster l WHERE l.Mlm_MmId = Mm_ID;
+  END IF;
   -- frmMedicine: assign a location; one already assigned is skipped.
   IF SP_STATUS = 'INSERT_MEDICINE_LOCATION_MASTER' THEN
     INSERT IGNORE INTO MedicineLocationMaster (Mlm_MmId, Mlm_LmId) VALUES (Mm_ID, Mm_LmId);

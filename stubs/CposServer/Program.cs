@@ -196,7 +196,7 @@ namespace CposServer
             foreach (JObject row in rows)
             {
                 if (StoreOf(row) == null && store != null) row["StoreCode"] = store;
-                var old = key == null || Get(row, key) == null ? null
+                var old = key == null || Text(Get(row, key)) == null ? null
                     : kept.FirstOrDefault(k => Same(Get(k, key), Get(row, key)) && StoreOf(k) == StoreOf(row));
                 if (old != null) old.Replace(row);
                 else if (!kept.Any(k => JToken.DeepEquals(k, row))) kept.Add(row);
@@ -308,8 +308,8 @@ namespace CposServer
             var shop = FindStore(store);
             foreach (JObject h in heads)
             {
-                if (Get(h, "Po_Store_Code") == null) h["Po_Store_Code"] = store;
-                if (Get(h, "Po_Ven_Code") == null && shop != null) h["Po_Ven_Code"] = shop["Dist_Code"];
+                if (Text(Get(h, "Po_Store_Code")) == null) h["Po_Store_Code"] = store;
+                if (Text(Get(h, "Po_Ven_Code")) == null && shop != null) h["Po_Ven_Code"] = shop["Dist_Code"];
                 foreach (var line in Rows("poDetails").Where(d => Same(Get(d, "Pi_PoKey"), Get(h, "Po_Key")) && StoreOf(d) == StoreOf(h)).ToList()) line.Remove();
             }
             return PostTables(body, "poHeaders", "Po_Key", "poDetails", "Pi_Key");

@@ -188,6 +188,7 @@ namespace Pos.Ui.Account
             try
             {
 
+                Id = 0;
                 GetMaxNo();
                 txtAmount.Text = clsGlobal.SetFormatAmount(0);
                 txtCreditRemarks.Text = "";
@@ -313,6 +314,7 @@ namespace Pos.Ui.Account
                     txtCreditRemarks.Text = clsConvert.GetType<string>(ds.Rows[0]["ActCrRemark"]);
                     txtDebitRemarks.Text = clsConvert.GetType<string>(ds.Rows[0]["ActDrRemark"]);
                     txtAmount.Text = clsGlobal.SetFormatAmount(ds.Rows[0]["ActAmount"]);
+                    dtpVoucherDate.Value = clsConvert.GetType<DateTime>(ds.Rows[0]["ActDate"]);
                     // Setting the debit value fires cmbDebitAcc_SelectedIndexChanged, which
                     // rebinds the credit list. The credit value must therefore be set after it, or
                     // the rebind would drop the credit selection.

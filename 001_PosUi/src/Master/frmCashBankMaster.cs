@@ -185,6 +185,8 @@ namespace Pos.Ui.Master
 
         public void Clear()
         {
+            Id = 0;
+            cmbVoucherType.Enabled = true;
             cmbParty.SelectedIndex = 0;
             txtAmount.Text = txtRemarks.Text = txtChequeNo.Text = txtBankName.Text = "";
             dtpDate.Value = dtpChequeDate.Value = DateTime.Now.Date;

@@ -424,6 +424,9 @@ namespace Pos.Ui.Master
                         }
                     }
 
+                    obj.SP_STATUS = "DeleteLocation";
+                    obj.Mm_ID = Id;
+                    obj.DataOpration(obj, dbTrans);
                     for (int j = 0; j < dgvWarehouse.Rows.Count; j++)
                     {
                         obj.SP_STATUS = "INSERT_MEDICINE_LOCATION_MASTER";

@@ -181,11 +181,13 @@ namespace Pos.Ui.Master
                             objAuditBal.Am_Id = clsConvert.GetType<int>(dgvStockAdjustment.Rows[i].Cells["Am_Id"].Value);
                             objAuditBal.DataOpration(objAuditBal, stTransaction);
                         }
+                        else
+                            break;
                     }
                 }
-                // intResult is reassigned for each written row, so this checks the last written
-                // row. If no row qualified, nothing was written and the transaction is rolled back
-                // with an error message.
+                // The loop stops at the first row that is not written, so intResult > 0 only when
+                // every qualifying row was written. Otherwise, or if no row qualified, the whole
+                // adjustment is rolled back with an error message.
                 if (intResult > 0)
                 {
                     clsCommon.ShowMessage(TR_MODE);

@@ -208,6 +208,11 @@ namespace Pos.Ui.Master
             }
         } 
 
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+            Clear();
+        }
+
         private void btnBack_Click(object sender, EventArgs e)
         {
             this.Close();
