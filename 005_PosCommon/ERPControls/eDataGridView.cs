@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
@@ -47,6 +48,9 @@ namespace ERPControls
     public class eDataGridView : DataGridView
     {
         bool _editOnEnter = false;
+        bool _enteringNewRow;
+        DataGridViewRow _addedRow;
+        string[] _addedValues;
 
         /// <summary>True puts the grid in EditMode.EditOnEnter.</summary>
         public bool EditOnEnter
@@ -81,6 +85,12 @@ namespace ERPControls
             }
             else if (e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
                 e.Column.CellTemplate = new eDataGridViewTextBoxCell();
+            // An inserted column shows at its index, before the columns that were there, as on .NET: Mono gives it the
+            // display index of the column in its place and its sort may put it after that one. Sent to the end one by
+            // one, it and the columns that follow it take that order.
+            if (e.Column.DisplayIndex > e.Column.Index)
+                foreach (DataGridViewColumn column in new[] { e.Column }.Concat(Columns.Cast<DataGridViewColumn>().Where(c => c != e.Column && c.DisplayIndex >= e.Column.Index).OrderBy(c => c.DisplayIndex)).ToList())
+                    column.DisplayIndex = Columns.Count;
             base.OnColumnAdded(e);
         }
 
@@ -95,15 +105,112 @@ namespace ERPControls
             if (CurrentCell != null && CurrentCell.OwningRow.IsNewRow && !CurrentCell.ReadOnly && !IsCurrentCellInEditMode && (DataSource == null || view != null))
             {
                 int column = CurrentCell.ColumnIndex;
+                DropAddedRow(true);
                 if (view == null)
                     Rows.Add();
                 else
                     view.Table.Rows.Add(view.Table.NewRow());
-                CurrentCell = Rows[NewRowIndex - 1].Cells[column];
+                _addedRow = Rows[NewRowIndex - 1];
+                _addedValues = Texts(_addedRow);
+                CurrentCell = _addedRow.Cells[column];
                 if (IsCurrentCellInEditMode)
                     return true;
             }
             return base.BeginEdit(selectAll);
+        }
+
+        /// <summary>
+        /// The row that BeginEdit added is removed again when the user leaves it with nothing entered (Esc, another
+        /// row, another control), as .NET never adds a new row that the user leaves unchanged.
+        /// </summary>
+        private void DropAddedRow(bool evenIfCurrent)
+        {
+            DataGridViewRow row = _addedRow;
+            if (row == null || row.DataGridView != this || row.Index < 0 || CurrentRow == row && (IsCurrentCellInEditMode || !evenIfCurrent))
+                return;
+            _addedRow = null;
+            if (!Texts(row).SequenceEqual(_addedValues))
+                return;
+            DataRowView drv = row.DataBoundItem as DataRowView;
+            if (drv != null)
+                drv.Delete();
+            else
+                Rows.Remove(row);
+        }
+
+        /// <summary>A row's values as text, so that a cell left empty (null, DBNull or "") reads the same.</summary>
+        private static string[] Texts(DataGridViewRow row)
+        {
+            return row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray();
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            if (_addedRow != null && CurrentRow != _addedRow && IsHandleCreated)
+                BeginInvoke((MethodInvoker)(() => DropAddedRow(false)));
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            DropAddedRow(true);
+        }
+
+        /// <summary>
+        /// Tab moves to the next visible cell in display order, and from a row's last one to the first of the next row,
+        /// as on .NET (Mono's goes into hidden columns and leaves the grid without a current cell); Shift+Tab back.
+        /// Esc also drops a row added for the edit it cancels.
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                bool done = base.ProcessDataGridViewKey(e);
+                DropAddedRow(true);
+                return done;
+            }
+            if ((e.KeyData & ~Keys.Shift) != Keys.Tab || CurrentCell == null)
+                return base.ProcessDataGridViewKey(e);
+            List<DataGridViewColumn> shown = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            if (e.Shift)
+                shown.Reverse();
+            int next = shown.IndexOf(CurrentCell.OwningColumn) + 1, row = CurrentCell.RowIndex;
+            if (next == shown.Count)
+            {
+                row = e.Shift ? Rows.GetPreviousRow(row, DataGridViewElementStates.Visible) : Rows.GetNextRow(row, DataGridViewElementStates.Visible);
+                next = 0;
+            }
+            if (row < 0)
+                return false;
+            CurrentCell = this[shown[next].Index, row];
+            return true;
+        }
+
+        /// <summary>
+        /// The current cell stays on the new row of a bound grid that it enters, as on .NET: Mono sets the list's position
+        /// to the new row, the list keeps it at its last item, and Mono moves the current cell back to that row. The move
+        /// that follows the list is refused until the new row is entered.
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (_enteringNewRow)
+                return false;
+            _enteringNewRow = DataSource != null && rowIndex >= 0 && rowIndex == NewRowIndex && CurrentCellAddress.Y != rowIndex;
+            try
+            {
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            finally
+            {
+                _enteringNewRow = false;
+            }
+        }
+
+        protected override void OnRowEnter(DataGridViewCellEventArgs e)
+        {
+            _enteringNewRow = false;
+            base.OnRowEnter(e);
         }
 
         /// <summary>Mono makes the new row an edited row as soon as the current cell enters it; BeginEdit adds the row instead.</summary>
@@ -226,8 +333,14 @@ namespace ERPControls
             return Convert.ToString(formattedValue) == "" ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
 
+        /// <summary>
+        /// An empty cell shows its style's NullValue, as on .NET: Mono's shows "", and its inherited style takes the
+        /// default "" of the grid's row styles over the column's NullValue.
+        /// </summary>
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
+            if (value == null || value == DBNull.Value)
+                return cellStyle.IsNullValueDefault && OwningColumn != null ? OwningColumn.DefaultCellStyle.NullValue : cellStyle.NullValue;
             DataRow item = Item(ValueMember, value);
             return item != null ? item[DisplayMember] : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
         }

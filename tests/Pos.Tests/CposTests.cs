@@ -203,6 +203,25 @@ namespace Pos.Tests
             }
         }
 
+        [Fact]
+        public void TabFromAnOpeningLinesLastCellGoesToTheNextLine()
+        {
+            var g = Ui.Field<DataGridView>(main.OpenForm("frmOpendinSales", null), "dgvPurchaseInvoiceItemDetails");
+            int r = g.NewRowIndex;
+            using (var msg = new Messages())
+            {
+                Ui.Type(g, r, "Ope_fromDate", Ui.Text("2026-04-01"));
+                Ui.Type(g, r, "Ope_TOdate", Ui.Text("2026-04-30"));
+                Ui.Type(g, r, "Ope_SalesAmt", Ui.Text(100));
+                Ui.Type(g, r, "Ope_PurchaseAmt", Ui.Text(50));
+                g.CurrentCell = g.Rows[r].Cells["Ope_IsSync"];
+                Ui.Press(g, Keys.Tab);
+                Ui.Press(g, Keys.A);
+                Assert.Empty(msg.Texts);
+            }
+            Assert.Equal(new[] { g.NewRowIndex, 0 }, new[] { g.CurrentCell.RowIndex, g.CurrentCell.ColumnIndex });
+        }
+
         [Theory]
         [InlineData("2015-04-01,2014-03-31,100", "From Date must greater then To Date")]
         [InlineData("2013-04-01,2014-03-31,", "Please Fill All Details")]

@@ -73,12 +73,6 @@ namespace Pos.Tests
         static Action<DataGridView> Date(DateTime date) { return g => ((DateTimePicker)g.EditingControl).Value = date; }
         static readonly Action<DataGridView> Tick = g => ((IDataGridViewEditingCell)g.CurrentCell).EditingCellFormattedValue = true;
 
-        /// <summary>A key pressed on the control raises its KeyDown through its own OnKeyDown (Xvfb has no window manager to route keys).</summary>
-        static void Press(Control c, Keys key)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(key) });
-        }
-
         /// <summary>Runs the action on the next modal form of type T (Form: Mono's file dialog) once it shows.</summary>
         static void OnModal<T>(Action<T> act) where T : Form
         {
@@ -133,6 +127,26 @@ namespace Pos.Tests
             var s = TestEnv.Query("SELECT * FROM Stock WHERE Stk_MmId = @p0", mm).Rows[0];
             Assert.Equal(new object[] { 6, "B1", new DateTime(2026, 3, 1), new DateTime(2028, 2, 29), 5m, "C" },
                 new[] { s["Stk_DocType"], s["Stk_BatchNo"], s["Stk_MnfDate"], s["Stk_ExpDate"], s["Stk_SalesQty"], s["Stk_Trans_Type"] });
+        }
+
+        [Fact]
+        public void TheInsertedDateColumnsShowInPlaceAndAnAbandonedNewLineIsNotSaved()
+        {
+            int mm = Drug("OS6");
+            var frm = Open("frmOpeningStock");
+            var g = Grid(frm, "dgvOpeningStockDetails");
+            Assert.Equal(new[] { "Sm_MarketingBy", "Stk_MnfDate", "Stk_ExpDate", "Sm_Rate" }, g.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Skip(7).Take(4).Select(c => c.Name));
+            OpeningRow(frm, "OS6", "B5", 2, new DateTime(2026, 3, 15));
+            g.CurrentCell = g.Rows[g.NewRowIndex].Cells["Sm_MmCode"];
+            g.BeginEdit(true);
+            Press(g, Keys.Escape);
+            g.CurrentCell = g.Rows[g.NewRowIndex].Cells["Stk_BatchNo"];
+            g.BeginEdit(true);
+            g.CurrentCell = g.Rows[0].Cells["Sm_Qty"];
+            Ui.Pump();
+            Ui.Click(frm, "btnSave");
+            Assert.Equal("Record saved successfully.", msg.Last);
+            Assert.Equal(1L, TestEnv.Scalar("SELECT COUNT(*) FROM Stock WHERE Stk_MmId = @p0", mm));
         }
 
         [Fact]
@@ -333,8 +347,8 @@ namespace Pos.Tests
             Ui.Click(list, "btnAdd");
             Assert.Equal("AU2 U2 Shelf 6.000", shown);
             Assert.Equal("Record saved successfully.", msg.Last);
-            var saved = TestEnv.Query("SELECT Am_MmBatchNo, Am_LmId, Am_Qty FROM AuditMaster WHERE Am_MmId = @p0", mm).Rows[0];
-            Assert.Equal(new object[] { "U2", shelf, 2m }, new object[] { saved[0], Convert.ToInt32(saved[1]), saved[2] });
+            var saved = TestEnv.Query("SELECT Am_MmBatchNo, Am_LmId, Am_Qty, Am_CrDr FROM AuditMaster WHERE Am_MmId = @p0", mm).Rows[0];
+            Assert.Equal(new object[] { "U2", shelf, 2m, "Cr" }, new object[] { saved[0], Convert.ToInt32(saved[1]), saved[2], saved[3] });
         }
         #endregion
 

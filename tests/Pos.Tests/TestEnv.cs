@@ -159,6 +159,12 @@ namespace Pos.Tests
             g.EndEdit();
         }
 
+        /// <summary>A key pressed on the control raises its KeyDown through its own OnKeyDown (Xvfb has no window manager to route keys).</summary>
+        public static void Press(Control c, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(key) });
+        }
+
         public static Action<DataGridView> Text(object value) { return g => g.EditingControl.Text = Convert.ToString(value); }
 
         public static Action<DataGridView> Pick(string item) { return g => { var c = (ComboBox)g.EditingControl; c.SelectedIndex = c.FindStringExact(item); }; }
