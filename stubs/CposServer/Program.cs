@@ -149,6 +149,13 @@ namespace CposServer
             return ((JObject)row).GetValue(name, StringComparison.OrdinalIgnoreCase);
         }
 
+        // Sets a field under the spelling the row already has (PO_Store_Code), so that it does not stand twice.
+        static void Put(JObject row, string name, JToken value)
+        {
+            var old = Get(row, name);
+            if (old != null) old.Replace(value); else row[name] = value;
+        }
+
         // Keys and codes match by number when both are numbers (1 = 1.0), else as text ignoring case.
         static bool Same(object a, object b)
         {
@@ -308,8 +315,8 @@ namespace CposServer
             var shop = FindStore(store);
             foreach (JObject h in heads)
             {
-                if (Text(Get(h, "Po_Store_Code")) == null) h["Po_Store_Code"] = store;
-                if (Text(Get(h, "Po_Ven_Code")) == null && shop != null) h["Po_Ven_Code"] = shop["Dist_Code"];
+                if (Text(Get(h, "Po_Store_Code")) == null) Put(h, "Po_Store_Code", store);
+                if (Text(Get(h, "Po_Ven_Code")) == null && shop != null) Put(h, "Po_Ven_Code", shop["Dist_Code"]);
                 foreach (var line in Rows("poDetails").Where(d => Same(Get(d, "Pi_PoKey"), Get(h, "Po_Key")) && StoreOf(d) == StoreOf(h)).ToList()) line.Remove();
             }
             return PostTables(body, "poHeaders", "Po_Key", "poDetails", "Pi_Key");

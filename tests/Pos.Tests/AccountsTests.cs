@@ -114,9 +114,10 @@ namespace Pos.Tests
         [Theory]
         [InlineData("btnEdit")]
         [InlineData("btnView")]
-        public void JvEditAndViewLoadTheVoucher(string button)
+        public void JvEditAndViewLoadTheVoucherAndEditKeepsItsDate(string button)
         {
             PostVoucher(16, Bank, "Cr", Cash, 100m);
+            TestEnv.Exec("UPDATE AccountTransaction SET Act_Date = CURDATE() - INTERVAL 3 DAY");
             var list = main.OpenForm("frmJVList", "");
             string loaded = null;
             using (var msg = new Messages())
@@ -131,8 +132,29 @@ namespace Pos.Tests
                 Ui.Click(list, button);
             }
             Assert.Equal("100.00 1 2 " + (button == "btnEdit"), loaded);
-            Assert.Equal(button == "btnEdit" ? "150.00,150.00" : "100.00,100.00",
-                Rows("SELECT Act_Amount FROM AccountTransaction WHERE Act_DocType = 16"));
+            Assert.Equal(button == "btnEdit" ? "150.00 3,150.00 3" : "100.00 3,100.00 3",
+                Rows("SELECT Act_Amount, DATEDIFF(CURDATE(), Act_Date) FROM AccountTransaction WHERE Act_DocType = 16"));
+        }
+
+        [Fact]
+        public void JvOpenedWithEditClearedAndSavedIsAddedBesideIt()
+        {
+            PostVoucher(16, Bank, "Cr", Cash, 100m);
+            var list = main.OpenForm("frmJVList", "");
+            using (var msg = new Messages())
+            {
+                OnDialog<frmJV>(jv =>
+                {
+                    Ui.Click(jv, "btnClear");
+                    Select(jv, "cmbDebitAcc", party);
+                    Select(jv, "cmbCreditAcc", Cash);
+                    Ui.Field<eTextBox>(jv, "txtAmount").Text = "40";
+                    Ui.Click(jv, "btnSave");
+                });
+                Ui.Click(list, "btnEdit");
+                Assert.Equal("100.00,100.00,40.00,40.00", Rows("SELECT Act_Amount FROM AccountTransaction WHERE Act_DocType = 16 ORDER BY Act_Key"));
+                Assert.Equal("Record saved successfully.", msg.Last);
+            }
         }
 
         [Fact]
@@ -223,6 +245,26 @@ namespace Pos.Tests
             }
             Assert.Equal("250.00 " + party + " " + Bank + " " + (button == "btnEdit"), loaded);
             Assert.Equal(button == "btnEdit" ? 520m : 500m, TestEnv.Scalar("SELECT SUM(Act_Amount) FROM AccountTransaction WHERE Act_DocType = 7"));
+        }
+
+        [Fact]
+        public void CashVoucherOpenedWithEditClearedAndSavedIsAddedBesideIt()
+        {
+            PostVoucher(9, party, "Dr", Cash, 200m);
+            var list = main.OpenForm("frmTransactionList", "Cash");
+            using (var msg = new Messages())
+            {
+                OnDialog<frmCashBankMaster>(frm =>
+                {
+                    Ui.Click(frm, "btnClear");
+                    Select(frm, "cmbParty", party);
+                    frm.txtAmount.Text = "40";
+                    Ui.Click(frm, "btnSave");
+                });
+                Ui.Click(list, "btnEdit");
+                Assert.Equal("200.00,200.00,40.00,40.00", Rows("SELECT Act_Amount FROM AccountTransaction WHERE Act_DocType = 9 ORDER BY Act_Key"));
+                Assert.Equal("Record saved successfully.", msg.Last);
+            }
         }
 
         [Fact]

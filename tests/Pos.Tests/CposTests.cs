@@ -134,6 +134,20 @@ namespace Pos.Tests
         }
 
         [Fact]
+        public void TheDistributorGetsAnOrderTheStorePostedOnceWithTheStoresCode()
+        {
+            TestEnv.Exec("DELETE FROM PurchaseOrderItem; DELETE FROM PurchaseOrderHeader; " + Po);
+            Assert.Equal("Purchase Order Sync. Successfull.", Sync("btnPurchaseOrder"));
+            TestEnv.Exec("UPDATE StoreMaster SET Store_Code = 'DIST00001', IsForDpos = 1");
+            const string orders = "SELECT GROUP_CONCAT(IFNULL(PO_Store_Code, '-') ORDER BY Po_Key) FROM PurchaseOrderHeader WHERE Po_No = 42";
+            Assert.Equal("Store PO Data Sync. Successfull.", Sync("btnGetStorePO"));
+            Assert.Equal("-,PMBJK00001", TestEnv.Scalar(orders));
+            Sync("btnGetStorePO");
+            Assert.Equal("-,PMBJK00001", TestEnv.Scalar(orders));
+            TestEnv.Exec("DELETE FROM PurchaseOrderItem; DELETE FROM PurchaseOrderHeader");
+        }
+
+        [Fact]
         public void StockAndStoreDetailsWithTheirFilesGoUp()
         {
             TestEnv.Exec("INSERT IGNORE INTO MedicineMaster (Mm_Code, Mm_Name) VALUES ('MED0009', 'Test Drug'); INSERT INTO Stock "

@@ -133,6 +133,30 @@ namespace Pos.Tests
             }
         }
 
+        [Fact]
+        public void EditWithALocationRemovedKeepsOnlyTheOthers()
+        {
+            int id = Drug("T-LOC");
+            int rack = Convert.ToInt32(TestEnv.Scalar("INSERT INTO LocationMaster (Lm_Code, Lm_Name) VALUES ('T-RACK', 'Rack'); SELECT LAST_INSERT_ID()"));
+            TestEnv.Exec("INSERT INTO MedicineLocationMaster (Mlm_MmId, Mlm_LmId) VALUES (@p0, 1), (@p0, @p1)", id, rack);
+            using (var msg = new Messages())
+            {
+                frmMain main;
+                var list = Open<frmMedicineMasterList>(out main);
+                Select(Get<eDataGridView>(list, "dgvDetail"), "Mm_Code", "T-LOC");
+                WithDialog<frmMedicine>(() => Ui.Click(list, "btnEdit"), f =>
+                {
+                    var grid = Get<eTransactionDataGridView>(f, "dgvWarehouse");
+                    Select(grid, "Wid", rack);
+                    Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                    Ui.Click(f, "btnSave");
+                });
+                Assert.Equal("Record updated successfully.", msg.Last);
+                Assert.Equal("1", Convert.ToString(TestEnv.Scalar("SELECT GROUP_CONCAT(Mlm_LmId) FROM MedicineLocationMaster WHERE Mlm_MmId = @p0", id)));
+                main.Close();
+            }
+        }
+
         [Theory]
         [InlineData(0, false, "Record deleted successfully.")]
         [InlineData(1, false, "You Can't Delete This Record.")]

@@ -275,6 +275,25 @@ namespace Pos.Tests
         }
 
         [Fact]
+        public void ARefusedStockOutAmongGoodLinesSavesNoLine()
+        {
+            int mm = Drug("AD4");
+            foreach (string batch in new[] { "A1", "A2", "A3" }) { Receive(mm, batch, 20); }
+            var frm = Open("frmStockAdjustment");
+            PickDrug(frm, mm);
+            var g = Grid(frm, "dgvStockAdjustment");
+            // A1 gives out 50 of its 20; A2 and A3 take 3 in.
+            for (int r = 0; r < 3; r++)
+            {
+                Type(g, r, "AdjustQty", Text(r == 0 ? 50 : 3));
+                Type(g, r, "AM_CrDr", Pick(r == 0 ? "Dr" : "Cr"));
+            }
+            Ui.Click(frm, "btnSave");
+            Assert.Equal("Record not saved.", msg.Last);
+            Assert.Equal(60m, OnHand(mm));
+        }
+
+        [Fact]
         public void F3StockHelpAddsBatchesToTheAdjustment()
         {
             int mm = Drug("AD3");

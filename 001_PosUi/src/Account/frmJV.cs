@@ -189,6 +189,7 @@ namespace Pos.Ui.Account
             {
 
                 Id = 0;
+                TR_MODE = TRANSACTIONMODE.ADD;
                 GetMaxNo();
                 txtAmount.Text = clsGlobal.SetFormatAmount(0);
                 txtCreditRemarks.Text = "";

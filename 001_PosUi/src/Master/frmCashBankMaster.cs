@@ -186,6 +186,7 @@ namespace Pos.Ui.Master
         public void Clear()
         {
             Id = 0;
+            TR_MODE = POS.TRANSACTIONMODE.ADD;
             cmbVoucherType.Enabled = true;
             cmbParty.SelectedIndex = 0;
             txtAmount.Text = txtRemarks.Text = txtChequeNo.Text = txtBankName.Text = "";
