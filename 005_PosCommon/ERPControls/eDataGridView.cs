@@ -50,7 +50,10 @@ namespace ERPControls
         bool _editOnEnter = false;
         bool _enteringNewRow;
         DataGridViewRow _addedRow;
-        string[] _addedValues;
+        bool _addedRowEntered, _validatingRow, _leavingHiddenCell, _removingRow;
+        string _editStart;
+        DataGridViewCell _validatedCell;
+        object _validatedValue;
 
         /// <summary>True puts the grid in EditMode.EditOnEnter.</summary>
         public bool EditOnEnter
@@ -111,17 +114,21 @@ namespace ERPControls
                 else
                     view.Table.Rows.Add(view.Table.NewRow());
                 _addedRow = Rows[NewRowIndex - 1];
-                _addedValues = Texts(_addedRow);
+                _addedRowEntered = false;
                 CurrentCell = _addedRow.Cells[column];
                 if (IsCurrentCellInEditMode)
                     return true;
             }
-            return base.BeginEdit(selectAll);
+            if (!base.BeginEdit(selectAll))
+                return false;
+            _editStart = Convert.ToString(CurrentCell.EditedFormattedValue);
+            return true;
         }
 
         /// <summary>
         /// The row that BeginEdit added is removed again when the user leaves it with nothing entered (Esc, another
-        /// row, another control), as .NET never adds a new row that the user leaves unchanged.
+        /// row, another control), as .NET never adds a new row that the user leaves unchanged. Only the user's own input
+        /// counts: an edit committed with other text than it began with, not values that a form's handlers set.
         /// </summary>
         private void DropAddedRow(bool evenIfCurrent)
         {
@@ -129,19 +136,136 @@ namespace ERPControls
             if (row == null || row.DataGridView != this || row.Index < 0 || CurrentRow == row && (IsCurrentCellInEditMode || !evenIfCurrent))
                 return;
             _addedRow = null;
-            if (!Texts(row).SequenceEqual(_addedValues))
-                return;
+            if (!_addedRowEntered)
+                RemoveRow(row);
+        }
+
+        /// <summary>Removes the row, bound or not (Mono's Rows.Remove leaves a bound row in place).</summary>
+        internal void RemoveRow(DataGridViewRow row)
+        {
             DataRowView drv = row.DataBoundItem as DataRowView;
             if (drv != null)
-                drv.Delete();
+                Removing(drv.Delete);
             else
                 Rows.Remove(row);
         }
 
-        /// <summary>A row's values as text, so that a cell left empty (null, DBNull or "") reads the same.</summary>
-        private static string[] Texts(DataGridViewRow row)
+        /// <summary>Runs a removal of rows: the current row that it takes away goes without RowValidating.</summary>
+        private void Removing(Action remove)
         {
-            return row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray();
+            bool removing = _removingRow;
+            _removingRow = true;
+            try
+            {
+                remove();
+            }
+            finally
+            {
+                _removingRow = removing;
+            }
+        }
+
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new RowCollection(this);
+        }
+
+        /// <summary>The grid's rows: Remove (a form's Rows.Remove too) is a removal as Removing runs it.</summary>
+        private class RowCollection : DataGridViewRowCollection
+        {
+            public RowCollection(eDataGridView grid) : base(grid)
+            {
+            }
+
+            public override void Remove(DataGridViewRow dataGridViewRow)
+            {
+                ((eDataGridView)DataGridView).Removing(() => base.Remove(dataGridViewRow));
+            }
+        }
+
+        /// <summary>
+        /// The cell commits the editor's text as it stands after CellValidating, as on .NET: Mono parses it before, so a
+        /// handler that replaces the text (frmShortClose) did not change what the cell took. The replaced value is set
+        /// before CellEndEdit is raised. An edit in the added row whose text changed marks the row as entered.
+        /// </summary>
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            _validatedCell = null;
+            string typed = CurrentCell == null ? null : Convert.ToString(CurrentCell.EditedFormattedValue);
+            if (CurrentRow != null && CurrentRow == _addedRow && typed != _editStart)
+                _addedRowEntered = true;
+            base.OnCellValidating(e);
+            if (!e.Cancel && IsCurrentCellInEditMode && Convert.ToString(CurrentCell.EditedFormattedValue) != typed)
+            {
+                _validatedCell = CurrentCell;
+                _validatedValue = CurrentCell.ParseFormattedValue(CurrentCell.EditedFormattedValue, CurrentCell.InheritedStyle, null, null);
+            }
+        }
+
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            DataGridViewCell cell = _validatedCell;
+            _validatedCell = null;
+            if (cell != null && cell == CurrentCell)
+                cell.Value = _validatedValue;
+            base.OnCellEndEdit(e);
+        }
+
+        /// <summary>
+        /// Raises RowValidating for the current row, as .NET does before the current cell leaves its row and when the
+        /// grid loses focus (Mono never raises it); false when a handler cancels. A row added for an edit and left with
+        /// nothing entered is the new row on .NET, and goes unchecked.
+        /// </summary>
+        private bool ValidateCurrentRow()
+        {
+            if (_validatingRow || _removingRow || CurrentCell == null || CurrentCell.RowIndex < 0 || CurrentCell.DataGridView != this || CurrentRow == _addedRow && !_addedRowEntered)
+                return true;
+            DataGridViewCellCancelEventArgs e = new DataGridViewCellCancelEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex);
+            _validatingRow = true;
+            try
+            {
+                OnRowValidating(e);
+            }
+            finally
+            {
+                _validatingRow = false;
+            }
+            return !e.Cancel;
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (!EndEdit(DataGridViewDataErrorContexts.LeaveControl) || !ValidateCurrentRow())
+                e.Cancel = true;
+            base.OnValidating(e);
+        }
+
+        /// <summary>
+        /// A column hidden while it holds the current cell gives the current cell to the next visible cell of its row
+        /// (else the one before), and a cell made read-only leaves edit mode, as on .NET: Mono keeps the editor open,
+        /// drawn over the row's first visible cell. Mono tells the grid of either change only by invalidating it.
+        /// </summary>
+        protected override void OnInvalidated(InvalidateEventArgs e)
+        {
+            base.OnInvalidated(e);
+            DataGridViewCell cell = CurrentCell;
+            if (_leavingHiddenCell || cell == null || cell.RowIndex < 0 || cell.OwningColumn == null)
+                return;
+            _leavingHiddenCell = true;
+            try
+            {
+                if (IsCurrentCellInEditMode && cell.ReadOnly)
+                    EndEdit();
+                if (cell.OwningColumn.Visible)
+                    return;
+                List<DataGridViewColumn> shown = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+                DataGridViewColumn next = shown.FirstOrDefault(c => c.DisplayIndex > cell.OwningColumn.DisplayIndex) ?? shown.LastOrDefault();
+                CurrentCell = next == null ? null : this[next.Index, cell.RowIndex];
+            }
+            finally
+            {
+                _leavingHiddenCell = false;
+            }
         }
 
         protected override void OnCurrentCellChanged(EventArgs e)
@@ -190,11 +314,14 @@ namespace ERPControls
         /// <summary>
         /// The current cell stays on the new row of a bound grid that it enters, as on .NET: Mono sets the list's position
         /// to the new row, the list keeps it at its last item, and Mono moves the current cell back to that row. The move
-        /// that follows the list is refused until the new row is entered.
+        /// that follows the list is refused until the new row is entered. A move to another row first commits the edit and
+        /// raises RowValidating, and a cancel keeps the current cell in its row.
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             if (_enteringNewRow)
+                return false;
+            if (CurrentCell != null && rowIndex >= 0 && rowIndex != CurrentCell.RowIndex && (!EndEdit() || !ValidateCurrentRow()))
                 return false;
             _enteringNewRow = DataSource != null && rowIndex >= 0 && rowIndex == NewRowIndex && CurrentCellAddress.Y != rowIndex;
             try
@@ -247,12 +374,7 @@ namespace ERPControls
         {
             if (_isDeleted && e.KeyCode == Keys.Delete && this.CurrentRow != null && !this.CurrentRow.IsNewRow && !this.IsCurrentCellInEditMode)
             {
-                // Mono's Rows.Remove leaves a bound row in place, so a bound row is deleted from its view.
-                System.Data.DataRowView drv = this.CurrentRow.DataBoundItem as System.Data.DataRowView;
-                if (drv != null)
-                    drv.Delete();
-                else
-                    this.Rows.Remove(this.CurrentRow);
+                RemoveRow(this.CurrentRow);
                 return true;
             }
             return base.ProcessDataGridViewKey(e);

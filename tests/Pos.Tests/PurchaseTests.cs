@@ -118,6 +118,20 @@ namespace Pos.Tests
             Call(frm, "dgvIntentItemDetails_KeyDown", Grid(frm, "dgvIntentItemDetails"), new KeyEventArgs(Keys.F3));
         }
 
+        /// <summary>A new indent's first line typed into its grid: PUR-A picked, 5 typed.</summary>
+        static DataGridView FirstIndentLine(frmIndentMaster frm)
+        {
+            var g = Grid(frm, "dgvIntentItemDetails");
+            Ui.Type(g, g.NewRowIndex, "cmbcode", Ui.Pick("PUR-A"));
+            Ui.Type(g, 0, "INDD_QTY", Ui.Text(5));
+            return g;
+        }
+
+        static string IndentLines(decimal key)
+        {
+            return Convert.ToString(Q("SELECT GROUP_CONCAT(Indd_ItmCode, ' ', Indd_Qty ORDER BY Indd_SrNo) FROM PurchaseIndentDetail WHERE Indd_IndKey = @p0", key));
+        }
+
         static void OrderLine(Form frm, string code)
         {
             Ui.Field<ComboBox>(frm, "cmbVendor").SelectedValue = Vendor;
@@ -181,6 +195,48 @@ namespace Pos.Tests
                 frm.Close();
             });
             Click(list, "btnView");
+            main.Close();
+        }
+
+        [Fact]
+        public void AnIndentsNewLineOpenedAndLeftByAClickIsNotSaved()
+        {
+            var main = TestEnv.Login();
+            var list = main.OpenForm("frmIndentList", "");
+            OnDialog<frmIndentMaster>(frm =>
+            {
+                var g = FirstIndentLine(frm);
+                g.CurrentCell = g.Rows[g.NewRowIndex].Cells["INDD_QTY"];
+                g.BeginEdit(true);
+                g.CurrentCell = g.Rows[0].Cells["cmbDesc"];
+                Ui.Pump();
+                Ui.Click(frm, "btnSave");
+                if (frm.Visible) { frm.Close(); }
+            });
+            Assert.Equal("Record saved successfully.", Click(list, "btnAdd", DialogResult.No).Last);
+            Assert.Equal("PUR-A 5.000", IndentLines(N("SELECT MAX(Ind_Key) FROM PurchaseIndentHeader")));
+            main.Close();
+        }
+
+        [Fact]
+        public void AnIndentLineWithAQuantityAndNoDrugKeepsTheUserOnItsCode()
+        {
+            var main = TestEnv.Login();
+            var list = main.OpenForm("frmIndentList", "");
+            OnDialog<frmIndentMaster>(frm =>
+            {
+                var g = FirstIndentLine(frm);
+                Ui.Type(g, g.NewRowIndex, "INDD_QTY", Ui.Text(3));
+                g.CurrentCell = g.Rows[0].Cells["INDD_QTY"];
+                Ui.Pump();
+                Assert.Equal("cmbcode 1", g.CurrentCell.OwningColumn.Name + " " + g.CurrentCell.RowIndex);
+                Ui.Type(g, 1, "cmbcode", Ui.Pick("PUR-B"));
+                Ui.Type(g, 1, "INDD_QTY", Ui.Text(3));
+                Ui.Click(frm, "btnSave");
+            });
+            var msg = Click(list, "btnAdd", DialogResult.No);
+            Assert.Equal("Must be enter drug code./Record saved successfully.", msg.Texts[0] + "/" + msg.Last);
+            Assert.Equal("PUR-A 5.000,PUR-B 3.000", IndentLines(N("SELECT MAX(Ind_Key) FROM PurchaseIndentHeader")));
             main.Close();
         }
 
@@ -307,8 +363,9 @@ namespace Pos.Tests
             {
                 type_in("12");
                 Assert.Equal("Short Close qty can't be more than 10.000", msg.Last);
+                Assert.Equal("0/False", Convert.ToDecimal(grid.Rows[0].Cells["SHORTCLOSEQTY"].Value).ToString("0") + "/" + grid.Rows[0].Cells["IND_SEL"].Value);
                 Ui.Click(frm, "btnSave");
-                Assert.Equal("Record not updated.", msg.Last);
+                Assert.Equal("No Rows Selected.", msg.Last);
                 type_in("4");
                 Ui.Click(frm, "btnSave");
                 Assert.Equal("Record updated successfully.", msg.Last);

@@ -305,6 +305,35 @@ namespace Pos.Tests
             Assert.Equal(true, Invoice(drug, "Sih_SRStatus"));
             main.Close();
         }
+
+        [Fact]
+        public void AReturnTypedIntoSavesItsLinesOwnInvoiceLineKeys()
+        {
+            int drug = Drug(10), customer = Customer();
+            var main = TestEnv.Login();
+            SaveInvoice(Added(main.OpenForm("frmSalesInvoiceList", "")), customer, "Credit", drug, 3);
+            object invoice = Invoice(drug, "Sih_Key");
+            string saved = null;
+            WhenShown<frmSalesReturnMaster>(f =>
+            {
+                using (var msg = new Messages())
+                {
+                    f.cmbInvoice.SelectedValue = invoice;
+                    var g = f.dgvItems;
+                    // A user's keys go to the editor the screen shows, before the line's Return Qty is typed.
+                    if (g.IsCurrentCellInEditMode) { g.EditingControl.Text = "9"; }
+                    Ui.Type(g, 0, "ReturnQty", Ui.Text(1));
+                    Ui.Click(f, "btnSave");
+                    saved = msg.Last;
+                    f.Close();
+                }
+            });
+            Ui.Click(main.OpenForm("frmSalesReturnList", ""), "btnAdd");
+            Assert.Equal("Record saved successfully.", saved);
+            Assert.Equal(TestEnv.Scalar("SELECT CONCAT(Sid_Key, '/1.000') FROM SalesInvoiceDetail WHERE Sid_Mm_Id = @p0", drug),
+                TestEnv.Scalar("SELECT CONCAT(Srd_SidKey, '/', Srd_Qty) FROM SalesReturnDetail WHERE Srd_MmId = @p0", drug));
+            main.Close();
+        }
         #endregion
 
         #region Sales orders
