@@ -50,9 +50,10 @@ namespace ERPControls
         bool _editOnEnter = false;
         bool _enteringNewRow;
         DataGridViewRow _addedRow;
-        bool _addedRowEntered, _validatingRow, _leavingHiddenCell, _removingRow;
+        bool _addedRowEntered, _validatingRow, _leavingHiddenCell, _removingRow, _rowKept;
         string _editStart;
         DataGridViewCell _validatedCell;
+        DataGridViewRow _refusedRow;
         object _validatedValue;
 
         /// <summary>True puts the grid in EditMode.EditOnEnter.</summary>
@@ -141,7 +142,7 @@ namespace ERPControls
         }
 
         /// <summary>Removes the row, bound or not (Mono's Rows.Remove leaves a bound row in place).</summary>
-        internal void RemoveRow(DataGridViewRow row)
+        protected void RemoveRow(DataGridViewRow row)
         {
             DataRowView drv = row.DataBoundItem as DataRowView;
             if (drv != null)
@@ -233,10 +234,19 @@ namespace ERPControls
             return !e.Cancel;
         }
 
+        /// <summary>
+        /// Mono validates twice for one click on a text box (the box takes the focus, then the click selects it): a row
+        /// refused on leaving the grid is refused again without a second message while that click is handled.
+        /// </summary>
         protected override void OnValidating(CancelEventArgs e)
         {
-            if (!EndEdit(DataGridViewDataErrorContexts.LeaveControl) || !ValidateCurrentRow())
+            if (CurrentRow != null && CurrentRow == _refusedRow || !EndEdit(DataGridViewDataErrorContexts.LeaveControl) || !ValidateCurrentRow())
+            {
                 e.Cancel = true;
+                _refusedRow = CurrentRow;
+                if (IsHandleCreated)
+                    BeginInvoke((MethodInvoker)(() => _refusedRow = null));
+            }
             base.OnValidating(e);
         }
 
@@ -322,7 +332,10 @@ namespace ERPControls
             if (_enteringNewRow)
                 return false;
             if (CurrentCell != null && rowIndex >= 0 && rowIndex != CurrentCell.RowIndex && (!EndEdit() || !ValidateCurrentRow()))
+            {
+                _rowKept = true;
                 return false;
+            }
             _enteringNewRow = DataSource != null && rowIndex >= 0 && rowIndex == NewRowIndex && CurrentCellAddress.Y != rowIndex;
             try
             {
@@ -331,6 +344,18 @@ namespace ERPControls
             finally
             {
                 _enteringNewRow = false;
+            }
+        }
+
+        /// <summary>A click that RowValidating keeps from its row leaves the current cell selected, not the clicked one.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            _rowKept = false;
+            base.OnMouseDown(e);
+            if (_rowKept && CurrentCell != null)
+            {
+                ClearSelection();
+                CurrentCell.Selected = true;
             }
         }
 

@@ -150,6 +150,20 @@ namespace Pos.Tests
         }
 
         [Fact]
+        public void AnOpeningLineWithoutADrugKeepsTheFocusInTheGridWithOneMessage()
+        {
+            var frm = Open("frmOpeningStock");
+            var g = Grid(frm, "dgvOpeningStockDetails");
+            Type(g, g.NewRowIndex, "Sm_Rate", Text(10));
+            g.Select();
+            Field<TextBox>(frm, "txtStockNo").Select();
+            Ui.Pump();
+            Assert.Equal(new[] { "Must be enter drug code." }, msg.Texts);
+            Assert.Same(g, frm.ActiveControl);
+            Assert.Equal("Sm_MmCode", g.CurrentCell.OwningColumn.Name);
+        }
+
+        [Fact]
         public void DuplicateItemAndBatchIsRefusedInTheGridAndInTheDatabaseWhereverTheLineStands()
         {
             int mm = Drug("OS2"), mm2 = Drug("OS5");
