@@ -152,13 +152,14 @@ namespace Pos.cPOSSync
 
         /// <summary>
         /// Closes the dialog opened by ShowProgress. Invoke runs Close on the dialog's own thread,
-        /// and Invoke throws if frm has no window handle yet.
+        /// once that thread has made the dialog's window handle.
         /// </summary>
         private void CloseProgress()
         {
-            // This leaves the dialog thread 200 ms to create the handle that the Invoke below
-            // needs.
-            Thread.Sleep(200);
+            // This waits for the dialog thread to create the handle that the Invoke below needs
+            // (without one, Mono makes it on this thread, and the Invoke waits for itself).
+            while (!frm.IsHandleCreated)
+                Thread.Sleep(50);
             frm.Invoke(new Action(frm.Close));
         }
 
