@@ -118,18 +118,25 @@ namespace Pos.Tests
             Call(frm, "dgvIntentItemDetails_KeyDown", Grid(frm, "dgvIntentItemDetails"), new KeyEventArgs(Keys.F3));
         }
 
-        /// <summary>A new indent's first line typed into its grid: PUR-A picked, 5 typed.</summary>
-        static DataGridView FirstIndentLine(frmIndentMaster frm)
+        /// <summary>
+        /// A new indent added from the list: its first line typed into the grid (PUR-A, 5), then the rest, then Save.
+        /// The messages shown, and the saved indent's lines as "code qty,...".
+        /// </summary>
+        static string NewIndent(Action<DataGridView> rest, out Messages msg)
         {
-            var g = Grid(frm, "dgvIntentItemDetails");
-            Ui.Type(g, g.NewRowIndex, "cmbcode", Ui.Pick("PUR-A"));
-            Ui.Type(g, 0, "INDD_QTY", Ui.Text(5));
-            return g;
-        }
-
-        static string IndentLines(decimal key)
-        {
-            return Convert.ToString(Q("SELECT GROUP_CONCAT(Indd_ItmCode, ' ', Indd_Qty ORDER BY Indd_SrNo) FROM PurchaseIndentDetail WHERE Indd_IndKey = @p0", key));
+            var main = TestEnv.Login();
+            OnDialog<frmIndentMaster>(frm =>
+            {
+                var g = Grid(frm, "dgvIntentItemDetails");
+                Ui.Type(g, g.NewRowIndex, "cmbcode", Ui.Pick("PUR-A"));
+                Ui.Type(g, 0, "INDD_QTY", Ui.Text(5));
+                rest(g);
+                Ui.Click(frm, "btnSave");
+                if (frm.Visible) { frm.Close(); }
+            });
+            msg = Click(main.OpenForm("frmIndentList", ""), "btnAdd", DialogResult.No);
+            main.Close();
+            return Convert.ToString(Q("SELECT GROUP_CONCAT(Indd_ItmCode, ' ', Indd_Qty ORDER BY Indd_SrNo) FROM PurchaseIndentDetail WHERE Indd_IndKey = (SELECT MAX(Ind_Key) FROM PurchaseIndentHeader)"));
         }
 
         static void OrderLine(Form frm, string code)
@@ -201,43 +208,31 @@ namespace Pos.Tests
         [Fact]
         public void AnIndentsNewLineOpenedAndLeftByAClickIsNotSaved()
         {
-            var main = TestEnv.Login();
-            var list = main.OpenForm("frmIndentList", "");
-            OnDialog<frmIndentMaster>(frm =>
+            Messages msg;
+            Assert.Equal("PUR-A 5.000", NewIndent(g =>
             {
-                var g = FirstIndentLine(frm);
                 g.CurrentCell = g.Rows[g.NewRowIndex].Cells["INDD_QTY"];
                 g.BeginEdit(true);
                 g.CurrentCell = g.Rows[0].Cells["cmbDesc"];
                 Ui.Pump();
-                Ui.Click(frm, "btnSave");
-                if (frm.Visible) { frm.Close(); }
-            });
-            Assert.Equal("Record saved successfully.", Click(list, "btnAdd", DialogResult.No).Last);
-            Assert.Equal("PUR-A 5.000", IndentLines(N("SELECT MAX(Ind_Key) FROM PurchaseIndentHeader")));
-            main.Close();
+            }, out msg));
+            Assert.Equal("Record saved successfully.", msg.Last);
         }
 
         [Fact]
         public void AnIndentLineWithAQuantityAndNoDrugKeepsTheUserOnItsCode()
         {
-            var main = TestEnv.Login();
-            var list = main.OpenForm("frmIndentList", "");
-            OnDialog<frmIndentMaster>(frm =>
+            Messages msg;
+            Assert.Equal("PUR-A 5.000,PUR-B 3.000", NewIndent(g =>
             {
-                var g = FirstIndentLine(frm);
                 Ui.Type(g, g.NewRowIndex, "INDD_QTY", Ui.Text(3));
                 g.CurrentCell = g.Rows[0].Cells["INDD_QTY"];
                 Ui.Pump();
                 Assert.Equal("cmbcode 1", g.CurrentCell.OwningColumn.Name + " " + g.CurrentCell.RowIndex);
                 Ui.Type(g, 1, "cmbcode", Ui.Pick("PUR-B"));
                 Ui.Type(g, 1, "INDD_QTY", Ui.Text(3));
-                Ui.Click(frm, "btnSave");
-            });
-            var msg = Click(list, "btnAdd", DialogResult.No);
+            }, out msg));
             Assert.Equal("Must be enter drug code./Record saved successfully.", msg.Texts[0] + "/" + msg.Last);
-            Assert.Equal("PUR-A 5.000,PUR-B 3.000", IndentLines(N("SELECT MAX(Ind_Key) FROM PurchaseIndentHeader")));
-            main.Close();
         }
 
         [Theory]
