@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace ERPControls
@@ -51,10 +52,9 @@ namespace ERPControls
         bool _enteringNewRow;
         DataGridViewRow _addedRow;
         bool _addedRowEntered, _validatingRow, _leavingHiddenCell, _removingRow, _rowKept;
+        bool? _validatedCancel;
         string _editStart;
-        DataGridViewCell _validatedCell;
         DataGridViewRow _refusedRow;
-        object _validatedValue;
 
         /// <summary>True puts the grid in EditMode.EditOnEnter.</summary>
         public bool EditOnEnter
@@ -166,6 +166,17 @@ namespace ERPControls
             }
         }
 
+        /// <summary>
+        /// The current cell's address follows the current cell when rows before it go, as on .NET: Mono keeps the old row
+        /// index there, and a click into the new row after a dropped line was taken for entering it from another row.
+        /// </summary>
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            if (CurrentCell != null && CurrentCell.RowIndex >= 0 && CurrentCellAddress.Y != CurrentCell.RowIndex)
+                base.SetCurrentCellAddressCore(CurrentCell.ColumnIndex, CurrentCell.RowIndex, false, false, false);
+            base.OnRowsRemoved(e);
+        }
+
         protected override DataGridViewRowCollection CreateRowsInstance()
         {
             return new RowCollection(this);
@@ -185,31 +196,44 @@ namespace ERPControls
         }
 
         /// <summary>
-        /// The cell commits the editor's text as it stands after CellValidating, as on .NET: Mono parses it before, so a
-        /// handler that replaces the text (frmShortClose) did not change what the cell took. The replaced value is set
-        /// before CellEndEdit is raised. An edit in the added row whose text changed marks the row as entered.
+        /// CellValidating is raised with the editor's text before the cell parses it, as on .NET: Mono parses first, so a
+        /// text that does not parse went to DataError unseen by the form's check, and a handler that replaces the text
+        /// (frmShortClose) did not change what the cell took. The grid's own cells call this from their parse; Mono's
+        /// CellValidating after the parse then gives the same answer. A text that no handler refuses and that still does
+        /// not parse goes to DataError.
         /// </summary>
-        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        internal static object ParseEdited(DataGridViewCell cell, object formattedValue, Func<object, object> parse)
         {
-            _validatedCell = null;
-            string typed = CurrentCell == null ? null : Convert.ToString(CurrentCell.EditedFormattedValue);
-            if (CurrentRow != null && CurrentRow == _addedRow && typed != _editStart)
-                _addedRowEntered = true;
-            base.OnCellValidating(e);
-            if (!e.Cancel && IsCurrentCellInEditMode && Convert.ToString(CurrentCell.EditedFormattedValue) != typed)
+            eDataGridView grid = cell.DataGridView as eDataGridView;
+            if (grid == null || cell != grid.CurrentCell || !grid.IsCurrentCellInEditMode)
+                return parse(formattedValue);
+            DataGridViewCellValidatingEventArgs e = (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { cell.ColumnIndex, cell.RowIndex, formattedValue }, null);
+            grid.RaiseCellValidating(e);
+            if (e.Cancel)
             {
-                _validatedCell = CurrentCell;
-                _validatedValue = CurrentCell.ParseFormattedValue(CurrentCell.EditedFormattedValue, CurrentCell.InheritedStyle, null, null);
+                grid._validatedCancel = true;
+                return formattedValue;
             }
+            object value = parse(cell.EditedFormattedValue);
+            grid._validatedCancel = false;
+            return value;
         }
 
-        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        private void RaiseCellValidating(DataGridViewCellValidatingEventArgs e)
         {
-            DataGridViewCell cell = _validatedCell;
-            _validatedCell = null;
-            if (cell != null && cell == CurrentCell)
-                cell.Value = _validatedValue;
-            base.OnCellEndEdit(e);
+            base.OnCellValidating(e);
+        }
+
+        /// <summary>An edit in the added row that is taken with other text than it began with marks the row as entered.</summary>
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            if (_validatedCancel == null)
+                base.OnCellValidating(e);
+            else
+                e.Cancel = _validatedCancel.Value;
+            _validatedCancel = null;
+            if (!e.Cancel && CurrentRow != null && CurrentRow == _addedRow && Convert.ToString(CurrentCell.EditedFormattedValue) != _editStart)
+                _addedRowEntered = true;
         }
 
         /// <summary>
@@ -417,7 +441,7 @@ namespace ERPControls
     {
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
-            return Convert.ToString(formattedValue) == "" ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            return eDataGridView.ParseEdited(this, formattedValue, text => Convert.ToString(text) == "" ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(text, cellStyle, formattedValueTypeConverter, valueTypeConverter));
         }
     }
 
@@ -474,10 +498,13 @@ namespace ERPControls
 
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
-            DataRow item = Item(DisplayMember, formattedValue);
-            if (item != null)
-                return item[ValueMember];
-            return Convert.ToString(formattedValue) == "" ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            return eDataGridView.ParseEdited(this, formattedValue, text =>
+            {
+                DataRow item = Item(DisplayMember, text);
+                if (item != null)
+                    return item[ValueMember];
+                return Convert.ToString(text) == "" ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(text, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            });
         }
 
         /// <summary>

@@ -236,6 +236,25 @@ namespace Pos.Tests
             Assert.Equal(new[] { g.NewRowIndex, 0 }, new[] { g.CurrentCell.RowIndex, g.CurrentCell.ColumnIndex });
         }
 
+        [Fact]
+        public void ADateTypedAsTextInANewOpeningLineIsRefusedAndEscDropsTheLine()
+        {
+            var g = Ui.Field<DataGridView>(main.OpenForm("frmOpendinSales", null), "dgvPurchaseInvoiceItemDetails");
+            int rows = g.Rows.Count;
+            using (var msg = new Messages())
+            {
+                g.CurrentCell = g.Rows[g.NewRowIndex].Cells["Ope_fromDate"];
+                g.BeginEdit(true);
+                g.EditingControl.Text = "xyz";
+                Ui.Press(g, Keys.Tab);
+                Assert.Equal("Please Enter Valid Date", msg.Last);
+                Assert.True(g.IsCurrentCellInEditMode);
+                Ui.Press(g, Keys.Escape);
+                Ui.Pump();
+            }
+            Assert.Equal(rows, g.Rows.Count);
+        }
+
         [Theory]
         [InlineData("2015-04-01,2014-03-31,100", "From Date must greater then To Date")]
         [InlineData("2013-04-01,2014-03-31,", "Please Fill All Details")]

@@ -229,23 +229,14 @@ namespace Pos.Tests
             main.Close();
         }
 
-        [Fact]
-        public void InvoiceLinesAreTypedIntoTheGridInAnyOrderOfClicks()
+        // A new invoice whose grid takes a line of 2 and a line of 1 of a drug with 10 in stock, typed as the block does it;
+        // the invoice saves and 7 are left.
+        static void TypedInvoice(Action<frmSalesInvoice, string> lines)
         {
             int drug = Drug(10);
             var main = TestEnv.Login();
             frmSalesInvoice frm = Added(main.OpenForm("frmSalesInvoiceList", ""));
-            string batch = (string)TestEnv.Scalar("SELECT CONCAT(Mm_Name, ' (', Mm_Code, ') / B1 / Store') FROM MedicineMaster WHERE Mm_ID = @p0", drug);
-            var g = frm.dgvItems;
-            // A new line's batch is picked and another cell clicked while its combo is still being edited.
-            g.CurrentCell = g.Rows[g.NewRowIndex].Cells["BatchKey"];
-            g.BeginEdit(true);
-            Ui.Pick(batch)(g);
-            Ui.Type(g, 0, "Qty", Ui.Text(2));
-            // The next line starts with its quantity, then takes its batch.
-            Ui.Type(g, g.NewRowIndex, "Qty", Ui.Text(1));
-            Ui.Type(g, 1, "BatchKey", Ui.Pick(batch));
-            Assert.Equal("315.00", frm.txtTotal.Text);
+            lines(frm, (string)TestEnv.Scalar("SELECT CONCAT(Mm_Name, ' (', Mm_Code, ') / B1 / Store') FROM MedicineMaster WHERE Mm_ID = @p0", drug));
             using (var msg = new Messages())
             {
                 Ui.Click(frm, "btnSave");
@@ -253,6 +244,45 @@ namespace Pos.Tests
             }
             Assert.Equal(7m, Stock(drug));
             main.Close();
+        }
+
+        [Fact]
+        public void InvoiceLinesAreTypedIntoTheGridInAnyOrderOfClicks()
+        {
+            TypedInvoice((frm, batch) =>
+            {
+                var g = frm.dgvItems;
+                // A new line's batch is picked and another cell clicked while its combo is still being edited.
+                g.CurrentCell = g.Rows[g.NewRowIndex].Cells["BatchKey"];
+                g.BeginEdit(true);
+                Ui.Pick(batch)(g);
+                Ui.Type(g, 0, "Qty", Ui.Text(2));
+                // The next line starts with its quantity, then takes its batch.
+                Ui.Type(g, g.NewRowIndex, "Qty", Ui.Text(1));
+                Ui.Type(g, 1, "BatchKey", Ui.Pick(batch));
+                Assert.Equal("315.00", frm.txtTotal.Text);
+            });
+        }
+
+        [Fact]
+        public void ALineBegunInTheNewRowAfterADroppedOneIsTypedAndSaved()
+        {
+            TypedInvoice((frm, batch) =>
+            {
+                var g = frm.dgvItems;
+                Ui.Type(g, g.NewRowIndex, "BatchKey", Ui.Pick(batch));
+                Ui.Type(g, 0, "Qty", Ui.Text(2));
+                // Enter goes to the new line's Qty; F2 opens a line there and Esc drops it again.
+                foreach (Keys key in new[] { Keys.Enter, Keys.F2, Keys.Escape }) { Ui.Press(g, key); }
+                Ui.Pump();
+                Assert.Equal(1, frm.dtLines.Rows.Count);
+                // A click into the new line begins a line of its own that takes the typing.
+                Ui.Click(g, g.NewRowIndex, "Qty");
+                Assert.True(g.IsCurrentCellInEditMode && !g.CurrentRow.IsNewRow);
+                g.EditingControl.Text = "1";
+                Ui.Press(g, Keys.Tab);
+                Ui.Type(g, 1, "BatchKey", Ui.Pick(batch));
+            });
         }
         #endregion
 

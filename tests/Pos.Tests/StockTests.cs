@@ -441,7 +441,7 @@ namespace Pos.Tests
         }
 
         [Fact]
-        public void AConflictingBatchTakesTheTickedDatesAndRefusesAClearedOne()
+        public void AConflictingBatchTakesTheTickedDatesAndRefusesAClearedOrMistypedOne()
         {
             int mm = Drug("BC1");
             Receive(mm, "C1", 1, "2027-05-31");
@@ -455,6 +455,14 @@ namespace Pos.Tests
             Ui.Click(frm, "btnSave");
             Assert.Equal("Please Exp. Date", msg.Last);
             Assert.Equal(2L, TestEnv.Scalar("SELECT COUNT(DISTINCT Stk_ExpDate) FROM Stock WHERE Stk_MmId = @p0", mm));
+            // A date typed as text: the form's own check answers, and the cell keeps its edit until Esc.
+            g.CurrentCell = rows[1].Cells["Stk_MnfDate"];
+            g.BeginEdit(true);
+            g.EditingControl.Text = "abc";
+            Press(g, Keys.Tab);
+            Assert.Equal("Please Enter Valid Date", msg.Last);
+            Assert.True(g.IsCurrentCellInEditMode && g.CurrentCell.OwningColumn.Name == "Stk_MnfDate");
+            Press(g, Keys.Escape);
             Type(g, rows[1].Index, "Stk_ExpDate", Text(new DateTime(2028, 6, 10).ToShortDateString()));
             Ui.Click(frm, "btnSave");
             Assert.Equal(new DateTime(2028, 6, 30), TestEnv.Scalar("SELECT DISTINCT Stk_ExpDate FROM Stock WHERE Stk_MmId = @p0", mm));

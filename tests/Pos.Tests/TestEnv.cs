@@ -165,6 +165,18 @@ namespace Pos.Tests
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(key) });
         }
 
+        /// <summary>A click on the cell as the mouse makes it: down and up over its middle.</summary>
+        public static void Click(DataGridView g, int row, string col)
+        {
+            System.Drawing.Rectangle r = g.GetCellDisplayRectangle(g.Columns[col].Index, row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { e });
+            }
+            Pump();
+        }
+
         public static Action<DataGridView> Text(object value) { return g => g.EditingControl.Text = Convert.ToString(value); }
 
         public static Action<DataGridView> Pick(string item) { return g => { var c = (ComboBox)g.EditingControl; c.SelectedIndex = c.FindStringExact(item); }; }
