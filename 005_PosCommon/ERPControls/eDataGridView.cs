@@ -55,6 +55,8 @@ namespace ERPControls
         bool? _validatedCancel;
         string _editStart;
         DataGridViewRow _refusedRow;
+        DataGridViewCell _refusedCell;
+        object _refusedText;
 
         /// <summary>True puts the grid in EditMode.EditOnEnter.</summary>
         public bool EditOnEnter
@@ -200,23 +202,50 @@ namespace ERPControls
         /// text that does not parse went to DataError unseen by the form's check, and a handler that replaces the text
         /// (frmShortClose) did not change what the cell took. The grid's own cells call this from their parse; Mono's
         /// CellValidating after the parse then gives the same answer. A text that no handler refuses and that still does
-        /// not parse goes to DataError.
+        /// not parse goes to DataError. Mono ends the edit more than once for one leave of the grid (its OnLeave, then
+        /// OnValidating; a click on a text box leaves twice): the text refused once is refused again unseen while that
+        /// leave is handled, as .NET asks once.
         /// </summary>
         internal static object ParseEdited(DataGridViewCell cell, object formattedValue, Func<object, object> parse)
         {
             eDataGridView grid = cell.DataGridView as eDataGridView;
             if (grid == null || cell != grid.CurrentCell || !grid.IsCurrentCellInEditMode)
                 return parse(formattedValue);
-            DataGridViewCellValidatingEventArgs e = (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { cell.ColumnIndex, cell.RowIndex, formattedValue }, null);
-            grid.RaiseCellValidating(e);
-            if (e.Cancel)
+            if (cell == grid._refusedCell && Equals(formattedValue, grid._refusedText))
             {
                 grid._validatedCancel = true;
                 return formattedValue;
             }
-            object value = parse(cell.EditedFormattedValue);
+            DataGridViewCellValidatingEventArgs e = (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { cell.ColumnIndex, cell.RowIndex, formattedValue }, null);
+            grid.RaiseCellValidating(e);
+            if (e.Cancel)
+            {
+                grid.Refused(cell, formattedValue);
+                grid._validatedCancel = true;
+                return formattedValue;
+            }
+            object value;
+            try
+            {
+                value = parse(cell.EditedFormattedValue);
+            }
+            catch
+            {
+                grid.Refused(cell, formattedValue);
+                throw;
+            }
             grid._validatedCancel = false;
             return value;
+        }
+
+        /// <summary>Keeps the refused cell and text until the message being handled (the leave) is done.</summary>
+        private void Refused(DataGridViewCell cell, object text)
+        {
+            if (!IsHandleCreated)
+                return;
+            _refusedCell = cell;
+            _refusedText = text;
+            BeginInvoke((MethodInvoker)(() => _refusedCell = null));
         }
 
         private void RaiseCellValidating(DataGridViewCellValidatingEventArgs e)

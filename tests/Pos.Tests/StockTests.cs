@@ -468,6 +468,26 @@ namespace Pos.Tests
             Assert.Equal(new DateTime(2028, 6, 30), TestEnv.Scalar("SELECT DISTINCT Stk_ExpDate FROM Stock WHERE Stk_MmId = @p0", mm));
             Assert.Null(RowOf(g, "Stk_MmId", mm));
         }
+
+        [Fact]
+        public void AMistypedDateRefusedWhenTheFocusLeavesTheGridIsToldOnce()
+        {
+            int mm = Drug("BC2");
+            Receive(mm, "C2", 1, "2027-05-31");
+            Receive(mm, "C2", 1, "2028-06-30", Shelf());
+            var frm = Open("frmResolveConflictBatch");
+            var g = Grid(frm, "dgvMain");
+            int r = g.Rows.Cast<DataGridViewRow>().Last(x => Convert.ToInt32(x.Cells["Stk_MmId"].Value) == mm).Index;
+            Type(g, r, "CHK", Tick);
+            g.CurrentCell = g.Rows[r].Cells["Stk_ExpDate"];
+            g.Focus();
+            g.BeginEdit(true);
+            g.EditingControl.Text = "abc";
+            Ui.Field<Button>(frm, "btnSave").Focus();
+            Ui.Pump();
+            Assert.Equal(new[] { "Please Enter Valid Date" }, msg.Texts);
+            Assert.True(g.IsCurrentCellInEditMode && g.CurrentCell.OwningColumn.Name == "Stk_ExpDate");
+        }
         #endregion
     }
 }
