@@ -176,6 +176,7 @@ namespace Pos.Ui.Account
             }
             catch (Exception ex)
             {
+                if (tran.Connection != null) tran.Rollback();
                 clsCommon.ShowErrorMessage(ex.Message);
             }
         }
