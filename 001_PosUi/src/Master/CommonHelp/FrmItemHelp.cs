@@ -143,8 +143,9 @@ namespace Pos.Ui.Master.CommonHelp
                 else
                     objMecn.SP_STATUS = "BindOpeningStockMedicine";
 
-                ERPControls.clsCommon.BindeDataGridView(dgvItemHelp, objMecn.GetDataTable(objMecn, null), false);
-                bs.DataSource = objMecn.GetDataTable(objMecn, null);
+                var dtList = objMecn.GetDataTable(objMecn, null);
+                ERPControls.clsCommon.BindeDataGridView(dgvItemHelp, dtList, false);
+                bs.DataSource = dtList;
             }
             catch (Exception ex)
             {
