@@ -175,6 +175,8 @@ namespace Pos.Ui.Master
                        
 
                         result = objBalAuditMaster.DataOpration(objBalAuditMaster, objSqlTransaction);
+                        if (result <= 0)
+                            break;
                     }
                 }
                 if (result > 0)
