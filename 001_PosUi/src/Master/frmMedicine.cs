@@ -627,7 +627,11 @@ namespace Pos.Ui.Master
                     clsCommon.ShowMessage(TR_MODE);
                     Clear();
                 }
-                else clsCommon.ShowErrorMessage(TR_MODE);
+                else
+                {
+                    dbTrans.Rollback();
+                    clsCommon.ShowErrorMessage(TR_MODE);
+                }
             }
             catch (Exception ex)
             {
