@@ -25,8 +25,8 @@ namespace Pos.Ui.Master
         string tabMedicineCategory = "MedicineCategory";
 
         /// <summary>
-        /// Set only by SetEditValue from the hidden IsSysGen grid column. Save and delete both
-        /// check it first, so built-in rows can't be changed or deleted.
+        /// Set by SetEditValue from the hidden IsSysGen grid column and reset by CLEAR_CONTROL.
+        /// Save and delete both check it first, so built-in rows can't be changed or deleted.
         /// </summary>
         bool MedicineType_IsSysGen = false;
         bool MedicineGroup_IsSysGen = false;
@@ -131,6 +131,7 @@ namespace Pos.Ui.Master
                 if (Result > 0)
                 {
                     CLEAR_CONTROL();
+                    BIND_CONTROL();
                     clsCommon.ShowMessage(TR_MODE);
                 }
                 else
@@ -348,6 +349,9 @@ namespace Pos.Ui.Master
             try
             {
                 txtId.Text = "0";
+                MedicineType_IsSysGen = false;
+                MedicineGroup_IsSysGen = false;
+                MedicineCategory_IsSysGen = false;
                 if (eTab1.SelectedTab.Name == tabMedicineType)
                 {
                     txtMtmCode.Text = string.Empty;
@@ -463,6 +467,7 @@ namespace Pos.Ui.Master
                 {
                     clsCommon.ShowMessage(TR_MODE);
                     CLEAR_CONTROL();
+                    BIND_CONTROL();
                 }
                 else
                 {
