@@ -117,12 +117,19 @@ namespace Pos.Tests
         [Fact]
         public void OpeningStockSavesEachRowWithMonthBoundDates()
         {
-            int mm = Drug("OS1");
+            int mm = Drug("OS1"), plain = Drug("OS7");
+            TestEnv.Exec("UPDATE MedicineMaster SET Mm_MaintainExp = 0 WHERE Mm_ID = @p0", plain);
             var frm = Open("frmOpeningStock");
             OpeningRow(frm, "OS1", "B1", 5, new DateTime(2026, 3, 15));
             Assert.Equal("Drug OS1", Grid(frm, "dgvOpeningStockDetails").Rows[0].Cells["Sm_MmName"].Value);
+            // A drug without expiry after it takes no batch or dates from the line before.
+            var g = Grid(frm, "dgvOpeningStockDetails");
+            int r = g.NewRowIndex;
+            Type(g, r, "Sm_MmCode", Pick("OS7"));
+            Type(g, r, "Sm_Qty", Text(3));
             Ui.Click(frm, "btnSave");
             Assert.Equal("Record saved successfully.", msg.Last);
+            Assert.Equal("|-", TestEnv.Scalar("SELECT CONCAT(IFNULL(Stk_BatchNo, ''), '|', IFNULL(Stk_ExpDate, '-')) FROM Stock WHERE Stk_MmId = @p0", plain));
             Assert.Equal(1, Grid(frm, "dgvOpeningStockDetails").Rows.Count);
             var s = TestEnv.Query("SELECT * FROM Stock WHERE Stk_MmId = @p0", mm).Rows[0];
             Assert.Equal(new object[] { 6, "B1", new DateTime(2026, 3, 1), new DateTime(2028, 2, 29), 5m, "C" },

@@ -117,7 +117,7 @@ namespace Pos.Ui.Master
                     Obj.Stk_Date = dtpStockdt.Value.Date;
                     if (clsConvert.GetType<string>(dgvOpeningStockDetails.Rows[i].Cells["mm_MaintainExpStatus"].Value) == "YES")
                     {
-                        Obj.Stk_BatchNo = clsConvert.GetType<string>(dgvOpeningStockDetails.Rows[i].Cells["Stk_BatchNo"].Value.ToString().Trim());
+                        Obj.Stk_BatchNo = clsConvert.GetType<string>(Convert.ToString(dgvOpeningStockDetails.Rows[i].Cells["Stk_BatchNo"].Value).Trim());
                         if (clsConvert.GetType<string>(dgvOpeningStockDetails.Rows[i].Cells["Stk_MnfDate"].Value) != "")
                         {
                             var dtManf = clsConvert.GetType<DateTime>(dgvOpeningStockDetails.Rows[i].Cells["Stk_MnfDate"].Value).Date;
@@ -139,6 +139,12 @@ namespace Pos.Ui.Master
                             Obj.Stk_ExpDate = dtExp;
                         }
                     }
+                    else
+                    {
+                        Obj.Stk_BatchNo = null;
+                        Obj.Stk_MnfDate = null;
+                        Obj.Stk_ExpDate = null;
+                    }
                     Obj.Stk_SalesQty = clsConvert.GetType<decimal>(dgvOpeningStockDetails.Rows[i].Cells["Sm_Qty"].Value);
                     Obj.Stk_SalesRate = clsConvert.GetType<decimal>(dgvOpeningStockDetails.Rows[i].Cells["Sm_Sales_Rate"].Value);
                     Obj.Stk_SalesUom = clsConvert.GetType<int>(dgvOpeningStockDetails.Rows[i].Cells["Sm_UomId"].Value);
@@ -159,6 +165,8 @@ namespace Pos.Ui.Master
                     
                     // FUNCTION FOR SAVE DETAIL TABLE 
                     RetValue = Obj.DataOpration(Obj, TR);
+                    if (RetValue <= 0)
+                        break;
                     clsCommon.UpdateDefualtValue( clsConvert.GetType<decimal>(Obj.Stk_MmId), clsConvert.GetType<int>(Obj.Stk_LmId), TR);
                 }
                 
