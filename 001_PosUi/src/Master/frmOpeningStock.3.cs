@@ -30,6 +30,10 @@ namespace Pos.Ui.Master
         /// </summary>
         private void btnImport_Click(object sender, EventArgs e)
         {
+            Microsoft.Office.Interop.Excel.Application oXL = null;
+            Microsoft.Office.Interop.Excel.Workbook oWB = null;
+            Microsoft.Office.Interop.Excel._Worksheet oSheet = null;
+            Microsoft.Office.Interop.Excel.Range usedRange = null;
           
 
             try
@@ -41,15 +45,15 @@ namespace Pos.Ui.Master
                 OpenFileDialog1.Filter = "All files (*.*)|*.*|All files (*.*)|*.*";
                 OpenFileDialog1.FilterIndex = 2;
                 OpenFileDialog1.RestoreDirectory = true;
-                // Cancelling leaves FilePath empty, and Workbooks.Open is still called with it.
+                // Cancelling ends the import before Excel is started.
                 if (OpenFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     FilePath = OpenFileDialog1.FileName;
                 }
-
-                Microsoft.Office.Interop.Excel.Application oXL;
-                Microsoft.Office.Interop.Excel.Workbook oWB;
-                Microsoft.Office.Interop.Excel._Worksheet oSheet;
+                else
+                {
+                    return;
+                }
 
                 oXL = new Microsoft.Office.Interop.Excel.Application();
                 oWB = oXL.Workbooks.Open(FilePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
@@ -57,7 +61,7 @@ namespace Pos.Ui.Master
                 // Sheets is 1-based, so this is the first worksheet.
                 oSheet = oWB.Sheets[1];
 
-                Microsoft.Office.Interop.Excel.Range usedRange = oSheet.UsedRange;
+                usedRange = oSheet.UsedRange;
 
                 // Cells indexes below are relative to UsedRange. If the sheet's data doesn't start
                 // at A1, column 1 here is not column A.
@@ -89,7 +93,7 @@ namespace Pos.Ui.Master
                         DataTable dt = Obj.GetDataTable(Obj);
                         if (dt.Rows.Count > 0 && row.Count() > 0)
                         {
-                            DataGridViewRow dr = dgvOpeningStockDetails.Rows.Cast<DataGridViewRow>().Where(Odr => Odr.Cells["Sm_Qty"].Value != null).First();
+                            DataGridViewRow dr = row[0];
                             int rowindex = dr.Index;
                             dr.Cells["Sm_Qty"].Value = Convert.ToDecimal(dr.Cells["Sm_Qty"].Value) + clsConvert.GetType<decimal>(usedRange.Cells[i, stRow + 4].Value2);
                         }
@@ -200,29 +204,45 @@ namespace Pos.Ui.Master
 
 
 
-                // Collecting first frees the wrappers created by every Cells access, so the
-                // explicit releases below can let Excel exit.
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
-
-                //cleanup
-                Marshal.ReleaseComObject(usedRange);
-                Marshal.ReleaseComObject(oSheet);
-                ((Microsoft.Office.Interop.Excel._Workbook)oWB).Close(Missing.Value, Missing.Value, Missing.Value);
-                Marshal.ReleaseComObject(oWB);
-
-                //quit and release
-                oXL.Quit();
-                Marshal.ReleaseComObject(oXL);
-
-
-
             }
             catch (Exception ex)
             {
                 // Any failure, including an unreadable file or a bad date in a mismatch row, ends
                 // the whole import with just the message.
                 clsCommon.ShowErrorMessage(ex.Message);
+            }
+            finally
+            {
+                // The cleanup runs after the catch above, so its own failure is shown here.
+                try
+                {
+                    // Collecting first frees the wrappers created by every Cells access, so the
+                    // explicit releases below can let Excel exit.
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+
+                    //cleanup
+                    if (usedRange != null)
+                        Marshal.ReleaseComObject(usedRange);
+                    if (oSheet != null)
+                        Marshal.ReleaseComObject(oSheet);
+                    if (oWB != null)
+                    {
+                        ((Microsoft.Office.Interop.Excel._Workbook)oWB).Close(Missing.Value, Missing.Value, Missing.Value);
+                        Marshal.ReleaseComObject(oWB);
+                    }
+
+                    //quit and release
+                    if (oXL != null)
+                    {
+                        oXL.Quit();
+                        Marshal.ReleaseComObject(oXL);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    clsCommon.ShowErrorMessage(ex.Message);
+                }
             }
         }
     }
