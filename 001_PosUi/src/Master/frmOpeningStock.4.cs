@@ -223,6 +223,7 @@ namespace Pos.Ui.Master
             {
                 if (row.Cells["Mm_MtmId1"].Value.GetType<int>() == 1)
                 {
+                    e.Cancel = true;
                     clsCommon.ShowErrorMessage("You Can't Change BPPI Product MRP");
                     return;
                 }
@@ -231,6 +232,7 @@ namespace Pos.Ui.Master
             {
                 if (row.Cells["Mm_MtmId1"].Value.GetType<int>() == 1)
                 {
+                    e.Cancel = true;
                     clsCommon.ShowErrorMessage("You Can't Change BPPI Sales Rate");
                 }
             }
