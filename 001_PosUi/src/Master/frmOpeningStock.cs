@@ -117,7 +117,10 @@ namespace Pos.Ui.Master
                 Obj.Stk_MmId = MmId;
                 DataTable dt = Obj.GetDataTable(Obj);
 
-                clsCommon.BindGridCombo(Stk_LmId, dt, "Lm_Name", "Stk_LmId");
+                DataGridViewComboBoxCell LocationCell = (DataGridViewComboBoxCell)dgvOpeningStockDetails.Rows[RowIndex].Cells["Stk_LmId"];
+                LocationCell.DisplayMember = "Lm_Name";
+                LocationCell.ValueMember = "Stk_LmId";
+                LocationCell.DataSource = dt;
 
                 // With no location rows the cell keeps whatever value it had.
                 if (dt.Rows.Count > 0)
@@ -138,7 +141,10 @@ namespace Pos.Ui.Master
                 Obj.Stk_MmId = MmId;
                 DataTable dt = Obj.GetDataTable(Obj);
 
-                clsCommon.BindGridCombo(Stk_LmId1, dt, "Lm_Name", "Stk_LmId");
+                DataGridViewComboBoxCell LocationCell = (DataGridViewComboBoxCell)dgvMismatchDetail.Rows[RowIndex].Cells["Stk_LmId1"];
+                LocationCell.DisplayMember = "Lm_Name";
+                LocationCell.ValueMember = "Stk_LmId";
+                LocationCell.DataSource = dt;
 
                 if (dt.Rows.Count > 0)
                     dgvMismatchDetail.Rows[RowIndex].Cells["Stk_LmId1"].Value = clsConvert.GetType<int>(dt.Rows[0]["Stk_LmId"]);
