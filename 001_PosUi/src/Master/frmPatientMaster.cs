@@ -187,10 +187,11 @@ namespace Pos.Ui.Master
                 else if (this.TR_MODE == TRANSACTIONMODE.EDIT)
                 {
                     obj.SP_STATUS = "Update";
-                    // The ledger id comes from the grid's current row, not from txtId. The row
-                    // loaded by SetEditValue must still be the current row when Update is pressed.
-                    // With no current row this throws, and the catch below reports it.
-                    obj.Pm_Ledger_Id = clsConvert.GetType<decimal>(dgvPatientDetail.CurrentRow.Cells["Pm_Ledger_Id"].Value);
+                    // The ledger id comes from the grid row whose Pm_Id matches txtId, so the
+                    // record loaded by SetEditValue keeps its own ledger whatever row is selected.
+                    foreach (DataGridViewRow row in dgvPatientDetail.Rows)
+                        if (clsConvert.GetType<string>(row.Cells["Pm_Id"].Value) == txtId.Text.Trim())
+                            obj.Pm_Ledger_Id = clsConvert.GetType<decimal>(row.Cells["Pm_Ledger_Id"].Value);
                 }
                 obj.Pm_Id = clsConvert.GetType<decimal>(txtId.Text.Trim());
                 obj.Pm_Fullname = txtName.Text.Trim();
@@ -342,6 +343,7 @@ namespace Pos.Ui.Master
             catch (Exception ex)
             {
                 clsCommon.ShowErrorMessage(ex.Message);
+                return false;
             }
             return true;
         }
