@@ -135,9 +135,10 @@ namespace Pos.Ui.Master
                 int tran_id = 1;
                 for (int i = 0; i < dgvStockTransfer.Rows.Count; i++)
             {
-                    // tran_id holds the result of the last outgoing insert. Once it is not
-                    // positive, later rows are skipped and the commit below does not run. It
-                    // starts at 1, so a save with no quantities still commits and reloads.
+                    // tran_id holds the result of the last outgoing insert, or of a failed
+                    // incoming one. Once it is not positive, later rows are skipped and the
+                    // commit below does not run. It starts at 1, so a save with no quantities
+                    // still commits and reloads.
                     if (clsConvert.GetType<decimal>(dgvStockTransfer.Rows[i].Cells["TransferQty"].Value) > 0 && tran_id > 0)
                     {
                         obj = new clsOpeningStockBAL();
@@ -169,6 +170,11 @@ namespace Pos.Ui.Master
                         obj.Stk_PurchaseUom = clsConvert.GetType<int>(dgvStockTransfer.Rows[i].Cells["Stk_PurchaseUom"].Value);
                         obj.Stk_PurchaseRate = clsConvert.GetType<decimal>(dgvStockTransfer.Rows[i].Cells["Stk_PurchaseRate"].Value);
                         int creditResult = obj.DataOpration(obj, TRAN);
+                        if (creditResult <= 0)
+                        {
+                            tran_id = creditResult;
+                            continue;
+                        }
                 
                         obj = new clsOpeningStockBAL();
                         obj.SP_STATUS = "insert";
@@ -196,7 +202,7 @@ namespace Pos.Ui.Master
                         tran_id = obj.DataOpration(obj, TRAN);
                     }
                 }
-                // Commit depends only on the last outgoing insert's result.
+                // Commit depends only on tran_id; otherwise every entry of this save is undone.
                 if (tran_id > 0)
                 {
                     TRAN.Commit();
