@@ -241,6 +241,7 @@ namespace Pos.Ui.Master
                 if (result > 0)
                 {
                     clsCommon.ShowMessage(this.TR_MODE);
+                    FillGrid();
                 }
                 else
                 {
@@ -314,6 +315,7 @@ namespace Pos.Ui.Master
                 if (result > 0)
                 {
                     clsCommon.ShowMessage(this.TR_MODE);
+                    FillGrid();
                     // Unlike Operation, the form is cleared only when the delete succeeds.
                     CLEAR_CONTROL();
                 }
