@@ -62,8 +62,13 @@ namespace Pos.Tests
                 ((IDataGridViewEditingCell)add).EditingCellFormattedValue = false;
                 pages.NotifyCurrentCellDirty(true);
                 pages.EndEdit();
+                // The module row moved by keyboard keeps its rights: the save belongs to the pages shown.
+                modules.CurrentCell = modules.Rows.Cast<DataGridViewRow>().First(r => r.Cells["UR_Department"].Value.ToString() != "Admin").Cells["UR_Department"];
+                const string other = "SELECT COUNT(*) FROM UserRights r JOIN MenuMaster m ON m.M_ID = r.UserRights_MenuId WHERE r.UserRights_UserId = 1 AND m.M_PARENT_ID = @p0";
+                object otherId = modules.CurrentRow.Cells["UR_DepartmentId"].Value, otherCount = TestEnv.Scalar(other, otherId);
                 Ui.Click(frm, "btnSave");
                 Assert.Equal("Record updated successfully.", msg.Last);
+                Assert.Equal(otherCount, TestEnv.Scalar(other, otherId));
                 main.Close();
                 main = TestEnv.Login();
                 frm = (Pos.Ui.Master.frmUserRights)main.OpenForm("frmUserRights", "");

@@ -29,6 +29,11 @@ namespace Pos.Ui.Master
         /// </summary>
         clsUserRightBAL obj = new clsUserRightBAL();
 
+        /// <summary>
+        /// Module id whose pages were last loaded into dgvPage.
+        /// </summary>
+        long loadedModuleId = 0;
+
         private void frmUserRights_Load(object sender, EventArgs e)
         {
             try
@@ -61,6 +66,7 @@ namespace Pos.Ui.Master
 
                 dgvPage.DataSource = null;
                 dgvPage.Rows.Clear();
+                loadedModuleId = 0;
 
 
                 FILL_EMPLOYEE_COMBO();
@@ -108,7 +114,7 @@ namespace Pos.Ui.Master
                 // The delete runs before the inserts and removes this employee's rights for the
                 // module in the current department row. That row must be the one whose pages fill
                 // dgvPage, or another module's rights are wiped.
-                obj.M_PARENT_ID = clsConvert.GetType<long>(dgvURDept.CurrentRow.Cells["UR_DepartmentId"].Value);
+                obj.M_PARENT_ID = loadedModuleId;
                 obj.UserRights_UserId = clsConvert.GetType<long>(cmbUser.SelectedValue);
                 obj.DataOpration(obj);
 
@@ -201,6 +207,7 @@ namespace Pos.Ui.Master
                 obj.M_PARENT_ID =  clsConvert.GetType<long>(dgvURDept.CurrentRow.Cells["UR_DepartmentId"].Value);
                 obj.UserRights_UserId = clsConvert.GetType<long>(cmbUser.SelectedValue);
                 clsCommon.BindDataGridView(dgvPage, obj.GetDataTable(obj), false);
+                loadedModuleId = obj.M_PARENT_ID;
             }
             catch (Exception e)
             {
