@@ -247,10 +247,13 @@ namespace Pos.Tests
         public void AVendorGetsALedgerThatFollowsItsName()
         {
             Spec s = Specs["vendor"];
+            Saved(s, "Other Vendor");
             Form f = Saved(s, "Ledger Vendor");
             DataRow v = TestEnv.Query("SELECT Vendor_ID, Vendor_Ledger_id FROM VendorMaster WHERE Vendor_Name = 'Ledger Vendor'").Rows[0];
             Assert.Equal("Ledger Vendor", TestEnv.Scalar("SELECT Lm_Name FROM LedgerMaster WHERE Lm_Id = @p0 AND Lm_GroupId = 30 AND Lm_PVId = @p1", v[1], v[0]));
             Load(f, s, "Ledger Vendor");
+            // Another row selected after the load does not change whose ledger is renamed.
+            Ui.Field<DataGridView>(f, s.Grid).CurrentCell = Row(f, s, "Other Vendor").Cells[s.Col];
             Press(f, "btnUpdate", "Record updated successfully.", DialogResult.Yes, () => Set(f, "txtName", "Renamed Vendor"));
             Assert.Equal("Renamed Vendor", TestEnv.Scalar("SELECT Lm_Name FROM LedgerMaster WHERE Lm_Id = @p0", v[1]));
         }

@@ -16,6 +16,9 @@ namespace Pos.Ui.Master
         /// </summary>
         clsVendorMasterBAL obj = new clsVendorMasterBAL();
 
+        // Ledger id of the record loaded by SetEditValue; 0 when no record is loaded.
+        decimal loadedLedgerId = 0;
+
         public frmVendorMaster()
         {
             InitializeComponent();
@@ -124,10 +127,9 @@ namespace Pos.Ui.Master
                 obj.Vendor_CreditLimit = clsConvert.GetType<decimal>(txtCreditLimit.Text.Trim());
                 obj.Vendor_IsActive = chkActive.Checked;
                 obj.Vendor_User = clsGlobal.UserId;
-                // The ledger id comes from the grid's current row, not from the record loaded into
-                // txtId. It is 0 only when no row is current. The Update branch below uses it to
-                // pick which ledger to rename.
-                obj.Vendor_Ledger_id = dgvVendorMaster.CurrentRow != null ? clsConvert.GetType<decimal>(dgvVendorMaster.CurrentRow.Cells["Vendor_Ledger_id"].Value) : 0;
+                // The ledger id comes from the record loaded into txtId. It is 0 when no record
+                // is loaded. The Update branch below uses it to pick which ledger to rename.
+                obj.Vendor_Ledger_id = loadedLedgerId;
                 obj.Vendor_Vt_Id = clsConvert.GetType<int>(cmbVendorType.SelectedValue);
                 // A positive result means success. For an insert, the same value is passed to the
                 // ledger as Lm_PVId.
@@ -193,6 +195,7 @@ namespace Pos.Ui.Master
                 this.FillGrid();
                 this.FillVendorTypeCombo();
                 txtId.Text = "0";
+                loadedLedgerId = 0;
                 txtName.Text = string.Empty;
                 txtCode.Text = string.Empty;
                 txtCreditDays.Text = string.Empty;
@@ -246,6 +249,7 @@ namespace Pos.Ui.Master
                     if (dgvVendorMaster.CurrentRow.Index >= 0)
                     {
                         txtId.Text = clsConvert.GetType<string>(dgvVendorMaster.CurrentRow.Cells["Vendor_ID"].Value);
+                        loadedLedgerId = clsConvert.GetType<decimal>(dgvVendorMaster.CurrentRow.Cells["Vendor_Ledger_id"].Value);
                         txtCode.Text = clsConvert.GetType<string>(dgvVendorMaster.CurrentRow.Cells["Vendor_Code"].Value);
                         txtName.Text = clsConvert.GetType<string>(dgvVendorMaster.CurrentRow.Cells["Vendor_Name"].Value);
                         cmbVendorType.SelectedValue = clsConvert.GetType<int>(dgvVendorMaster.CurrentRow.Cells["Vendor_Vt_Id"].Value);
