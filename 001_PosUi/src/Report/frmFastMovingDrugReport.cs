@@ -91,7 +91,7 @@ namespace Pos.Ui.Report
             dt.Rows.InsertAt(dr3, 4);
 
             DataRow dr4 = dt.NewRow();
-            dr4["TopValue"] = 100;
+            dr4["TopValue"] = int.MaxValue;
             dr4["TopItem"] = "All List"; ;
             dt.Rows.InsertAt(dr4, 5);
 
