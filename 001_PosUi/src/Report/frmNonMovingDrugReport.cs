@@ -70,7 +70,7 @@ namespace Pos.Ui.Report
             drTop100["TopItem"] = "Top 100";
             dt1.Rows.InsertAt(drTop100, 4);
             DataRow drAll = dt1.NewRow();
-            drAll["TopValue"] = 100;
+            drAll["TopValue"] = int.MaxValue;
             drAll["TopItem"] = "All List";
             dt1.Rows.InsertAt(drAll, 5);            
             clsCommon.BindeCombo(combtoprecord, dt1, "TopItem", "TopValue");            
