@@ -64,7 +64,7 @@ namespace Pos.Ui.Report
             dt.Rows.InsertAt(dr, 4);
 
             dr = dt.NewRow();
-            dr["TopValue"] = 100;
+            dr["TopValue"] = Int32.MaxValue;
             dr["TopItem"] = "All List";
             dt.Rows.InsertAt(dr, 5);
 
