@@ -124,8 +124,9 @@ namespace Pos.Ui.Transaction.CommonHelp
                 // Both fields must be set on obj before GetDataTable, which receives obj itself.
                 this.obj.Po_VenId = VenId;
                 this.obj.SP_STATUS = "BIND_ITEM_INDENT";
-                ERPControls.clsCommon.BindeDataGridView(dgvIndentRecords, this.obj.GetDataTable(this.obj), false);
-                bs.DataSource = this.obj.GetDataTable(this.obj);
+                DataTable dtIndent = this.obj.GetDataTable(this.obj);
+                ERPControls.clsCommon.BindeDataGridView(dgvIndentRecords, dtIndent, false);
+                bs.DataSource = dtIndent;
             }
             catch (Exception ex)
             {
@@ -148,7 +149,7 @@ namespace Pos.Ui.Transaction.CommonHelp
                                           + " Indd_ItmCode like '%" + txtItemSearch.Text.Replace("'", "''") + "%'" + " or "
                                           + "Indd_ItmName like '%" + txtItemSearch.Text.Replace("'", "''") + "%'";
 
-                // Rebinding the grid makes it show bs, a second fetch of the same query, so the
+                // Rebinding the grid makes it show bs, which wraps the same table, so the
                 // filter applies to what is displayed.
                 dgvIndentRecords.DataSource = bs;
             }
