@@ -229,7 +229,7 @@ namespace Pos.Ui.Transaction.Purchase
             // PI_ITEM_DESC
             // 
             this.PI_ITEM_DESC.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.PI_ITEM_DESC.DataPropertyName = "PI_ITEM_ID";
+            this.PI_ITEM_DESC.DataPropertyName = "ITM_NAME";
             this.PI_ITEM_DESC.HeaderText = "Drug Name";
             this.PI_ITEM_DESC.MinimumWidth = 100;
             this.PI_ITEM_DESC.Name = "PI_ITEM_DESC";
