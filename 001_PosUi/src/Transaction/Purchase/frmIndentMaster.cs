@@ -621,7 +621,12 @@ namespace Pos.Ui.Transaction.Purchase
                                 + clsConvert.GetType<string>(this.dgvIntentItemDetails.CurrentRow.Cells["INDD_SR_NO"].Value)
                                 + "," + clsConvert.GetType<string>(this.dgvIntentItemDetails.CurrentRow.Cells["INDD_ITM_ID"].Value);
 
-                    int retN = obj.DataOperation(obj, null);
+                    int retN = clsConvert.GetType<int>(obj.GetDataTable(obj).Rows[0]["CountOf"]);
+                    if (retN > 0)
+                    {
+                        clsCommon.ShowErrorMessage("This item is used in other records and can't be removed.");
+                        return;
+                    }
                     if (clsCommon.ShowConfirmationMessage("Are You Sure Remove Detail?? "))
                     {
                         // The new-row placeholder cannot be removed from the grid, so a Delete on
