@@ -88,9 +88,9 @@ namespace Pos.Ui.Transaction.Sales
                             // or Rollback covers all of them.
                             iBln = clsObjHelper.SaveTransactionEntryNew(obj.SP_STATUS, 0, 2, "", clsConvert.GetType<decimal>(obj.Sih_Key), clsConvert.GetType<decimal>(obj.Sih_No), DateTime.Now, clsConvert.GetType<decimal>(0), "Cr", 1, clsConvert.GetType<int>(0), "", "", DateTime.Now, "", 0, 0, 0, "", "", tran);
 
-                            iBln = clsObjHelper.SaveTransactionEntryNew(obj.SP_STATUS, 0, 8, "", clsConvert.GetType<decimal>(obj.Sih_Key), clsConvert.GetType<decimal>(obj.Sih_No), DateTime.Now, clsConvert.GetType<decimal>(0), "Cr", 1, clsConvert.GetType<int>(0), "", "", DateTime.Now, "", 0, 0, 0, "", "", tran);
+                            if (iBln > 0) iBln = clsObjHelper.SaveTransactionEntryNew(obj.SP_STATUS, 0, 8, "", clsConvert.GetType<decimal>(obj.Sih_Key), clsConvert.GetType<decimal>(obj.Sih_No), DateTime.Now, clsConvert.GetType<decimal>(0), "Cr", 1, clsConvert.GetType<int>(0), "", "", DateTime.Now, "", 0, 0, 0, "", "", tran);
 
-                            iBln = clsObjHelper.SaveTransactionEntryNew(obj.SP_STATUS, 0, 10, "", clsConvert.GetType<decimal>(obj.Sih_Key), clsConvert.GetType<decimal>(obj.Sih_No), DateTime.Now, clsConvert.GetType<decimal>(0), "Cr", 1, clsConvert.GetType<int>(0), "", "", DateTime.Now, "", 0, 0, 0, "", "", tran);
+                            if (iBln > 0) iBln = clsObjHelper.SaveTransactionEntryNew(obj.SP_STATUS, 0, 10, "", clsConvert.GetType<decimal>(obj.Sih_Key), clsConvert.GetType<decimal>(obj.Sih_No), DateTime.Now, clsConvert.GetType<decimal>(0), "Cr", 1, clsConvert.GetType<int>(0), "", "", DateTime.Now, "", 0, 0, 0, "", "", tran);
 
 
                             if (iBln <= 0)
@@ -176,6 +176,10 @@ namespace Pos.Ui.Transaction.Sales
                     {
                         bs.Filter = "(Sih_Date <= '" + dtpToDate.Value.Date + "')";
                     }
+                    else
+                    {
+                        bs.Filter = "";
+                    }
                 }
                 // The grid is rebound to bs so the filter becomes visible. Until the first search,
                 // the grid shows the copy bound in FillGrid.
@@ -227,9 +231,9 @@ namespace Pos.Ui.Transaction.Sales
                 frm.TR_MODE = POS.TRANSACTIONMODE.EDIT;
                 frm.Id = clsConvert.GetType<decimal>(dgvSalesInvoice.CurrentRow.Cells["Sih_Key"].Value);
 
-                // A fresh instance clears properties left on obj by earlier loads or prints.
-                // FillGrid sets the ones it needs again.
-                obj = new Pos.Bal.clsSalesInvoiceBAL();
+                // A fresh local instance for the check, so the year and dates that FillGrid set
+                // on the form's obj stay for the reports.
+                Pos.Bal.clsSalesInvoiceBAL obj = new Pos.Bal.clsSalesInvoiceBAL();
 
                 obj.SP_STATUS = "CheckEntryForSalesReturn";
                 obj.Sih_Key = clsConvert.GetType<decimal>(dgvSalesInvoice.CurrentRow.Cells["Sih_Key"].Value);
@@ -413,6 +417,7 @@ namespace Pos.Ui.Transaction.Sales
 
         private void btnprofit_Click(object sender, EventArgs e)
         {
+            if (dgvSalesInvoice.CurrentRow == null) return;
             obj.Sih_Key = clsConvert.GetType<decimal>(dgvSalesInvoice.CurrentRow.Cells["Sih_Key"].Value);
             obj.SP_STATUS = "Report_Bill_Product_Profit";
             DataTable dt = new DataTable();
