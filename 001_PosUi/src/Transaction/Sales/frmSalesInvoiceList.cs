@@ -93,11 +93,10 @@ namespace Pos.Ui.Transaction.Sales
                             // obj.SP_STATUS still holds "Delete" here, so each entry call receives
                             // the delete status along with this invoice's key and number.
                             Transaction = clsTradingMasterBAL.SaveTransactionEntryNew(obj.SP_STATUS, 0, 2, "", clsConvert.GetType<decimal>(obj.Sih_Key), obj.Sih_No, System.DateTime.Now, 0, "Cr", 1, 0, "", "", System.DateTime.Now, "", 0, 0, 0, "", "", objTrans);
-                            Transaction = clsTradingMasterBAL.SaveTransactionEntryNew(obj.SP_STATUS, 0, 8, "", clsConvert.GetType<decimal>(obj.Sih_Key), obj.Sih_No, System.DateTime.Now, 0, "Cr", 1, 0, "", "", System.DateTime.Now, "", 0, 0, 0, "", "", objTrans);
-                            Transaction = clsTradingMasterBAL.SaveTransactionEntryNew(obj.SP_STATUS, 0, 10, "", clsConvert.GetType<decimal>(obj.Sih_Key), obj.Sih_No, System.DateTime.Now, 0, "Cr", 1, 0, "", "", System.DateTime.Now, "", 0, 0, 0, "", "", objTrans);
+                            if (Transaction > 0) Transaction = clsTradingMasterBAL.SaveTransactionEntryNew(obj.SP_STATUS, 0, 8, "", clsConvert.GetType<decimal>(obj.Sih_Key), obj.Sih_No, System.DateTime.Now, 0, "Cr", 1, 0, "", "", System.DateTime.Now, "", 0, 0, 0, "", "", objTrans);
+                            if (Transaction > 0) Transaction = clsTradingMasterBAL.SaveTransactionEntryNew(obj.SP_STATUS, 0, 10, "", clsConvert.GetType<decimal>(obj.Sih_Key), obj.Sih_No, System.DateTime.Now, 0, "Cr", 1, 0, "", "", System.DateTime.Now, "", 0, 0, 0, "", "", objTrans);
 
-                            // Transaction is reassigned by each call, so this test sees only the
-                            // value returned by the call at 86.
+                            // Transaction stays positive only when every entry call succeeds.
                             if (Transaction <= 0)
                             {
                                 objTrans.Rollback();
@@ -156,14 +155,15 @@ namespace Pos.Ui.Transaction.Sales
                 }
                 else
                 {
-                    // With empty text and both dates unchecked, no branch runs and the previous
-                    // filter stays in place.
+                    // With empty text and both dates unchecked, the filter is cleared.
                     if (dtpFromdt.Checked == true && dtpToDate.Checked == true)
                         bs.Filter = "(Sih_Date >= '" + dtpFromdt.Value.Date + "' and  Sih_Date <= '" + dtpToDate.Value.Date + "')";
                     else if (dtpFromdt.Checked == true && dtpToDate.Checked == false)
                         bs.Filter = "(Sih_Date >= '" + dtpFromdt.Value.Date + "')";
                     else if (dtpFromdt.Checked == false && dtpToDate.Checked == true)
                         bs.Filter = "(Sih_Date <= '" + dtpToDate.Value.Date + "')";
+                    else
+                        bs.Filter = "";
                 }
                 // Rebinding to bs is what makes the filter visible, because FillGrid binds the
                 // grid to its own table.
@@ -210,7 +210,7 @@ namespace Pos.Ui.Transaction.Sales
                 frm.TR_MODE = POS.TRANSACTIONMODE.EDIT;
                 frm.Id = clsConvert.GetType<decimal>(dgvSalesInvoice.CurrentRow.Cells["Sih_Key"].Value);
 
-                obj = new clsSalesInvoiceBAL();
+                clsSalesInvoiceBAL obj = new clsSalesInvoiceBAL();
                 obj.SP_STATUS = "CheckEntryForSalesReturn";
                 obj.Sih_Key = clsConvert.GetType<decimal>(dgvSalesInvoice.CurrentRow.Cells["Sih_Key"].Value);
 
@@ -276,7 +276,7 @@ namespace Pos.Ui.Transaction.Sales
             {
 
                 // This report runs with whatever year and dates obj still holds, normally those
-                // set by FillGrid. btnEdit_Click replaces obj at 185.
+                // set by FillGrid.
                 obj.SP_STATUS = "SalesHeaderForReport";
                 DataTable dt = new DataTable();
                 dt = obj.GetDataTable(obj);
