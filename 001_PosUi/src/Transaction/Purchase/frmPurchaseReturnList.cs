@@ -18,6 +18,7 @@ namespace Pos.Ui.Transaction.Purchase
         /// FillGrid therefore sets every filter field again before each query.
         /// </summary>
         clsPurchaseReturnBAL obj = new clsPurchaseReturnBAL();
+        private bool isPaymentDone = false;
         public frmPurchaseReturnList()
         {
             InitializeComponent();
@@ -206,7 +207,7 @@ namespace Pos.Ui.Transaction.Purchase
         {
             try
             {
-
+                isPaymentDone = false;
                 obj = new clsPurchaseReturnBAL();
                 // The lookup uses the hidden Act_Key column. When rows come back and the book id
                 // is anything but 2, the payment message is shown.
@@ -216,9 +217,10 @@ namespace Pos.Ui.Transaction.Purchase
 
                 if (dt.Rows.Count > 0)
                 {
-                    if (clsConvert.GetType<int>(dgvPurchaseReturn.CurrentRow.Cells["Acr_BookId"].Value) != 2)
+                    if (clsConvert.GetType<int>(dt.Rows[0]["Acr_BookId"]) != 2)
                     {
                         clsCommon.ShowMessage("Payment Already Done," + System.Environment.NewLine + "You Can't Edit/Delete Purchase Return\n");
+                        isPaymentDone = true;
                         return;
 
                     }
@@ -250,6 +252,7 @@ namespace Pos.Ui.Transaction.Purchase
 
                 }
                 IsUpdateDelete();
+                if (isPaymentDone) return;
                 frmPurchaseReturnMaster objForm = new frmPurchaseReturnMaster();
                 objForm.TR_MODE = POS.TRANSACTIONMODE.EDIT;
                 objForm.Id = clsConvert.GetType<decimal>(dgvPurchaseReturn.CurrentRow.Cells["Prh_Id"].Value);
@@ -277,6 +280,7 @@ namespace Pos.Ui.Transaction.Purchase
 
                 }
                 IsUpdateDelete();
+                if (isPaymentDone) return;
 
                 if (clsCommon.ShowDeleteConfirmation() == System.Windows.Forms.DialogResult.Yes)
                 {

@@ -13,6 +13,7 @@ namespace Pos.Ui.Transaction.Sales
     public partial class frmSalesReturnList : POS.eForm
     {
         clsSalesReturnBAL obj = new clsSalesReturnBAL();
+        private bool isPaymentDone = false;
         public frmSalesReturnList()
         {
             InitializeComponent();
@@ -151,6 +152,7 @@ namespace Pos.Ui.Transaction.Sales
         {
             try
             {
+                isPaymentDone = false;
                 obj = new clsSalesReturnBAL();
                 // This replaces obj, but FillGrid sets every filter field again, so the next
                 // reload is unaffected.
@@ -161,9 +163,10 @@ namespace Pos.Ui.Transaction.Sales
                 {
                     // A found row whose book id is anything other than 5 is treated as already
                     // paid.
-                    if (clsConvert.GetType<Int32>(dgvSalesReturn.CurrentRow.Cells["Acr_BookId"].Value) != 5)
+                    if (clsConvert.GetType<Int32>(dt.Rows[0]["Acr_BookId"]) != 5)
                     {
                         ERPControls.clsCommon.ShowMessage("Payment Already Done," + Environment.NewLine + "You Can't Edit/Delete Sales Return" + "\n");
+                        isPaymentDone = true;
 
                         return;
                     }
@@ -188,6 +191,7 @@ namespace Pos.Ui.Transaction.Sales
                     return;
                 }
                 IsUpdateDelete();
+                if (isPaymentDone) return;
                 frmSalesReturnMaster frm = new frmSalesReturnMaster() { TR_MODE = POS.TRANSACTIONMODE.Update, Id = clsConvert.GetType<decimal>(dgvSalesReturn.CurrentRow.Cells["Srh_Id"].Value) };
                 if (frm.ShowDialog() == DialogResult.OK) FillGrid();
             }
@@ -208,6 +212,7 @@ namespace Pos.Ui.Transaction.Sales
                     return;
                 }
                 IsUpdateDelete();
+                if (isPaymentDone) return;
                 if (ERPControls.clsCommon.ShowDeleteConfirmation() == DialogResult.Yes)
                 {
                     // Operation acts only in Delete mode, so TR_MODE must be set before calling
