@@ -68,7 +68,7 @@ namespace Pos.Ui.Transaction.TransactionControl
                     objclsTax.Tr_TxType                 = clsConvert.GetType<string>(row.Cells[TAX_NAME.Index].Value);
                     objclsTax.Tr_TxBsSrNo               = clsConvert.GetType<Int64>(row.Cells[TAX_BASE_ON.Index].Value);
                     objclsTax.Tr_TxVal                  = clsConvert.GetType<decimal>(row.Cells[TAX_DEF_VAL.Index].Value);
-                    objclsTax.Tr_TxOn                   = clsConvert.GetType<string>(row.Cells[TAX_BASE_ON.Index].Value);
+                    objclsTax.Tr_TxOn                   = clsConvert.GetType<string>(row.Cells[TAX_ON.Index].Value);
                     objclsTax.Tr_TxAddLess              = clsConvert.GetType<string>(row.Cells[TAX_ADD_LESS.Index].Value);
                     objclsTax.Tr_TxOrder                = clsConvert.GetType<Int64>(row.Cells[TAX_DISPLAY_ORDER.Index].Value);
                     objclsTax.Tr_TxTot                  = clsConvert.GetType<decimal>(row.Cells[TD_AMOUNT.Index].Value);
