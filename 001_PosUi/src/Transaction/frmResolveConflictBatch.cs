@@ -122,7 +122,7 @@ namespace Pos.Ui.Transaction
         /// </summary>
         private void dgvMain_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == CHK.Index)
+            if (e.ColumnIndex == CHK.Index && e.RowIndex >= 0)
             {
                 string BatchNo = Convert.ToString(dgvMain.CurrentRow.Cells["Stk_BatchNo"].Value);
                 decimal MM_ID = dgvMain.CurrentRow.Cells["Stk_MmId"].Value.GetType<decimal>();
