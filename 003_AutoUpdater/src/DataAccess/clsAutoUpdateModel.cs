@@ -92,7 +92,7 @@ namespace AutoUpdater.DataAccess
             MySqlParameter[] param = new MySqlParameter[10];
             int RetInd = 0;
             param[RetInd] = clsGenericDalAutoUpdate.GetParameter("SP_STATUS", DbType.String, Prop.SP_STATUS);
-            param[++RetInd] = clsGenericDalAutoUpdate.GetParameter("id", DbType.Int16, Prop.id);
+            param[++RetInd] = clsGenericDalAutoUpdate.GetParameter("id", DbType.Int32, Prop.id);
             param[++RetInd] = clsGenericDalAutoUpdate.GetParameter("Filepath", DbType.String, Prop.Filepath);
             param[++RetInd] = clsGenericDalAutoUpdate.GetParameter("FileType", DbType.String, Prop.FileType);
             param[++RetInd] = clsGenericDalAutoUpdate.GetParameter("Filename", DbType.String, Prop.Filename);
