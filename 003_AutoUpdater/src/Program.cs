@@ -50,7 +50,7 @@ namespace AutoUpdater
             try
             {
                 WriteAutoUpdaterLog.WriteLog("Start UpdatePos()");
-                // Opened first so that a connection failure reaches the log (GetDataTable swallows it).
+                // Opened first so that a connection failure reaches the log.
                 clsGenericDalAutoUpdate.GetConnection();
                 clsAutoUpdateBAL obj = new clsAutoUpdateBAL();
                 obj.SP_STATUS = "GET_CONFIG";

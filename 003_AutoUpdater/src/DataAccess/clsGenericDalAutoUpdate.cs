@@ -108,7 +108,7 @@ namespace AutoUpdater.DataAccess
 
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
 
