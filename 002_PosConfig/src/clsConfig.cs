@@ -73,6 +73,7 @@ namespace Pos.Config
             if (frmd.ShowDialog() != DialogResult.OK)
             {
                 Application.ExitThread();
+                Environment.Exit(0);
             }
         }
         static string readConnectionstring()

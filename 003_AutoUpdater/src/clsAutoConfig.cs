@@ -68,6 +68,7 @@ namespace AutoUpdater
             if (objfrmAutoDbConfiguration.ShowDialog() != System.Windows.Forms.DialogResult.OK)
             {
                 System.Windows.Forms.Application.ExitThread();
+                Environment.Exit(0);
             }
         }
 
