@@ -304,6 +304,7 @@ namespace Pos.cPOSSync
         public static int getDispatch()
         {
             WriteSyncLog.WriteLog("Start :getDispatch()");
+            MySqlTransaction transaction = null;
             try
             {
                 // Starts as an empty list so the Any() check below has a list to test. Non-success
@@ -345,7 +346,7 @@ namespace Pos.cPOSSync
 
                     // One transaction covers every header and detail in the response, so a failure
                     // on any invoice also discards the invoices written before it.
-                    var transaction = clsGenericDal.GetTransaction();
+                    transaction = clsGenericDal.GetTransaction();
 
                     Decimal headerId = 0;
 
@@ -442,6 +443,10 @@ namespace Pos.cPOSSync
             }
             catch (Exception ex)
             {
+                if (transaction != null)
+                {
+                    transaction.Rollback();
+                }
                 WriteSyncLog.WriteLog(ex);
                 return -1;
             }
@@ -1395,13 +1400,13 @@ namespace Pos.cPOSSync
                                 objMasterBAl.SP_STATUS = "Insert-cPOS";
                                 objMasterBAl.Pm_Fullname = item.Store_Name.Trim();
                                 objMasterBAl.StoreCode = item.StoreNo.Trim();
-                                objMasterBAl.Pm_Mob = item.Mobile_No.Trim();
-                                objMasterBAl.Pm_Address = item.Address.Trim();
+                                objMasterBAl.Pm_Mob = (item.Mobile_No ?? "").Trim();
+                                objMasterBAl.Pm_Address = (item.Address ?? "").Trim();
                                 objMasterBAl.Pm_IsActive = true;
-                                objMasterBAl.pm_AadharNo = item.Aadhar_No.Trim();
-                                objMasterBAl.Pm_EmailId = item.Email_ID.Trim();
-                                objMasterBAl.Contact_PersonName = item.Store_Contact_Person.Trim();
-                                objMasterBAl.Gst_no = item.GST_NO.Trim();
+                                objMasterBAl.pm_AadharNo = (item.Aadhar_No ?? "").Trim();
+                                objMasterBAl.Pm_EmailId = (item.Email_ID ?? "").Trim();
+                                objMasterBAl.Contact_PersonName = (item.Store_Contact_Person ?? "").Trim();
+                                objMasterBAl.Gst_no = (item.GST_NO ?? "").Trim();
                                 objMasterBAl.State_Name = Convert.ToString(item.State).Trim();
                                 // Both licence numbers are joined with ", ". Missing values become
                                 // empty, so two missing licences give ", " and only the first
@@ -1870,7 +1875,7 @@ namespace Pos.cPOSSync
                                         objMasterBAl1.tStod_MmId = item.cStod_MmId;
                                         objMasterBAl1.tStod_BatchNo = item.cStod_BatchNo;
                                         objMasterBAl1.tStod_MnfDate = item.cStod_MnfDate;
-                                        objMasterBAl1.tStod_ExpDate = item.cStod_MnfDate;
+                                        objMasterBAl1.tStod_ExpDate = item.cStod_ExpDate;
                                         objMasterBAl1.tStod_SalesQty = item.cStod_SalesQty;
                                         objMasterBAl1.tStod_SalesRate = item.cStod_SalesRate;
                                         objMasterBAl1.tStod_SalesUom = item.cStod_SalesUom;
@@ -1906,12 +1911,14 @@ namespace Pos.cPOSSync
                         else
                         {
                             WriteSyncLog.WriteLog("No Data found :GetStockOut()");
+                            transaction.Rollback();
                             return 1;
                         }
                     }
                     else
                     {
                         WriteSyncLog.WriteLog("response False:GetStockOut()");
+                        transaction.Rollback();
                     }
                 }
 

@@ -21,6 +21,7 @@ namespace Pos.Model
         public decimal cStod_MmId { get; set; }
         public string cStod_BatchNo { get; set; }
         public DateTime? cStod_MnfDate { get; set; }
+        public DateTime? cStod_ExpDate { get; set; }
         public decimal cStod_SalesQty { get; set; }
         public decimal cStod_SalesRate { get; set; }
         public int cStod_SalesUom { get; set; }
