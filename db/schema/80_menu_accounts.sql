@@ -1,4 +1,4 @@
--- Accounts screens in the main menu (issue 11). frmTransactionList serves three lists, told apart by M_PREFIX.
+-- Accounts screens in the main menu. frmTransactionList serves three lists, told apart by M_PREFIX.
 INSERT INTO MenuMaster (M_ID, M_PARENT_ID, M_NAME, M_FORM, M_PREFIX, M_ORDER) VALUES
  (601, 5, 'Journal Voucher List', 'frmJVList', NULL, 1),
  (602, 5, 'Bank Voucher List', 'frmTransactionList', 'Bank', 2),

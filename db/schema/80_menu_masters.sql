@@ -1,4 +1,4 @@
--- The master screens of the Masters menu (issue 6), opened by form Name.
+-- The master screens of the Masters menu, opened by form Name.
 INSERT INTO MenuMaster (M_ID, M_PARENT_ID, M_NAME, M_FORM, M_PREFIX, M_ORDER) VALUES
  (100, 1, 'Tax Master', 'frmTaxMaster', NULL, 100),
  (101, 1, 'Term Condition Master', 'frmTermConditionMaster', NULL, 101),

@@ -1,4 +1,4 @@
--- The report screens of the Reports menu (issue 12), opened by form Name.
+-- The report screens of the Reports menu, opened by form Name.
 INSERT INTO MenuMaster (M_ID, M_PARENT_ID, M_NAME, M_FORM, M_PREFIX, M_ORDER) VALUES
  (700, 6, 'Fast Moving Drugs', 'frmFastMovingDrugReport', NULL, 700),
  (701, 6, 'Slow Moving Drugs', 'frmSlowMovingDrugReport', NULL, 701),

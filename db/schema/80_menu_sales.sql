@@ -1,4 +1,4 @@
--- The sales screens of the Sales menu (issue 10), opened by form Name. frmDSalesInvoiceList is the distributor
+-- The sales screens of the Sales menu, opened by form Name. frmDSalesInvoiceList is the distributor
 -- POS's invoice list (store customers, GST copies chosen in frmPrintSelection): nothing in the code opens it by
 -- clsGlobal.IsForDpos, so its menu row is marked M_IsForDpos and GET_USER_PERMISSION lists such rows only when the
 -- store is a distributor POS (StoreMaster.IsForDpos, the flag Program.Main and the login read).

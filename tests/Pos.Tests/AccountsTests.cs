@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Pos.Tests
 {
-    /// <summary>Accounts (issue 11): journal vouchers, cash/bank/note vouchers, ledgers and their reports.</summary>
+    /// <summary>Accounts: journal vouchers, cash/bank/note vouchers, ledgers and their reports.</summary>
     public class AccountsTests : IDisposable
     {
         static AccountsTests() { TestEnv.Reset(); }

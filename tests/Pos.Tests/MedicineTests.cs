@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Pos.Tests
 {
-    /// <summary>The drug list and drug entry, the drug and stock pick lists, and the patient master (issue 7).</summary>
+    /// <summary>The drug list and drug entry, the drug and stock pick lists, and the patient master.</summary>
     public class MedicineTests
     {
         static MedicineTests() { TestEnv.Reset(); }
