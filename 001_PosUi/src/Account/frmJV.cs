@@ -125,8 +125,8 @@ namespace Pos.Ui.Account
 
             try
             {
-                int Saveddemo = 0;
-                int Sadd = 0;
+                int creditResult = 0;
+                int debitResult = 0;
                 int _DocType = 0;
 
                 _DocType = 16;
@@ -146,13 +146,13 @@ namespace Pos.Ui.Account
                 // sequence 2, so the voucher always balances.
                 obj.SP_STATUS = "Insert";
                 //Credit----------------
-                Saveddemo = tmp.SaveTransactionEntryNew(obj.SP_STATUS, 0, _DocType, "", 0,
+                creditResult = tmp.SaveTransactionEntryNew(obj.SP_STATUS, 0, _DocType, "", 0,
                                                                                            0,
                             dtpVoucherDate.Value.Date, clsConvert.GetType<decimal>(txtAmount.Text.Trim()), "Cr", 1, clsConvert.GetType<int>(cmbCreditAcc.SelectedValue),
                                                     txtCreditRemarks.Text, obj.Act_ChequeNo, DateTime.Now.Date, obj.Act_BankName, 0,
                                                       clsConvert.GetType<decimal>(txtAmount.Text.Trim()), 0, "", "", tran);
                 //Debit-------------------
-                Sadd = tmp.SaveTransactionEntryNew(obj.SP_STATUS, 0, _DocType, "", 0,
+                debitResult = tmp.SaveTransactionEntryNew(obj.SP_STATUS, 0, _DocType, "", 0,
                                                                                            0,
                              dtpVoucherDate.Value.Date, clsConvert.GetType<decimal>(txtAmount.Text.Trim()), "Dr", 2, clsConvert.GetType<int>(cmbDebitAcc.SelectedValue),
                                                     txtDebitRemarks.Text, obj.Act_ChequeNo, DateTime.Now.Date, obj.Act_BankName, 0,
@@ -160,7 +160,7 @@ namespace Pos.Ui.Account
 
                 // The commit happens only when both inserts return a positive result; otherwise
                 // the rollback below undoes both.
-                if (Saveddemo > 0 && Sadd > 0)
+                if (creditResult > 0 && debitResult > 0)
                 {
                     tran.Commit();
                     clsCommon.ShowMessage(TR_MODE);
