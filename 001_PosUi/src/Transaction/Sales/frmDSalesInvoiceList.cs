@@ -76,7 +76,7 @@ namespace Pos.Ui.Transaction.Sales
                         {
 
                             Pos.Bal.clsTradingMasterBAL clsObjHelper = new Pos.Bal.clsTradingMasterBAL();
-                            int iBln = 0;
+                            int entryResult = 0;
 
                             // The round-off delete runs inside the same transaction before the
                             // ledger reversals, so a later rollback restores it too.
@@ -86,14 +86,14 @@ namespace Pos.Ui.Transaction.Sales
                             // reverse the ledger entries instead of posting new ones. They share
                             // tran with the invoice delete and the round-off delete, so one Commit
                             // or Rollback covers all of them.
-                            iBln = clsObjHelper.SaveTransactionEntryNew(obj.SP_STATUS, 0, 2, "", clsConvert.GetType<decimal>(obj.Sih_Key), clsConvert.GetType<decimal>(obj.Sih_No), DateTime.Now, clsConvert.GetType<decimal>(0), "Cr", 1, clsConvert.GetType<int>(0), "", "", DateTime.Now, "", 0, 0, 0, "", "", tran);
+                            entryResult = clsObjHelper.SaveTransactionEntryNew(obj.SP_STATUS, 0, 2, "", clsConvert.GetType<decimal>(obj.Sih_Key), clsConvert.GetType<decimal>(obj.Sih_No), DateTime.Now, clsConvert.GetType<decimal>(0), "Cr", 1, clsConvert.GetType<int>(0), "", "", DateTime.Now, "", 0, 0, 0, "", "", tran);
 
-                            if (iBln > 0) iBln = clsObjHelper.SaveTransactionEntryNew(obj.SP_STATUS, 0, 8, "", clsConvert.GetType<decimal>(obj.Sih_Key), clsConvert.GetType<decimal>(obj.Sih_No), DateTime.Now, clsConvert.GetType<decimal>(0), "Cr", 1, clsConvert.GetType<int>(0), "", "", DateTime.Now, "", 0, 0, 0, "", "", tran);
+                            if (entryResult > 0) entryResult = clsObjHelper.SaveTransactionEntryNew(obj.SP_STATUS, 0, 8, "", clsConvert.GetType<decimal>(obj.Sih_Key), clsConvert.GetType<decimal>(obj.Sih_No), DateTime.Now, clsConvert.GetType<decimal>(0), "Cr", 1, clsConvert.GetType<int>(0), "", "", DateTime.Now, "", 0, 0, 0, "", "", tran);
 
-                            if (iBln > 0) iBln = clsObjHelper.SaveTransactionEntryNew(obj.SP_STATUS, 0, 10, "", clsConvert.GetType<decimal>(obj.Sih_Key), clsConvert.GetType<decimal>(obj.Sih_No), DateTime.Now, clsConvert.GetType<decimal>(0), "Cr", 1, clsConvert.GetType<int>(0), "", "", DateTime.Now, "", 0, 0, 0, "", "", tran);
+                            if (entryResult > 0) entryResult = clsObjHelper.SaveTransactionEntryNew(obj.SP_STATUS, 0, 10, "", clsConvert.GetType<decimal>(obj.Sih_Key), clsConvert.GetType<decimal>(obj.Sih_No), DateTime.Now, clsConvert.GetType<decimal>(0), "Cr", 1, clsConvert.GetType<int>(0), "", "", DateTime.Now, "", 0, 0, 0, "", "", tran);
 
 
-                            if (iBln <= 0)
+                            if (entryResult <= 0)
                             {
                                 tran.Rollback();
                                 clsCommon.ShowErrorMessage(TR_MODE);
