@@ -87,7 +87,7 @@ namespace Pos.Ui.Master
                     // A blank rate skips the amount calculation.
                     if (row.Cells["Sm_Rate1"].Value.GetType<string>().Trim() != "")
                     {
-                        CalculateAmount1(e.RowIndex, Sm_MmCode.Index, row.Cells["Mm_MtmId1"].Value.GetType<int>());
+                        CalculateAmountMismatch(e.RowIndex, Sm_MmCode.Index, row.Cells["Mm_MtmId1"].Value.GetType<int>());
                     }
                 }
             }

@@ -356,7 +356,7 @@ namespace Pos.Ui.Master
         /// <summary>
         /// Runs the same forward pricing as CalculateAmount on the mismatch grid.
         /// </summary>
-        private void CalculateAmount1(int RowIndex, int ColumnIndex, int MTMId)
+        private void CalculateAmountMismatch(int RowIndex, int ColumnIndex, int MTMId)
         {
             try
             {
