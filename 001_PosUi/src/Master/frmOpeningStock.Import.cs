@@ -94,7 +94,6 @@ namespace Pos.Ui.Master
                         if (dt.Rows.Count > 0 && row.Count() > 0)
                         {
                             DataGridViewRow dr = row[0];
-                            int rowindex = dr.Index;
                             dr.Cells["Sm_Qty"].Value = Convert.ToDecimal(dr.Cells["Sm_Qty"].Value) + clsConvert.GetType<decimal>(usedRange.Cells[i, stRow + 4].Value2);
                         }
 
