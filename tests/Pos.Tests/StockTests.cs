@@ -337,6 +337,12 @@ namespace Pos.Tests
             OnModal<frmStockHelp>(h => { RowOf(Grid(h, "dgvStockAdjust"), "Stk_MmId", mm).Cells["Chk"].Value = true; Ui.Click(h, "btnOk1"); });
             Press(Grid(frm, "dgvStockAdjustment"), Keys.F3);
             Assert.Equal("H1", RowOf(Grid(frm, "dgvStockAdjustment"), "Stk_MmId", mm).Cells["Stk_BatchNo"].Value);
+            // Backspace in the empty medicine field empties the lines, so the batch can be picked again.
+            Press(Ui.Field<TextBox>(Ui.Field<HelpControl>(frm, "hcMedicine"), "txtCode"), Keys.Back);
+            Assert.Equal(0, Grid(frm, "dgvStockAdjustment").Rows.Count);
+            OnModal<frmStockHelp>(h => { RowOf(Grid(h, "dgvStockAdjust"), "Stk_MmId", mm).Cells["Chk"].Value = true; Ui.Click(h, "btnOk1"); });
+            Press(Grid(frm, "dgvStockAdjustment"), Keys.F3);
+            Assert.Equal("H1", RowOf(Grid(frm, "dgvStockAdjustment"), "Stk_MmId", mm).Cells["Stk_BatchNo"].Value);
             Assert.Empty(msg.Texts);
         }
 

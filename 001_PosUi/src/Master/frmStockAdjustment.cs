@@ -316,7 +316,7 @@ namespace Pos.Ui.Master
             {
                 if (hcMedicine.Id == 0)
                 {
-                    dgvStockAdjustment.Rows.Clear();
+                    dtStock.Rows.Clear();
                 }
             }
         }
