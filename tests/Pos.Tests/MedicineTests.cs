@@ -112,7 +112,7 @@ namespace Pos.Tests
         public void EditFromTheListLoadsTheDrugAndUpdatesIt()
         {
             int id = Drug("T-EDIT");
-            TestEnv.Exec("INSERT INTO MedicineTaxMaster VALUES (@p0, 4, 5)", id);
+            TestEnv.Exec("INSERT INTO MedicineTaxMaster VALUES (@p0, 4, 5); UPDATE MedicineMaster SET Mm_LmId = 1 WHERE Mm_ID = @p0", id);
             using (var msg = new Messages())
             {
                 frmMain main;
@@ -127,7 +127,7 @@ namespace Pos.Tests
                     Ui.Click(f, "btnSave");
                 });
                 Assert.Equal("Record updated successfully.", msg.Last);
-                Assert.Equal("T-EDIT Syrup", TestEnv.Scalar("SELECT Mm_Name FROM MedicineMaster WHERE Mm_ID = @p0", id));
+                Assert.Equal("T-EDIT Syrup|1", TestEnv.Scalar("SELECT CONCAT(Mm_Name, '|', Mm_LmId) FROM MedicineMaster WHERE Mm_ID = @p0", id));
                 Assert.Equal("4:5.000", TestEnv.Scalar("SELECT GROUP_CONCAT(Mtm_TaxId, ':', Mtm_TaxValue) FROM MedicineTaxMaster WHERE Mtm_MmId = @p0", id));
                 main.Close();
             }

@@ -240,6 +240,9 @@ namespace Pos.Ui.Master
                     this.hcCategory.Id = clsConvert.GetType<int>(ds.Tables[0].Rows[0]["Mm_McmId"]);
                     this.hcCategory.Code = clsConvert.GetType<string>(ds.Tables[0].Rows[0]["Mm_McmCode"]);
                     this.hcCategory.Description = clsConvert.GetType<string>(ds.Tables[0].Rows[0]["Mm_McmName"]);
+                    this.hcLocation.Id = clsConvert.GetType<int>(ds.Tables[0].Rows[0]["Mm_LmId"]);
+                    this.hcLocation.Code = clsConvert.GetType<string>(ds.Tables[0].Rows[0]["Mm_LmCode"]);
+                    this.hcLocation.Description = clsConvert.GetType<string>(ds.Tables[0].Rows[0]["Mm_LmName"]);
 
                     txtSaleRate.Text = clsConvert.GetType<string>(ds.Tables[0].Rows[0]["Mm_SaleRate"]);
                     txtPurRate.Text = clsConvert.GetType<string>(ds.Tables[0].Rows[0]["Mm_PurRate"]);
