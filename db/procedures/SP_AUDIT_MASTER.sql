@@ -26,6 +26,10 @@ BEGIN
     UPDATE AuditMaster a SET a.Am_Qty = Am_Qty, a.Am_CrDr = IFNULL(Am_CrDr, 'Cr'), a.Am_Remarks = Am_Remarks, a.Am_User = User
     WHERE a.Am_Id = Am_Id AND a.Am_Status = 'Pending' AND a.Am_AdjustQty = 0;
   END IF;
+  -- frmAudit in DELETE mode: only a line not yet adjusted can go.
+  IF SP_STATUS = 'Delete' THEN
+    DELETE a FROM AuditMaster a WHERE a.Am_Id = Am_Id AND a.Am_Status = 'Pending' AND a.Am_AdjustQty = 0;
+  END IF;
   -- frmStockAdjustment booked Am_AdjustQty of the line: the line is done once all of Am_Qty is booked.
   IF SP_STATUS = 'UpdateStatusAndQty' THEN
     UPDATE AuditMaster a SET a.Am_Status = IF(a.Am_AdjustQty + Am_AdjustQty >= a.Am_Qty, 'Adjusted', 'Pending'),

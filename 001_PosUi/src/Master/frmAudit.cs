@@ -158,6 +158,8 @@ namespace Pos.Ui.Master
                             objBalAuditMaster.SP_STATUS = "Insert";
                         else if (TR_MODE == TRANSACTIONMODE.EDIT)
                             objBalAuditMaster.SP_STATUS = "Update";
+                        else if (TR_MODE == TRANSACTIONMODE.DELETE)
+                            objBalAuditMaster.SP_STATUS = "Delete";
                         objBalAuditMaster.Am_Id = clsConvert.GetType<int>(dgvAuditDetail.Rows[iRow].Cells["Am_Id"].Value);
                         objBalAuditMaster.Am_LmId = clsConvert.GetType<int>(dgvAuditDetail.Rows[iRow].Cells["Am_LmId"].Value);
                         objBalAuditMaster.Am_MmBatchNo = clsConvert.GetType<string>(dgvAuditDetail.Rows[iRow].Cells["Am_MmBatchNo"].Value);
