@@ -623,7 +623,7 @@ namespace Pos.Config
 
                             if (decimal.TryParse(Convert.ToString(e.KeyChar), out d))
                             {
-                                if (Convert.ToDecimal((sender as eTextBoxConfig).Text + e.KeyChar) > 100)
+                                if (decimal.TryParse((sender as eTextBoxConfig).Text + e.KeyChar, out d) && d > 100)
                                     e.Handled = true;
                             }
                         }
@@ -692,6 +692,7 @@ namespace Pos.Config
                 {
                     ControlPaint.DrawBorder(gs, cc, Color.LightGray, ButtonBorderStyle.Solid);
                 }
+                gs.Dispose();
             }
         }
         protected override void Dispose(bool disposing)
